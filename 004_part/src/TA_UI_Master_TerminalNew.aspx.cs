@@ -10,6 +10,7 @@ using System.Resources;
 using System.Reflection;
 using System.Globalization;
 using System.Threading;
+using System.Web.Profile;
 public partial class Masters_TA_UI_Master_TerminalNew : Base.BasePage
 {
     cls_Common objCommon = new cls_Common();

@@ -1,0 +1,1 @@
+// Client helpers shared by the pages.
