@@ -39,6 +39,12 @@ if [ $NEWDB = 1 ]; then
   done
 fi
 
+# the SMTP and SMS gateway stand-in (one for all instances on this machine)
+if ! curl -s -o /dev/null http://127.0.0.1:8025/log; then
+  nohup python3 "$ROOT/stubs/mailsms.py" > "$RUN/mailsms.log" 2>&1 &
+  echo $! > "$RUN/mailsms.pid"
+fi
+
 # fastcgi-mono-server4 and nginx
 export TA_DB="Host=127.0.0.1;Port=$PGPORT;Database=ta;Username=ta;Password=ta"
 export MONO_IOMAP=all

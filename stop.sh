@@ -6,5 +6,6 @@ PGBIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 [ -f "$RUN/nginx.pid" ] && nginx -c "$RUN/nginx.conf" -s quit 2>/dev/null
 [ -f "$RUN/fcgi.pid" ] && kill "$(cat "$RUN/fcgi.pid")" 2>/dev/null
 [ -d "$RUN/pg" ] && su postgres -c "$PGBIN/pg_ctl -D '$RUN/pg' -m fast stop" >/dev/null 2>&1
-rm -f "$RUN/nginx.pid" "$RUN/fcgi.pid"
+[ -f "$RUN/mailsms.pid" ] && kill "$(cat "$RUN/mailsms.pid")" 2>/dev/null
+rm -f "$RUN/nginx.pid" "$RUN/fcgi.pid" "$RUN/mailsms.pid"
 echo stopped

@@ -433,7 +433,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             string strMailAuthenticationPassword = ConfigurationManager.AppSettings.Get("MailAuthenticatePassword");
             if (strIsEmailAuthentication == "1")
             {
-                strMailAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strMailAuthenticationPassword, "MAIL_PASSWORD_KEY_PLACEHOLDER");
+                strMailAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strMailAuthenticationPassword, "TAMailKey");
             }
             SmtpMail.Port = Convert.ToInt32(strPort);
             if (strSSL == "1")
@@ -731,7 +731,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             string strMailAuthenticationPassword = ConfigurationManager.AppSettings.Get("MailAuthenticatePassword");
             if (strIsEmailAuthentication == "1")
             {
-                strMailAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strMailAuthenticationPassword, "MAIL_PASSWORD_KEY_PLACEHOLDER");
+                strMailAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strMailAuthenticationPassword, "TAMailKey");
             }
             SmtpMail.Port = Convert.ToInt32(strPort);
             if (strSSL == "1")
@@ -1103,7 +1103,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             string strMailAuthenticationPassword = ConfigurationManager.AppSettings.Get("MailAuthenticatePassword");            
             if (strIsEmailAuthentication == "1")
             {
-                strMailAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strMailAuthenticationPassword, "MAIL_PASSWORD_KEY_PLACEHOLDER");
+                strMailAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strMailAuthenticationPassword, "TAMailKey");
             }
             smpt.Port = Convert.ToInt32(strPort);
             if (strSSL == "1")

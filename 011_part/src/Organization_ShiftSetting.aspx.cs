@@ -1007,7 +1007,7 @@ public partial class Organization_Settings_Organization_ShiftSetting : Base.Base
                 string newPassword = string.Empty;
                 if (txtPassword.Text != string.Empty)
                 {
-                    newPassword = Cryptographys.Cryptography.Encrypt(txtPassword.Text.Trim(), "ENCRYPTION_KEY_PLACEHOLDER");
+                    newPassword = Cryptographys.Cryptography.Encrypt(txtPassword.Text.Trim(), "TAMailKey");
                 }
 
                 //Insert or Update Mail Configuration
@@ -1095,7 +1095,7 @@ public partial class Organization_Settings_Organization_ShiftSetting : Base.Base
                 }
                 else
                 {
-                    xa2.Value = Cryptographys.Cryptography.Encrypt(txtPassword.Text.Trim(), "ENCRYPTION_KEY_PLACEHOLDER");
+                    xa2.Value = Cryptographys.Cryptography.Encrypt(txtPassword.Text.Trim(), "TAMailKey");
                 }
             }
 

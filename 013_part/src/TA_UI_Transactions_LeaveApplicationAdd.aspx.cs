@@ -1173,7 +1173,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
 
             if (strAuthenticationType == "1")
             {
-                strAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strAuthenticationPassword, "DECRYPTION_KEY_PLACEHOLDER");
+                strAuthenticationPassword = Cryptographys.Cryptography.Decrypt(strAuthenticationPassword, "TAMailKey");
             }
 
             client.Port = Convert.ToInt32(strSMTPPort);

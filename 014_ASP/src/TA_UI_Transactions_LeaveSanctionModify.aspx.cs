@@ -1221,7 +1221,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
 
             if (strMailAuthentication == "1")
             {
-                strMailAuthenticatePassword = Cryptography.Decrypt(strMailAuthenticatePassword, "<decryption-key>");
+                strMailAuthenticatePassword = Cryptography.Decrypt(strMailAuthenticatePassword, "TAMailKey");
             }
 
             smtp.Port = Convert.ToInt32(strSMTPPort);

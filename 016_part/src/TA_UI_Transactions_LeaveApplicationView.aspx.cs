@@ -592,7 +592,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationView : Base
 
             if (strAuthentication == "1")
             {
-                strPassword = Cryptographys.Cryptography.Decrypt(strPassword, "DECRYPTION_KEY_PLACEHOLDER");
+                strPassword = Cryptographys.Cryptography.Decrypt(strPassword, "TAMailKey");
             }
 
             smtpClient.Port = Convert.ToInt32(strPort);
