@@ -13,7 +13,7 @@ using System.Globalization;
 using System.Threading;
 
 using System.Text;
-using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Web.Profile;
 public partial class Masters_SMS_Configuration : Base.BasePage
 {
     SMSEventData objSMS = new SMSEventData();

@@ -14,7 +14,6 @@ using System.Resources;
 using System.Globalization;
 using System.Threading;
 using System.Reflection;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Net.Mail;
 using System.Drawing.Imaging;
 
