@@ -156,7 +156,7 @@ public class Masters_TA_UI_Master_groupView : Base.BasePage, IRequiresSessionSta
         txt_GroupName.Text = groupName;
         if (groupName == string.Empty) {
             Message(rm.GetString("Alert_Pleasetypethegroupnametosearch", ci));
-            grdViewUserGroup.Columns.Clear();
+            grdViewUserGroup.DataSourceID = null;
             txt_GroupName.Focus();
             return;
         }

@@ -13,6 +13,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <h2><asp:Label ID="lbl_Header" runat="server" /></h2>
         <table class="form">
             <tr><td><asp:Label ID="lbl_TerminalId_Main" runat="server" /></td><td><asp:Label ID="lbl_TerminalId" runat="server" /></td></tr>
