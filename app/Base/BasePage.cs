@@ -26,12 +26,24 @@ namespace Base
 
         public void Message(string message)
         {
-            ScriptManager.RegisterStartupScript(this, GetType(), "Message", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');", true);
+            StartupScript("Message", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');");
         }
 
         public void MessageWithRedirect(string message, string url)
         {
-            ScriptManager.RegisterStartupScript(this, GetType(), "MessageWithRedirect", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');location.href='" + HttpUtility.JavaScriptStringEncode(url) + "';", true);
+            StartupScript("MessageWithRedirect", "alert('" + HttpUtility.JavaScriptStringEncode(message) + "');location.href='" + HttpUtility.JavaScriptStringEncode(url) + "';");
+        }
+
+        void StartupScript(string key, string script)
+        {
+            if (ScriptManager.GetCurrent(this) != null)
+            {
+                ScriptManager.RegisterStartupScript(this, GetType(), key, script, true);
+            }
+            else
+            {
+                ClientScript.RegisterStartupScript(GetType(), key, script, true);
+            }
         }
     }
 }
