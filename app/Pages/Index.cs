@@ -16,7 +16,7 @@ public class Index : System.Web.UI.Page
     protected void btnLogin_Click(object sender, EventArgs e)
     {
         DataSet ds = DbHelper.GetDataSet(
-            "select e.employee_id, e.employee_code_id, e.emailid, e.levelid, e.gradelevel, g.usergroup_id, g.groupname, g.isindividualuser, g.hasspecialrights, g.reportsbasedon " +
+            "select e.employee_id, e.employee_code_id, e.emailid, e.levelid, e.gradelevel, g.usergroup_id, g.groupname, g.isindividualuser, g.hasspecialrights, g.reportsbasedon, g.isdashboardenable " +
             "from ta_tbl_employee e join ta_tbl_usergroup g on g.usergroup_id = e.usergroup_id " +
             "where lower(e.employee_code_id) = lower(@p0) and e.password = @p1 and not e.isdeleted and e.employee_status",
             txtUserId.Text.Trim(), txtPassword.Text);
@@ -45,6 +45,7 @@ public class Index : System.Web.UI.Page
         Session["IndividualUsers"] = Convert.ToString(user["isindividualuser"]);
         Session["HasSpecialRights"] = Convert.ToString(user["hasspecialrights"]);
         Session["ReportsBasedOn"] = Convert.ToString(user["reportsbasedon"]);
+        Session["IsDashboardEnable"] = Convert.ToBoolean(user["isdashboardenable"]) ? "Yes" : "No";
         Session["LevelRights"] = Convert.ToString(groupName == "SuperAdmin"
             ? DbHelper.Scalar("select string_agg(levelid::text, ',' order by levelid) from ta_tbl_orglevelnode where not isdeleted")
             : DbHelper.Scalar("select string_agg(levelid::text, ',' order by levelid) from ta_tbl_usergrouplevel where usergroup_id = @p0", groupId));

@@ -1,0 +1,9 @@
+/// <summary>Leave helpers.</summary>
+public partial class LeaveEventData
+{
+    /// <summary>The non-empty items of a comma list (the ids a grid's checkboxes put in a hidden field).</summary>
+    public string[] commaStringToArray(string strComma)
+    {
+        return (strComma ?? "").Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+    }
+}

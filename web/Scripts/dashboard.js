@@ -1,0 +1,55 @@
+// Client script of the dashboard and the logged-in users list: alert texts the pages hand over, the panels' tabs
+// (Dash / Grid / Chart, remembered in a hidden field), the tiles' export menus, and the selection of users to log out.
+var dashAlerts = [];
+var dashMaxLength = '';
+
+function MaxLengthh(text) { dashMaxLength = text; }
+function SetAlertMessages() { dashAlerts = Array.prototype.slice.call(arguments); }
+function SetAlertCheckDate() { }
+
+// Shows tab pane number n (1-3) of a panel and keeps the choice in the panel's hidden field.
+function dashTab(anchor, hiddenId, n) {
+    var list = anchor.parentNode.parentNode;
+    var links = list.getElementsByTagName('a');
+    for (var i = 0; i < links.length; i++) {
+        var pane = document.getElementById(links[i].getAttribute('href').substring(1));
+        if (pane) pane.style.display = links[i] === anchor ? '' : 'none';
+    }
+    var hidden = document.querySelector('input[type=hidden][name$="' + hiddenId + '"]');
+    if (hidden) hidden.value = n;
+    return false;
+}
+
+// The page's startup script selects tabs as $('#tablistN a[href="#tabK"]').tab('show').
+if (typeof window.$ === 'undefined') {
+    window.$ = function (selector) {
+        return {
+            tab: function () {
+                var anchor = document.querySelector(selector);
+                if (anchor && anchor.onclick) anchor.onclick();
+            }
+        };
+    };
+}
+
+function dashMore(anchor) {
+    var menu = anchor.nextElementSibling;
+    if (menu) menu.style.display = menu.style.display === 'none' ? '' : 'none';
+    return false;
+}
+
+// Logged-in users: the ids of the checked rows go to the hidden field hdnSelectRow before the logout post.
+function loginListLogout() {
+    var ids = [];
+    var boxes = document.querySelectorAll('input[type=checkbox][name$="grv_LoginList$Select"]');
+    for (var i = 0; i < boxes.length; i++) {
+        if (boxes[i].checked) ids.push(boxes[i].value);
+    }
+    if (ids.length === 0) {
+        alert(dashAlerts[1] || '');
+        return false;
+    }
+    if (!confirm(dashAlerts[0] || '')) return false;
+    document.querySelector('input[type=hidden][name$="hdnSelectRow"]').value = ids.join(',');
+    return true;
+}
