@@ -445,7 +445,7 @@ public partial class DashBoard : Base.BasePage, IRequiresSessionState
             }
             if (Request.QueryString["Shift"] != null)
             {
-                ddlShift.SelectedValue = SelectedShift;
+                ddlShift.SelectedValue = Request.QueryString["Shift"];
             }
         }
     }
@@ -975,9 +975,8 @@ public partial class DashBoard : Base.BasePage, IRequiresSessionState
             {
                 ObjEmployeeEventData.InsertUpdateLastLogout(EmployeeId);
                 HttpContext.Current.Cache.Remove(Session["EmployeeId"].ToString().ToUpper());
-                Session.Clear();
             }
-
+            Session.Clear();
         }
         HttpContext.Current.Response.Redirect("~/Index.aspx");
     }
@@ -1954,7 +1953,7 @@ public partial class DashBoard : Base.BasePage, IRequiresSessionState
                                                  "&ParentLevelId=" + Convert.ToInt16(Session["parentLevelId"]) +
                                                  "&UserGroupName=" + Convert.ToString(Session["UserGroupName"]) +
                                                  "&GradeLevel=" + Session["GradeLevel"].ToString() +
-                                                 "&Normal=Normal&SwipeCard=&Designation=0&Gender=Both" +
+                                                 "&Normal=Normal&SwipeCard=&Designation=0&Gender=Both&isPDFExcel=" + ExType +
                                                  "','','left=150px, top=200px, width=1000px, height=600px, scrollbars=yes, status=no, resizable=yes');";
                 }
                 else
