@@ -1,0 +1,12 @@
+public partial class System_Settings_ImportEmployee
+{
+    protected global::System.Web.UI.WebControls.Label lbl_ImportEmployeeHeader;
+    protected global::System.Web.UI.WebControls.SiteMapPath site;
+    protected global::System.Web.UI.WebControls.Label lbl_IndicatesMandatoryFields;
+    protected global::System.Web.UI.WebControls.Label lbl_Type;
+    protected global::System.Web.UI.WebControls.RadioButtonList rblType;
+    protected global::System.Web.UI.WebControls.Label lbl_ImportFilePath;
+    protected global::System.Web.UI.WebControls.FileUpload fp_ImportFilePath;
+    protected global::System.Web.UI.WebControls.LinkButton btn_Upload;
+    protected global::System.Web.UI.WebControls.LinkButton btnTemplate;
+}
