@@ -229,13 +229,13 @@ public partial class Masters_TA_UI_Master_Employee : Base.BasePage, System.Web.S
             else
             {
                 Random r = new Random();
-                Response.Redirect("TA_UI_Master_EmployeeAdd.aspx?Rd=" + r);
+                Response.Redirect("TA_UI_Master_EmployeeAdd.aspx?Rd=" + r.Next());
             }
         }
         else
         {
             Random r = new Random();
-            Response.Redirect("TA_UI_Master_EmployeeAdd.aspx?Rd=" + r);
+            Response.Redirect("TA_UI_Master_EmployeeAdd.aspx?Rd=" + r.Next());
         }
     }
 

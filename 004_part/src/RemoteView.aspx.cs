@@ -80,7 +80,7 @@ public partial class Masters_LeavePolicy_RemoteView : BasePage
             dt1 = ds1.Tables[0];
 
             strPolicyDetails = strPolicyDetails + "<div id='div_LeavePolicydetails'>" +
-                                                    "<table id='tbl_LeavePolicydetails'" +
+                                                    "<table id='tbl_LeavePolicydetails' " +
                                                     "class='table das-table1 TableWidth1'>";
 
             int cc=0;
