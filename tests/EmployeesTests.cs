@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Reflection;
 using System.Text;
@@ -106,7 +107,7 @@ namespace Tests
             var web = LoggedIn();
             web.Get(Import);
             string csv = web.Post(Import, Fields("rblType", "0"), Main + "btnTemplate");
-            Assert.Contains("attachment;filename=TimecheckMasterData.csv", web.Last.Content.Headers.GetValues("Content-Disposition"));
+            Assert.Equal("TimecheckMasterData.csv", web.Last.Content.Headers.ContentDisposition.FileName);
             Assert.StartsWith(" *Emp_FirstName , Emp_LastName , *Card_Number , *Employee_ID(LoginID) , *DateOfJoining , *Designation , *Company , Branch , Department", csv);
         }
 
@@ -120,10 +121,10 @@ namespace Tests
             web.Get(List);
             web.Post(List, Fields("txt_EmpName", name), Main + "btn_Search");
             Assert.Contains(name, web.Html);
-            Assert.Equal(1, Regex.Matches(web.Html, "_row\\d+\"").Count);
+            Assert.Single(Regex.Matches(web.Html, "_row\\d+\"").Cast<Match>());
             web.Post(List, Fields("txt_EmpName", "", "txtEmployeeId", code), Main + "btn_Search");
             Assert.Contains(">" + code + "<", web.Html);
-            Assert.Equal(1, Regex.Matches(web.Html, "_row\\d+\"").Count);
+            Assert.Single(Regex.Matches(web.Html, "_row\\d+\"").Cast<Match>());
         }
 
         [Fact]
