@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
-using PrilaZaClassLibrary;
-using BLL;
 using System.Data;
-using CustomStatusMessage;
 using DevExpress.Web.ASPxEditors;
 using System.Resources;
 using System.Globalization;

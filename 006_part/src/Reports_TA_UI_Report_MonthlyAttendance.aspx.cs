@@ -8,7 +8,6 @@ using System.Web.UI.HtmlControls;
 using System.Resources;
 using System.IO;
 using System.Data;
-using BusinessAccessLayer;
 using System.Globalization;
 using System.Threading;
 using AjaxControlToolkit;
@@ -17,7 +16,8 @@ using System.Text;
 using NPOI.HSSF.Util;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using NPOI.SS.Util;    
+using NPOI.SS.Util;
+using BorderStyle = NPOI.SS.UserModel.BorderStyle;    
 
 /// <summary>
 /// Monthly Attendance Report page.
