@@ -886,7 +886,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
                     Response.ContentType = "application/vnd.ms-excel";
                     Response.AddHeader("Content-Disposition", string.Format("attachment;filename={0}", filename));
                     Response.Clear();
-                    Response.BinaryWrite(MyMemoryStream.GetBuffer());
+                    Response.BinaryWrite(MyMemoryStream.ToArray());
                     Response.End();
                 }
             }

@@ -186,7 +186,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
 
         if (Request.QueryString["UnPlan"] != null)
             chkunplan = Convert.ToInt16(Request.QueryString["UnPlan"].ToString());
-        if (!IsPostBack)
+        if (!IsPostBack && rptViewer.ReportSource == null)
         {
             ShowReport();
         }

@@ -114,7 +114,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                         txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeID"]);
                                         this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
                                         this.ddlDesignation.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["DesignationID"]);
-                                        this.ddlGender.SelectedItem.Text = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
+                                        this.ddlGender.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
                                         this.ddlShift.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["shift"]);
                                         this.ddlEmpCatagory.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeCategory"]);
                                         this.ddlEmpType.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeType"]);
@@ -127,7 +127,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                         this.txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["empId"]);
                                         this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
                                         this.ddlDesignation.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["DesignationID"]);
-                                        this.ddlGender.SelectedItem.Text = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
+                                        this.ddlGender.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
                                         this.ddlShift.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["shift"]);
                                         this.ddlEmpCatagory.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeCategory"]);
                                         this.ddlEmpType.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeType"]);
@@ -197,7 +197,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                 this.ddlEmpCatagory.SelectedValue = strFinalValue[6].ToString();
                                 this.ddlEmpType.SelectedValue = strFinalValue[7].ToString();
                                 this.ddlDesignation.SelectedValue = Convert.ToString(strFinalValue[12]);
-                                this.ddlGender.SelectedValue = Convert.ToString(strFinalValue[13]);
+                                this.ddlGender.SelectedValue = Convert.ToString(strFinalValue[14]);
                                 Session["EMailParentId"] = Convert.ToInt16(strFinalValue[11]);
                                 this.rbtEarlyExit.Checked = true;
                             }
@@ -208,7 +208,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                 this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",");
                                 this.ddlEmpCatagory.SelectedValue = strFinalValue[6].ToString();
                                 this.ddlEmpType.SelectedValue = strFinalValue[7].ToString();
-                                Session["EMailParentId"] = Convert.ToString(strFinalValue[11]);
+                                Session["EMailParentId"] = Convert.ToString(strFinalValue[14]);
                                 this.rbtEarlyEntry.Checked = true;
                             }
                             else if (Convert.ToString(Session["LateReportName"]) == "LateExit")
@@ -770,7 +770,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                         "&dtFrom=" + ScriptUrlValue(dtFrom) + "&dtTo=" + ScriptUrlValue(dtTo) +
                                         "&empid=" + ScriptUrlValue(SwipeCard) + "&shft=" + (Convert.ToInt16(ddlShift.SelectedValue)) +
                                         "&EmpName=" + ScriptUrlValue(empName) +
-                                        "&Level=" + ScriptUrlValue(ParenetLevelid) +
+                                        "&Level=" + ScriptUrlValue(gStrLevel) +
                                         "&EmpCategory=" + (Convert.ToInt32(ddlEmpCatagory.SelectedValue)) +
                                         "&EmpType=" + (Convert.ToInt32(ddlEmpType.SelectedValue)) +
                                         "&ParentLevelId=" + (Convert.ToInt16(Session["parentLevelId"])) +
@@ -1751,7 +1751,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
             Response.ContentType = "application/vnd.ms-excel";
             Response.AddHeader("Content-Disposition", string.Format("attachment;filename={0}", saveAsFileName));
             Response.Clear();
-            Response.BinaryWrite(memory.GetBuffer());
+            Response.BinaryWrite(memory.ToArray());
             Response.End();
         }
     }

@@ -520,7 +520,7 @@ public partial class Reports_TA_UI_Report_MonthlyAttendance : BasePage
             }
             else
             {
-                Empname = txtEmployeeName.Text.ToString();
+                EmpName = Empname = txtEmployeeName.Text.ToString();
                 EmpId = Convert.ToString(txtEmployeeId.Text.Trim().ToString());
                 Level = rptcommon.getNodes(Convert.ToInt16(Session["parentLevelId"]), Convert.ToString(Session["LevelRights"]));
             }

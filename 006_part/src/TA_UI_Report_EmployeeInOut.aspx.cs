@@ -512,7 +512,7 @@ public partial class Reports_TA_UI_Report_EmployeeInOut : Base.BasePage
 
                     strReportType = "Details";
 
-                    script += "window.open('TA_UI_Report_ReportViewer.aspx?ReportName=EmployeeInOut&dtFrom=" + HttpUtility.UrlEncode(strcompFromDate) + "&dtTo=" + HttpUtility.UrlEncode(strcompToDate) + "&dtMonth=" + HttpUtility.UrlEncode(Mon) + "&dtYear=" + HttpUtility.UrlEncode(year) + "&empid=" + HttpUtility.UrlEncode(str_EmployeeCode_ID) + "&EmpName=" + HttpUtility.UrlEncode(EmployeeName) + "&ReportType=" + strReportType + "&Level=" + "LevelEmployeeInOut" + "&EmpCategory=" + EmpCatId + "&EmpType=" + EmpTypeId + "&ParentLevelId=" + HttpUtility.UrlEncode(Convert.ToString(Session["parentLevelId"])) + "&UserGroupName=" + HttpUtility.UrlEncode(Convert.ToString(Session["UserGroupName"])) + "&GradeLevel=" + HttpUtility.UrlEncode(Convert.ToString(Session["GradeLevel"])) + "&SwipeCard=" + HttpUtility.UrlEncode(swipecard) + "&mon=" + HttpUtility.UrlEncode(ddlMonth.SelectedItem.Text) + "&Designation=" + Convert.ToInt32(ddlDesignation.SelectedValue) + "&Gender=" + HttpUtility.UrlEncode(ddlGender.SelectedValue) + "','','left=10px, top=60px, width=1000px, height=600px, scrollbars=yes, status=no, resizable=yes');";
+                    script += "window.open('TA_UI_Report_ReportViewer.aspx?ReportName=EmployeeInOut&dtFrom=" + HttpUtility.UrlEncode(strcompFromDate) + "&dtTo=" + HttpUtility.UrlEncode(strcompToDate) + "&dtMonth=" + HttpUtility.UrlEncode(Mon) + "&dtYear=" + HttpUtility.UrlEncode(year) + "&empid=" + HttpUtility.UrlEncode(str_EmployeeCode_ID) + "&EmpName=" + HttpUtility.UrlEncode(EmployeeName) + "&ReportType=" + strReportType + "&Level=" + HttpUtility.UrlEncode(strLevelids) + "&EmpCategory=" + EmpCatId + "&EmpType=" + EmpTypeId + "&ParentLevelId=" + HttpUtility.UrlEncode(Convert.ToString(Session["parentLevelId"])) + "&UserGroupName=" + HttpUtility.UrlEncode(Convert.ToString(Session["UserGroupName"])) + "&GradeLevel=" + HttpUtility.UrlEncode(Convert.ToString(Session["GradeLevel"])) + "&SwipeCard=" + HttpUtility.UrlEncode(swipecard) + "&mon=" + HttpUtility.UrlEncode(ddlMonth.SelectedItem.Text) + "&Designation=" + Convert.ToInt32(ddlDesignation.SelectedValue) + "&Gender=" + HttpUtility.UrlEncode(ddlGender.SelectedValue) + "','','left=10px, top=60px, width=1000px, height=600px, scrollbars=yes, status=no, resizable=yes');";
                     script += "</script>";
 
                 }
@@ -632,15 +632,15 @@ public partial class Reports_TA_UI_Report_EmployeeInOut : Base.BasePage
             }
 
             txtEmployeeId.Text = Convert.ToString(strValSeparate[2]);
-            txtEmployeeName.Text = Convert.ToString(strValSeparate[4]).Trim().Replace("''", "'"); ;
-            txtEmployeeName.Text = Convert.ToString(strValSeparate[4]).Trim().Replace("%", " ");
-            ddlEmpCatagory.SelectedValue = Convert.ToString(strValSeparate[6]);
-            ddlEmpType.SelectedValue = Convert.ToString(strValSeparate[7]);
-            txtSwipeCard.Text = Convert.ToString(strValSeparate[10]);
+            txtEmployeeName.Text = Convert.ToString(strValSeparate[3]).Trim().Replace("''", "'"); ;
+            txtEmployeeName.Text = Convert.ToString(strValSeparate[3]).Trim().Replace("%", " ");
+            ddlEmpCatagory.SelectedValue = Convert.ToString(strValSeparate[5]);
+            ddlEmpType.SelectedValue = Convert.ToString(strValSeparate[6]);
+            txtSwipeCard.Text = Convert.ToString(strValSeparate[9]);
             ucOrganizationLevel.Visible = false;
             Session["parentLevelId_modify"] = Convert.ToString(hdnCompanyId1.Value);
-            ddlDesignation.SelectedValue = Convert.ToString(strValSeparate[12]);
-            ddlGender.SelectedValue = Convert.ToString(strValSeparate[13]);
+            ddlDesignation.SelectedValue = Convert.ToString(strValSeparate[11]);
+            ddlGender.SelectedValue = Convert.ToString(strValSeparate[12]);
 
             string javascript = "";
             javascript += "<script language='javascript'>";

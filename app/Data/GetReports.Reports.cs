@@ -66,7 +66,7 @@ public partial class GetReports
             "where not e.isdeleted and not e.report_exclude" +
             " and (" + q.P(Convert.ToString(empId).Trim()) + " = '' or e.employee_code_id = any(string_to_array(replace(" + q.P(Convert.ToString(empId).Trim()) + ", '~', ','), ',')))" +
             " and (" + q.P(DbHelper.Unquote(Convert.ToString(name)).Trim()) + " = '' or concat_ws(' ', e.employee_firstname, e.employee_middlename, e.employee_lastname) ilike '%' || " + q.P(DbHelper.Unquote(Convert.ToString(name)).Trim()) + " || '%')" +
-            " and (" + q.P(Convert.ToString(levels).Trim()) + " = '' or e.levelid = any(string_to_array(replace(" + q.P(Convert.ToString(levels).Trim()) + ", '~', ','), ',')::int[]))" +
+            " and (" + q.P(Convert.ToString(levels).Trim()) + " in ('', '0') or e.levelid = any(string_to_array(replace(" + q.P(Convert.ToString(levels).Trim()) + ", '~', ','), ',')::int[]))" +
             " and (" + q.P(category) + " = 0 or e.categoryid = " + q.P(category) + ")" +
             " and (" + q.P(type) + " = 0 or e.typeid = " + q.P(type) + ")" +
             " and (" + q.P(DbHelper.Unquote(Convert.ToString(card)).Trim()) + " = '' or e.swipecardno = " + q.P(DbHelper.Unquote(Convert.ToString(card)).Trim()) + " or e.employee_code_id = " + q.P(DbHelper.Unquote(Convert.ToString(card)).Trim()) + ")" +

@@ -1,0 +1,69 @@
+<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Inherits="Reports_TA_UI_Report_LateInstance" Title="Exception Reports" %>
+<%@ Register Src="~/UserControls/TA_uc_OrganizationLevels.ascx" TagName="OrgLevels" TagPrefix="uc" %>
+<%@ Register Assembly="Site" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<asp:Content ID="Content1" ContentPlaceHolderID="BodyContentPH" runat="Server">
+    <script type="text/javascript" src="<%= ResolveUrl("~/Scripts/reports.js") %>"></script>
+    <div id="conHeader" runat="server">
+        <h2><asp:Label ID="lblLateEntryReport" runat="server" /></h2>
+        <asp:SiteMapPath ID="site" runat="server" PathSeparator=" : " />
+    </div>
+    <h3><asp:Label ID="lblFilter" runat="server" /></h3>
+    <div class="filters">
+        <asp:Label ID="lblShift" runat="server" AssociatedControlID="ddlShift" /> <asp:DropDownList ID="ddlShift" runat="server" />
+        <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="ddlShift" Display="Dynamic" Text="*" />
+    </div>
+    <div id="divEmployeeDetails" runat="server" class="filters">
+        <asp:Label ID="lblEmployeeName" runat="server" AssociatedControlID="txtEmployeeName" /> <asp:TextBox ID="txtEmployeeName" runat="server" MaxLength="100" />
+        <asp:Label ID="lblEmployeeId" runat="server" AssociatedControlID="txtEmployeeId" /> <asp:TextBox ID="txtEmployeeId" runat="server" MaxLength="50" />
+        <asp:Label ID="lblEmpSwipe" runat="server" AssociatedControlID="txtSwipeCard" /> <asp:TextBox ID="txtSwipeCard" runat="server" MaxLength="50" /><br />
+        <asp:Label ID="lblEmpCategory" runat="server" /> <asp:DropDownList ID="ddlEmpCatagory" runat="server" AppendDataBoundItems="true"><asp:ListItem Value="0">Select</asp:ListItem></asp:DropDownList>
+        <asp:Label ID="lblEmpType" runat="server" /> <asp:DropDownList ID="ddlEmpType" runat="server" AppendDataBoundItems="true"><asp:ListItem Value="0">Select</asp:ListItem></asp:DropDownList>
+        <asp:Label ID="lblDesignation" runat="server" /> <asp:DropDownList ID="ddlDesignation" runat="server" AppendDataBoundItems="true"><asp:ListItem Value="0">All</asp:ListItem></asp:DropDownList>
+        <asp:Label ID="lblGender" runat="server" /> <asp:DropDownList ID="ddlGender" runat="server"><asp:ListItem Value="Both">Both</asp:ListItem><asp:ListItem Value="Male">Male</asp:ListItem><asp:ListItem Value="Female">Female</asp:ListItem></asp:DropDownList>
+    </div>
+    <asp:UpdatePanel ID="upOrgLevel" runat="server"><ContentTemplate>
+        <asp:PlaceHolder ID="PlaceHolderLateEntry" runat="server"><uc:OrgLevels ID="ucOrganizationLevel" runat="server" /></asp:PlaceHolder>
+    </ContentTemplate></asp:UpdatePanel>
+    <div id="divdateTime" runat="server" class="filters">
+        <asp:Label ID="lblDateFilter" runat="server" />
+        <asp:RadioButton ID="rbCustom" runat="server" GroupName="DateFilter" Checked="true" onclick="reportDates('custom')" />
+        <asp:RadioButton ID="rbpreviousweek" runat="server" GroupName="DateFilter" onclick="reportDates('previousweek')" />
+        <asp:RadioButton ID="rbThisweek" runat="server" GroupName="DateFilter" onclick="reportDates('thisweek')" />
+        <asp:RadioButton ID="rbpreviousMonth" runat="server" GroupName="DateFilter" onclick="reportDates('previousmonth')" />
+        <asp:RadioButton ID="rbThisMonth" runat="server" GroupName="DateFilter" onclick="reportDates('thismonth')" />
+        <asp:HiddenField ID="Hidden1" runat="server" /><br />
+        <asp:Label ID="lblTimePeriod" runat="server" />
+        <asp:Label ID="lblFrom" runat="server" AssociatedControlID="txtFromDate" /> <asp:TextBox ID="txtFromDate" runat="server" CssClass="reportFrom" />
+        <asp:CustomValidator ID="cus_FromDate" runat="server" ControlToValidate="txtFromDate" OnServerValidate="ValidateFromDate" Display="None" />
+        <asp:RequiredFieldValidator ID="reqFromDate" runat="server" ControlToValidate="txtFromDate" Display="Dynamic" Text="*" />
+        <asp:Label ID="lblTo" runat="server" AssociatedControlID="txtToDate" /> <asp:TextBox ID="txtToDate" runat="server" CssClass="reportTo" />
+        <asp:CustomValidator ID="cus_ToDate" runat="server" ControlToValidate="txtToDate" OnServerValidate="ValidateToDate" Display="None" />
+        <asp:CustomValidator ID="cus_ComToDate" runat="server" ControlToValidate="txtToDate" OnServerValidate="CompareDate" Display="None" />
+        <asp:RequiredFieldValidator ID="reqToDate" runat="server" ControlToValidate="txtToDate" Display="Dynamic" Text="*" />
+    </div>
+    <div class="filters">
+        <asp:Label ID="lblReportType" runat="server" />
+        <span id="ReportType" runat="server">
+            <asp:RadioButton ID="rbtAll" runat="server" GroupName="Kind" Checked="true" Text="All" />
+            <asp:RadioButton ID="rbtlatein" runat="server" GroupName="Kind" Text="Late Entry" />
+            <asp:RadioButton ID="rbtEarlyExit" runat="server" GroupName="Kind" Text="Early Exit" />
+            <asp:RadioButton ID="rbtEarlyEntry" runat="server" GroupName="Kind" Text="Early Entry" />
+            <asp:RadioButton ID="rbtLateExit" runat="server" GroupName="Kind" Text="Late Exit" />
+        </span>
+        <span id="ReportType1" runat="server">
+            <asp:RadioButton ID="rbtNormalReport" runat="server" GroupName="Display" Checked="true" Text="Normal" />
+            <asp:RadioButton ID="rbtGraphReport" runat="server" GroupName="Display" Text="Graph" />
+        </span>
+    </div>
+    <div id="trView" runat="server" class="buttons">
+        <asp:LinkButton ID="btn_View" runat="server" OnClick="btn_View_Click" />
+        <asp:LinkButton ID="btn_Export" runat="server" OnClick="btn_Export_Click" />
+        <asp:LinkButton ID="IDTest1" runat="server" Visible="false" CausesValidation="false" />
+    </div>
+    <div id="trSave" runat="server" class="buttons">
+        <asp:HiddenField ID="hdnReportFilters" runat="server" />
+        <asp:LinkButton ID="btnSave" runat="server" OnClick="btnSave_Click" />
+        <asp:LinkButton ID="btnBack" runat="server" OnClick="btnBack_Click" CausesValidation="false" />
+    </div>
+    <asp:ValidationSummary ID="ValidationSummary1" runat="server" ShowSummary="true" />
+</asp:Content>
