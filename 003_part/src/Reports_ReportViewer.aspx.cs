@@ -89,7 +89,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         else
             Designation = -1;
 
-        if (Request.QueryString["ParentLevelid"] != null)
+        if (!string.IsNullOrEmpty(Request.QueryString["ParentLevelid"]))
             ParentLevelid = Convert.ToInt32(Request.QueryString["ParentLevelid"].ToString());
         else
             ParentLevelid = -1;

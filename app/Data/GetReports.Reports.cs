@@ -316,7 +316,7 @@ public partial class GetReports
         Query q = new Query();
         string emp = Employees(q, empId, empName, level, category, type, swipeCard, designation, gender, 0);
         return q.Run("with e as (" + emp + ") select e.employee_code_id as \"Employee Id\", e.fullname as \"Employee Name\", e.levelname as \"Level Name\", " +
-            "p.date as \"Date\", s.shift_shortname as \"Shift\", " + T("p.intime") + " as \"InTime\", " + T("p.outtime") + " as \"OutTime\", p.status as \"Status\", " +
+            "to_char(p.date, 'DD/MM/YYYY') as \"Date\", s.shift_shortname as \"Shift\", " + T("p.intime") + " as \"InTime\", " + T("p.outtime") + " as \"OutTime\", p.status as \"Status\", " +
             "coalesce(p.lateby, '') as \"LateBy\", coalesce(p.earlyout, '') as \"EarlyOut\", " +
             "concat_ws(', ', case when p.status = 'A' then 'Absent' end, case when p.lateinmins > 0 then 'Late Entry' end, " +
             "case when p.earlyoutmins > 0 then 'Early Exit' end, case when p.status = 'P' and (p.intime is null or p.outtime is null) then 'Missing Punch' end) as \"Exception\" " +
