@@ -7,7 +7,6 @@ using System.IO;
 using System.Globalization;
 using System.Reflection;
 using System.Web;
-using BusinessAccessLayer;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
@@ -887,7 +886,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
                     Response.ContentType = "application/vnd.ms-excel";
                     Response.AddHeader("Content-Disposition", string.Format("attachment;filename={0}", filename));
                     Response.Clear();
-                    Response.BinaryWrite(MyMemoryStream.GetBuffer());
+                    Response.BinaryWrite(MyMemoryStream.ToArray());
                     Response.End();
                 }
             }

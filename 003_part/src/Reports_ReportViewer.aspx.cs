@@ -6,7 +6,6 @@ using System.Resources;
 using System.Globalization;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using BusinessAccessLayer;
 using System.Threading;
 #region NPOI
 
@@ -90,7 +89,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         else
             Designation = -1;
 
-        if (Request.QueryString["ParentLevelid"] != null)
+        if (!string.IsNullOrEmpty(Request.QueryString["ParentLevelid"]))
             ParentLevelid = Convert.ToInt32(Request.QueryString["ParentLevelid"].ToString());
         else
             ParentLevelid = -1;
@@ -187,7 +186,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
 
         if (Request.QueryString["UnPlan"] != null)
             chkunplan = Convert.ToInt16(Request.QueryString["UnPlan"].ToString());
-        if (!IsPostBack)
+        if (!IsPostBack && rptViewer.ReportSource == null)
         {
             ShowReport();
         }
