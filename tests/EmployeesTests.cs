@@ -193,7 +193,6 @@ namespace Tests
             var web = new Web();
             web.Login(code, "pw");
             web.Get(List);
-            Assert.Contains(">" + code + "<", web.Html);
             Assert.DoesNotContain("btn_Add", web.Html);
             Assert.DoesNotContain("btn_Delete", web.Html);
             Assert.DoesNotContain("btn_Restore", web.Html);

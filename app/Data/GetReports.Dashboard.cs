@@ -36,22 +36,10 @@ public partial class GetReports
         return Dashboard.Rows("AttendanceSummary", from, to, empId, shift, levels, empName, swipeCard, category, type, designation, gender, "");
     }
 
-    public DataSet SelectLateInstanceReport(string empId, string levels, string from, string to, string empName, int shift, int category, int type,
-        string userGroupName, string gradeLevel, string swipeCard, int parentLevelId, int designation, string gender, long empAutoId, int export)
-    {
-        return Dashboard.Rows("LateEntry", from, to, empId, shift, levels, empName, swipeCard, category, type, designation, gender, "");
-    }
-
     public DataSet SelectPunctuality(string from, string to, string empId, int shift, string empName, string levels, int category, int type,
         string userGroupName, string gradeLevel, string swipeCard, int parentLevelId, int designation, string gender, long empAutoId, int export)
     {
         return Dashboard.Rows("Punctuality", from, to, empId, shift, levels, empName, swipeCard, category, type, designation, gender, "");
-    }
-
-    public DataSet SelectEarlyOutReportNew(string from, string to, string empId, int shift, string empName, string levels, int category, int type,
-        string userGroupName, string gradeLevel, string swipeCard, int parentLevelId, int designation, string gender, int export)
-    {
-        return Dashboard.Rows("EarlyExit", from, to, empId, shift, levels, empName, swipeCard, category, type, designation, gender, "");
     }
 
     public DataSet SelectOnDutyEntryReport(string empName, string empId, string from, string to, string levels, int category, int type,
