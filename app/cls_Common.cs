@@ -26,9 +26,13 @@ public partial class cls_Common
         return DateTime.Parse(text, CultureInfo.CurrentCulture);
     }
 
-    /// <summary>A date typed in the user's format, as yyyy-MM-dd (which DateTime.Parse and the database read in any culture).</summary>
+    /// <summary>A date typed in the user's format, as yyyy-MM-dd (which DateTime.Parse and the database read in any culture); empty stays empty.</summary>
     public string DateConvertion(string format, string text)
     {
+        if (string.IsNullOrWhiteSpace(text))
+        {
+            return string.Empty;
+        }
         return ParseDate(format, text).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
     }
 

@@ -125,6 +125,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationView : Base
         if (strLeaveStatus == "ApprovalNotRequired") //Redaction of No of Days should happen in YearClosure table..
         {
             int iEmployeeID = Convert.ToInt32(ViewState["iEmployeeID"]);
+            YearSettingID = Convert.ToInt32(ViewState["YearSettingID"]);
 
             //----- on Cancel of "Leave Application" --> Updating YearClosure Table ---//
             string strStatusOfApplication = ViewState["lblType"].ToString();
@@ -161,6 +162,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationView : Base
 
         iEmployeeID = Convert.ToInt32(ds_LeaveApplication.Tables[0].Rows[0]["Employee_Id"]);
         YearSettingID = Convert.ToInt32(ds_LeaveApplication.Tables[0].Rows[0]["YearSettings_Id"]);
+        ViewState["YearSettingID"] = YearSettingID;
         ViewState["iEmployeeID"] = iEmployeeID.ToString();
 
         ViewState["StatusOfApplication"] = ds_LeaveApplication.Tables[0].Rows[0]["Status"].ToString();

@@ -159,7 +159,7 @@ public partial class Transactions_NumberofDaysCount : Base.BasePage
         if (DateTime.Parse(gstrDateOfJoining) <= DateTime.Parse(FromDate))
         {
             DataSet ds = new DataSet();
-            if (LeaveTypeId != "Others")
+            if (LeaveTypeId != "Others" && LeaveTypeId != "")
             {
                 if ((gstrleavetypename != "ESI") || (gstrleavetypename != "Comp Off") || (gstrleavetypename != "Restricted Holiday"))
                 {
@@ -451,7 +451,7 @@ public partial class Transactions_NumberofDaysCount : Base.BasePage
 
                     int WeekoffBefore = 0;
 
-                    WeekoffBefore = CheckAdditionalWeekOff(DateTime.Parse(FromDate).AddDays(1), gstrSwipeCardNo);
+                    WeekoffBefore = CheckAdditionalWeekOff(DateTime.Parse(ToDate).AddDays(1), gstrSwipeCardNo);
 
                     if (WeekoffBefore == 1)
                     {
@@ -463,7 +463,7 @@ public partial class Transactions_NumberofDaysCount : Base.BasePage
                     }
 
                     DataTable dt_Holiday = new DataTable();
-                    dt_Holiday = objHolidayEventData.CheckDateForHoliday(DateTime.Parse(FromDate).AddDays(1).ToShortDateString(), EmployeeCodeId);
+                    dt_Holiday = objHolidayEventData.CheckDateForHoliday(DateTime.Parse(ToDate).AddDays(1).ToShortDateString(), EmployeeCodeId);
                     if (dt_Holiday.Rows.Count > 0)
                     {
                         if (testvalue != 2)
@@ -793,7 +793,7 @@ public partial class Transactions_NumberofDaysCount : Base.BasePage
 
                         DateTime newDate;
 
-                        newDate = DateTime.Parse(checkmonthYear);
+                        newDate = new DateTime(dtmDate.Year, dtmDate.Month, 1);
 
                         string checkWeekday;
 

@@ -37,6 +37,7 @@ public class Index : System.Web.UI.Page
         Session["EmpAutoID"] = Session["EmpAutoId"] = Convert.ToInt32(user["employee_id"]);
         Session["EmployeeId"] = employeeId;
         Session["EmployeeCodeId"] = employeeId;
+        Session["User"] = employeeId;
         Session["loginEmailId"] = Convert.ToString(user["emailid"]);
         Session["userGroup_Id"] = groupId;
         Session["UserGroupName"] = groupName;
