@@ -282,7 +282,7 @@ public partial class Transactions_TA_UI_Transactions_LeavePermission : Base.Base
             DateTime RangeF = DateTime.Parse(RangeFrom);
             str1 = RangeF.ToString(Session["MDateFormat"].ToString()) + "&nbsp;" + (DateTime.Parse(RangeFrom)).ToString(Session["MTimeFormat"].ToString());
             str = str1 + " To " + str;
-            if ((Convert.ToString(Session["UserGroupName"]) == "SuperAdmin" || Convert.ToString(Session["HasSpecialRights"]) == "True"))
+            if (Convert.ToString(ViewState["GroupName"]) == "Normal")
             {
                 if (Convert.ToString(Session["IndividualUsers"]) == "True")
                 {
