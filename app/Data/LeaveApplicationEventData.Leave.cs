@@ -30,10 +30,10 @@ public partial class LeaveApplicationEventData
 
     // ---- the options of the leave type list (AjaxLeaveOptions, AjaxRemainingNoOfBorrowLeaves) ----
 
-    /// <summary>Leave types of the policy holding the dates with the remaining days of the year; one row with id 0 when the dates cross two policies.</summary>
+    /// <summary>Leave types of the policy holding the dates with the remaining days of the year; one row with id 0 when the dates cross two policy periods.</summary>
     public DataSet GetLeaveTypesOfEmployees(int employeeId, string fromDate, string toDate)
     {
-        return DbHelper.GetDataSet("with p as (select distinct leavepolicy_id from ta_tbl_employeeleavepolicy where employee_id = @p0 and fromdate <= @p2 and todate >= @p1) " +
+        return DbHelper.GetDataSet("with p as (select emp_leavepolicyid, leavepolicy_id from ta_tbl_employeeleavepolicy where employee_id = @p0 and fromdate <= @p2 and todate >= @p1) " +
             "select 0 as \"LeaveType_Id\", '' as \"LeaveType\", 0 as \"RemainingNoOfLeaves\", false as \"Borrow\" where (select count(*) from p) > 1 union all " +
             "select d.leavetype_id, t.leavetype, coalesce(b.quota + b.carryforward - b.availed, 0), d.borrow from ta_tbl_leavepolicydetails d " +
             "join ta_tbl_leavetype t on t.leavetype_id = d.leavetype_id left join ta_tbl_leavebalance b on b.employee_id = @p0 and b.leavetype_id = d.leavetype_id " +
