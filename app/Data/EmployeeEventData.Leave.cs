@@ -21,16 +21,6 @@ public partial class EmployeeEventData
             DateTime.Parse(fromDate), DateTime.Parse(toDate));
     }
 
-    public DataSet SelectCategoryDetailsEmployee(string categoryName)
-    {
-        return DbHelper.GetDataSet("select categoryname as \"CategoryName\", categoryid as \"CategoryId\" from ta_tbl_category where not isdeleted order by categoryname");
-    }
-
-    public DataSet SelectTypeDetailsEmployee(string typeName)
-    {
-        return DbHelper.GetDataSet("select typename as \"TypeName\", typeid as \"TypeId\" from ta_tbl_type where not isdeleted order by typename");
-    }
-
     public DataSet SelectReligion()
     {
         return DbHelper.GetDataSet("select name as \"Name\", id as \"Id\" from ta_tbl_religion where not isdeleted order by name");

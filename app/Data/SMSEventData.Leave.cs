@@ -21,17 +21,4 @@ public partial class SMSEventData
             " join ta_tbl_employee r on (s.toreportingto and r.employee_id = e.reporting_to) or (s.tosanctionauthority and r.employee_id = e.leave_sanc_authority) " +
             "where s.templatename = @p0", templateName, employeeCode, employeeName, period, leaveType, days);
     }
-
-    /// <summary>The gateway (ServiceUrl, DestinationKey, MessageKey, PhNo).</summary>
-    public DataSet SelectGatewayDetails()
-    {
-        return DbHelper.GetDataSet("select serviceurl as \"ServiceUrl\", destinationkey as \"DestinationKey\", messagekey as \"MessageKey\", phno as \"PhNo\" from ta_tbl_smsgateway order by gateway_id limit 1");
-    }
-
-    /// <summary>Records an SMS sent (status true) or not, with the remarks.</summary>
-    public int InsertLogDetails(string templateName, string receivers, string employeeCode, bool status, string message, string remarks)
-    {
-        return DbHelper.Execute("insert into ta_tbl_smslog (templatename, receivers, employee_code_id, status, message, remarks) values (@p0, @p1, @p2, @p3, @p4, @p5)",
-            templateName, receivers, employeeCode, status, message, remarks);
-    }
 }
