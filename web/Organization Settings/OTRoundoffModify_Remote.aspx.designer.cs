@@ -1,0 +1,4 @@
+public partial class Organization_Settings_OTRoundoffModify_Remote
+{
+    protected global::System.Web.UI.WebControls.HiddenField hdn_OTRowCount;
+}
