@@ -19,7 +19,10 @@
                 <ItemTemplate><%# Eval("CCMailIds") %></ItemTemplate>
                 <EditItemTemplate><asp:TextBox ID="txt_CCMaildIds" runat="server" Text='<%# Eval("CCMailIds") %>' TextMode="MultiLine" /></EditItemTemplate>
             </asp:TemplateField>
-            <asp:CommandField ShowEditButton="true" ButtonType="Button" />
+            <asp:TemplateField>
+                <ItemTemplate><asp:Button ID="btnEdit" runat="server" CommandName="Edit" Text="Edit" /></ItemTemplate>
+                <EditItemTemplate><asp:Button ID="btnUpdate" runat="server" CommandName="Update" Text="Update" /> <asp:Button ID="btnCancelEdit" runat="server" CommandName="Cancel" Text="Cancel" /></EditItemTemplate>
+            </asp:TemplateField>
         </Columns>
     </asp:GridView>
     <asp:Button ID="btn_Cancel" runat="server" Text="Back" OnClick="btn_Cancel_Click" />
