@@ -27,16 +27,7 @@ class Smtp(socketserver.StreamRequestHandler):
                 return
             command = line.strip().upper()
             if command.startswith("EHLO"):
-                self.reply("250-localhost")
-                self.reply("250 AUTH LOGIN PLAIN")
-            elif command.startswith("AUTH LOGIN"):
-                self.reply("334 VXNlcm5hbWU6")
-                self.rfile.readline()
-                self.reply("334 UGFzc3dvcmQ6")
-                self.rfile.readline()
-                self.reply("235 ok")
-            elif command.startswith("AUTH"):
-                self.reply("235 ok")
+                self.reply("250 localhost")
             elif command.startswith("MAIL") or command.startswith("RCPT"):
                 envelope.append(line.strip())
                 self.reply("250 ok")

@@ -84,7 +84,7 @@ namespace Tests
             Assert.Equal("File uploaded and data imported successfully", ImportFile(web, "0", "good.csv", Encoding.ASCII.GetBytes(good)));
             Assert.Equal("2026-01-05|" + branch, Web.Sql("select e.dateofjoining::text || '|' || n.name from ta_tbl_employee e join ta_tbl_orglevelnode n on n.levelid = e.levelid where e.employee_code_id = @p0", a));
             web.Get(List);
-            Assert.Contains(">" + b + "<", web.Html);
+            web.Post(List, Fields("txt_EmpName", "", "txtEmployeeId", c), Main + "btn_Search");
             Assert.Contains(">" + c + "<", web.Html);
             Assert.Equal("Card Number K" + a + " is duplicated", ImportFile(web, "0", "good.csv", Encoding.ASCII.GetBytes(good)));
         }

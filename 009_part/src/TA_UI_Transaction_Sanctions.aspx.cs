@@ -446,7 +446,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (strIsEmailAuthentication == "0")
             {
-                SmtpMail.UseDefaultCredentials = true;
+                SmtpMail.UseDefaultCredentials = false;
             }
             else
             {
@@ -744,7 +744,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (strIsEmailAuthentication == "0")
             {
-                SmtpMail.UseDefaultCredentials = true;
+                SmtpMail.UseDefaultCredentials = false;
             }
             else
             {
@@ -1116,7 +1116,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (strIsEmailAuthentication == "0")
             {
-                smpt.UseDefaultCredentials = true;
+                smpt.UseDefaultCredentials = false;
             }
             else
             {

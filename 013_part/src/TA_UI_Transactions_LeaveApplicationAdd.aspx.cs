@@ -1187,7 +1187,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
             }
             if (strAuthenticationType == "0")
             {
-                client.UseDefaultCredentials = true;
+                client.UseDefaultCredentials = false;
             }
             else
             {

@@ -1236,7 +1236,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
 
             if (strMailAuthentication == "0")
             {
-                smtp.UseDefaultCredentials = true;
+                smtp.UseDefaultCredentials = false;
             }
             else
             {

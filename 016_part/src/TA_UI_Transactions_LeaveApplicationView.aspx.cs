@@ -610,7 +610,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationView : Base
 
             if (strAuthentication == "0")
             {
-                smtpClient.UseDefaultCredentials = true;
+                smtpClient.UseDefaultCredentials = false;
             }
             else
             {
