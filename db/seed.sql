@@ -58,7 +58,7 @@ insert into ta_tbl_page (page_id, displayname, path, parent_id, sort_order, isme
     (179, 'Menu_Master_Dashboard',                  '../DashBoard.aspx', 0, 1, true, false),
 
     (901, 'Organization_Settings',                  '../Organization Settings/OrganizationLandingPage.aspx', 0, 2, true, false),
-    (6,   'Menu_Masters_OrgLevels',                 '../Masters/TA_UI_Master_LevelDetails.aspx?tid=1', 901, 1, true, false),
+    (6,   'Menu_Masters_OrgLevels',                 '../Masters/TA_UI_Master_LevelChildAdd.aspx?tid=2', 901, 1, true, false),
     (51,  'Menu_OrganizationSettings_ShiftSetting', '../Organization Settings/Organization_ShiftSetting.aspx', 901, 2, true, false),
     (72,  'Org_Login_List',                         '../Organization Settings/LoginList.aspx', 901, 3, true, false),
 
@@ -74,7 +74,7 @@ insert into ta_tbl_page (page_id, displayname, path, parent_id, sort_order, isme
 
     (904, 'Leave_Permission_Management',            '', 0, 5, true, false),
     (195, 'Menu_Masters_Leave',                     '../Master/TA_UI_MasterLeaveMain.aspx', 904, 1, true, false),
-    (196, 'Menu_LeavePolicy',                       '../Masters/TA_UI_MasterLeavePolicyAdd.aspx', 904, 2, true, false),
+    (196, 'Menu_LeavePolicy',                       '../Master/TA_UI_MasterLeavePolicyAdd.aspx', 904, 2, true, false),
     (22,  'Menu_Transactions_LeaveApplication',     '../Transactions/TA_UI_Transactions_LeaveApplicationAdd.aspx', 904, 3, true, false),
     (23,  'Menu_Transactions_Permission',           '../Transactions/TA_UI_Transactions_LeavePermission.aspx', 904, 4, true, false),
     (122, 'ShiftSetting_Compensation',              '../Transactions/TA_UI_Transactions_ManualCompensationEntry.aspx', 904, 5, true, false),
@@ -86,7 +86,7 @@ insert into ta_tbl_page (page_id, displayname, path, parent_id, sort_order, isme
 
     (906, 'Device_Management',                      '', 0, 7, true, false),
     (224, 'Menu_Masters_Terminal',                  '../Masters/TA_UI_Master_TerminalNew.aspx', 906, 1, true, false),
-    (68,  'PunchTypes_PunchTypes',                  '../Masters/TA_UI_Master_PunchTypes_List.aspx', 906, 2, true, false),
+    (68,  'PunchTypes_PunchTypes',                  '', 906, 2, true, false),
     (10,  'Menu_TerminalMaster',                    '../Masters/TA_UI_Master_TerminalNew.aspx', 224, 1, false, false),
 
     (907, 'Privilege_Management',                   '', 0, 8, true, false),
@@ -98,7 +98,7 @@ insert into ta_tbl_page (page_id, displayname, path, parent_id, sort_order, isme
     (230, 'Menu_Masters_Transportation',            '../Masters/TA_UI_MasterTransportationVehicleAdd.aspx', 908, 3, true, false),
     (12,  'Menu_Vehicle',                           '../Masters/TA_UI_MasterTransportationVehicleAdd.aspx', 230, 1, false, false),
 
-    (909, 'Menu_Reports',                           '../Reports/ReportsLandingPage.aspx', 0, 10, true, false),
+    (909, 'Menu_Reports',                           '', 0, 10, true, false),
     (910, 'Menu_Report_Attendace',                  '', 909, 1, true, false),
     (30,  'Menu_Reports_DetailedAttendance',        '../Reports/TA_UI_Report_DetailAttendance.aspx', 910, 1, true, true),
     (40,  'Menu_Reports_MonthlyAttendance',         '../Reports/TA_UI_Report_MonthlyAttendance.aspx', 910, 2, true, true),
