@@ -2017,7 +2017,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
 
             }
 
-            if (NotSendedEmployeeCodeId != null)
+            if (NotSendedEmployeeCodeId != "")
             {
                 if (checkEmail == false && blnCheckSMS == true)
                 {
@@ -2048,7 +2048,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                     ScriptManager.RegisterStartupScript(this, this.GetType(), "Alert", strOnVal, false);
                 }
             }
-            else
+            else if (NotSendedEmployeeCodeId == null)
             {
                 //for Alert
                 strOnVal = "<script language='javascript'>";
@@ -2331,7 +2331,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                 }
             }
 
-            if (NotSendedEmployeeCodeId != null)
+            if (NotSendedEmployeeCodeId != "")
             {
                 hdnSelectRow.Value = "";
                 string strOnVal2 = string.Empty;
@@ -2501,21 +2501,21 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                                             {
                                                 SendSMSNotificationsOnduty(strServiceUrl, strDestinationKey, strMessageKey, Convert.ToString(dr["Receivers"]), Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), Convert.ToString(dr["Mobile_Number"]), strEmployeeCodeId, strTemplateName, Convert.ToString(dr["SwipeCardNo"]));
 
-                                                if (blnSendToEmp && Convert.ToString(dr["SwipeCardNo"]) == Employee_Code_Id)
+                                                if (blnSendToEmp && Convert.ToString(dr["SwipeCardNo"]) == strEmployeeCodeId)
                                                 {
                                                     blnSendToEmp = false;
                                                 }
                                             }
                                             else
                                             {
-                                                objsms.InsertLogDetails(strTemplateName, Convert.ToString(dr["SwipeCardNo"]), Employee_Code_Id, false, Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), "Mobile Number is not configured in employee master");
+                                                objsms.InsertLogDetails(strTemplateName, Convert.ToString(dr["SwipeCardNo"]), strEmployeeCodeId, false, Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), "Mobile Number is not configured in employee master");
                                             }
                                             #endregion
                                         }
                                     }
                                     else
                                     {
-                                        objsms.InsertLogDetails(strTemplateName, "", Employee_Code_Id, false, Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), "Receivers are not having the configured usergroup");
+                                        objsms.InsertLogDetails(strTemplateName, "", strEmployeeCodeId, false, Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), "Receivers are not having the configured usergroup");
                                     }
 
                                     if (blnSendToEmp)
@@ -2526,7 +2526,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                                         }
                                         else
                                         {
-                                            objsms.InsertLogDetails(strTemplateName, Convert.ToString(Employee_Code_Id), Employee_Code_Id, false, Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), "Mobile Number is not configured in employee master");
+                                            objsms.InsertLogDetails(strTemplateName, Convert.ToString(strEmployeeCodeId), strEmployeeCodeId, false, Convert.ToString(dsReceivers.Tables[0].Rows[0]["Message"]), "Mobile Number is not configured in employee master");
                                         }
                                     }
 

@@ -110,6 +110,7 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry : B
             dtToDate = Convert.ToDateTime("01/01/1900");
         }
 
+        dsCompensation = objEmployeeEventData.SelectManualCompensation(dtFromDate, dtToDate, txtEmployeeId.Text.Trim(), txt_EmpName.Text.Trim(), txtSwipeCard.Text.Trim());
         ViewState["Compensation"] = dsCompensation.Tables[0];
         gvCompensationList.DataSource = dsCompensation.Tables[0];
         gvCompensationList.DataBind();

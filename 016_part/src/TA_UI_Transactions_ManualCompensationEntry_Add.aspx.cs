@@ -283,6 +283,7 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry_Add
                 return;
             }
 
+            dsCompensation = objLeaveApplicationEventData.InsertManualCompensation(txt_EmployeeId.Text.Trim(), dtFromDate, dtToDate, CompensationInHr, Convert.ToInt32(Session["EmpAutoID"]));
             if (dsCompensation.Tables[0].Rows[0][0].ToString() == "1")
             { 
                     string strScript;

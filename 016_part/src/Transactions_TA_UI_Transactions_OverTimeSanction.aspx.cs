@@ -11,7 +11,6 @@ using System.Resources;
 using System.Globalization;
 using System.Threading;
 
-using DataSetConnectionTableAdapters;
 using DataAccessLayer;
 using BusinessAccessLayer;
 

@@ -62,6 +62,7 @@ public class Index : System.Web.UI.Page
         Session["WeekEndDay"] = Convert.ToString(settings["weekendday"]);
         Session["MonthStartDay"] = Convert.ToString(settings["monthstartday"]);
         Session["MonthEndDay"] = Convert.ToString(settings["monthendday"]);
+        Session["HostServerURL"] = Request.Url.GetLeftPart(UriPartial.Authority) + ResolveUrl("~/Transactions/TA_UI_Transaction_Sanctions.aspx");
 
         string ip = Request.UserHostAddress;
         DbHelper.Execute("insert into ta_tbl_loginlog (employee_id, employee_code_id, ipaddress) values (@p0, @p1, @p2)", Session["EmpAutoID"], employeeId, ip);
