@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Inherits="Transactions_TA_UI_Transactions_LeaveSanctionModify" Title="Leave Sanction" %>
+<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Inherits="Transactions_TA_UI_Transactions_LeaveSanctionModify" Title="Leave Sanction" Culture="en-US" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="Server">
     <script type="text/javascript" src="../Scripts/approvals.js"></script>
     <h2><asp:Label ID="lbl_Header" runat="server" /></h2>

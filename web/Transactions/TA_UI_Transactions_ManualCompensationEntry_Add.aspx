@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Inherits="Transactions_TA_UI_Transactions_ManualCompensationEntry_Add" Title="Compensation Entry" %>
+<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Inherits="Transactions_TA_UI_Transactions_ManualCompensationEntry_Add" Title="Compensation Entry" Culture="en-US" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="Server">
     <h2>Compensation Entry</h2>
     <asp:HiddenField ID="hdnDateFormat" runat="server" />
