@@ -197,9 +197,9 @@ namespace Tests
         {
             var team = new Team();
             team.Leave("Pending");
-            var rt = team.Login(team.Rt);
-            rt.Get(Sanctions);
-            Assert.Contains("alert('Select Company')", rt.Post(Sanctions, Fields("SanctionType", "rbLeaveApplication", "ddlStatus", "Pending"), Main + "btn_View"));
+            var admin = team.Login("admin");
+            admin.Get(Sanctions);
+            Assert.Contains("alert('Select Company')", admin.Post(Sanctions, Fields("SanctionType", "rbLeaveApplication", "ddlStatus", "Pending"), Main + "btn_View"));
             var applicant = team.Login(team.Code);
             Assert.Contains("alert('There is no record')", team.View(applicant, "rbLeaveApplication", "Pending"));
         }
@@ -208,11 +208,11 @@ namespace Tests
         public void Borrowed_leave_is_not_approved_while_the_current_year_quota_lasts()
         {
             var team = new Team();
-            int leave = team.Leave("Pending", true);
-            var sa = team.Login(team.Sa);
-            team.View(sa, "rbLeaveApplication", "Pending");
-            Assert.Contains("Current year quota available for this leave type", team.Approve(sa, "btnSaveLeaveSanction", leave));
-            Assert.Equal("Pending", team.Status(leave));
+            int leave = team.Leave("Forwarded", true);
+            var admin = team.Login("admin");
+            team.View(admin, "rbLeaveApplication", "Forwarded");
+            Assert.Contains("Current year quota available for this leave type", team.Approve(admin, "btnSaveLeaveSanction", leave));
+            Assert.Equal("Forwarded", team.Status(leave));
             Assert.Equal(0m, Web.Sql("select borrowed from ta_tbl_leavebalance where employee_id = @p0", team.Employee));
         }
     }

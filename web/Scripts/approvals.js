@@ -13,7 +13,7 @@ function approvalsValue(id) { var e = approvalsEl(id); return e ? e.value : ''; 
 
 // Bulk approval: the keys of the rows ticked in the grid go to hdnSelectRow as a comma list.
 function approvalsSelect(button, grid) {
-    var keys = [], boxes = button.form.querySelectorAll('input[type=checkbox][name$="' + grid + '$Select"]');
+    var keys = [], boxes = document.querySelectorAll('input[type=checkbox][name$="' + grid + '$Select"]');
     for (var i = 0; i < boxes.length; i++) if (boxes[i].checked) keys.push(boxes[i].value);
     approvalsEl('hdnSelectRow').value = keys.join(',');
     return true;
