@@ -9,6 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Resources;
+using System.Web.Profile;
 
 public partial class Masters_ShiftPatternServer : Base.BasePage
 {

@@ -15,7 +15,6 @@ using System.Globalization;
 using System.Threading;
 using System.Reflection;
 using System.Drawing;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using DevExpress.Web;
 using System.Net.Mail;
 using System.Drawing.Imaging;

@@ -18,7 +18,6 @@ using System.Resources;
 using System.Globalization;
 using System.Threading;
 
-using BusinessAccessLayer.TA;
 
 using System.Data.SqlClient;
 
@@ -231,7 +230,7 @@ public partial class Masters_TA_UI_Master_ShiftPatternAdd : BasePage
             {
                 for (int i = 1; i <= rows; i++)
                 {
-                    if (count <= Convert.ToInt16(ddl_NoDays.SelectedValue))
+                    if (count <= selectedDays)
                     {
                         System.Web.UI.HtmlControls.HtmlGenericControl Create_Label = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
                         Create_Label.Attributes.Add("class", "col-md-2");
@@ -262,7 +261,7 @@ public partial class Masters_TA_UI_Master_ShiftPatternAdd : BasePage
                         ddl1.DataSource = FillDropDown();
                         // CheckShift receives the dropdown, its day number and the total number of
                         // days.
-                        ddl1.Attributes.Add("onchange", "CheckShift(this," + count + "," + Convert.ToInt16(ddl_NoDays.SelectedValue) + ");");
+                        ddl1.Attributes.Add("onchange", "CheckShift(this," + count + "," + selectedDays + ");");
                         ddl1.DataTextField = "Shift_ShortName";
                         ddl1.DataValueField = "Shift_Id";
                         ddl1.DataBind();

@@ -10,7 +10,6 @@ using System.Resources;
 using System.Globalization;
 using System.Threading;
 using System.Text;
-using ESshiftDetailsfromDTM;
 
 public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
 {
@@ -531,7 +530,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                 }
                 if ((strshiftIn.Substring(6) == "PM" && (strShiftout.Substring(6) == "AM")))
                 {
-                    if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
                         if (dt_ShiftBin2 < dt_ShiftBout1)
                         {

@@ -1,5 +1,6 @@
-<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Async="true" CodeFile="ShiftPatternAdd.aspx.cs" Inherits="Masters_TA_UI_Master_ShiftPatternAdd" Title="TimeAttend Plus - Add Shift" %>
+<%@ Page Language="C#" AutoEventWireup="true" MasterPageFile="~/Master/ESSTHRMaster.master" Async="true" Inherits="Masters_TA_UI_Master_ShiftPatternAdd" Title="Shift Pattern" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" Runat="Server">
+<script type="text/javascript" src="../Scripts/shifts.js"></script>
 <asp:Label ID="lbl_HeaderShiftPattern" runat="server" 
         meta:resourcekey="lbl_HeaderShiftPatternResource2" Text="Shift Pattern"></asp:Label>
          <asp:SiteMapPath ID="site" runat="server" Font-Names="Verdana" 
@@ -50,12 +51,12 @@
          </label>
          <div class="dropdown">
         <asp:DropDownList ID="ddlCompany" runat="server" 
-                 CssClass="form-control select2 input-lg" TabIndex="1" 
+                 CssClass="form-control select2 input-lg" TabIndex="1" AppendDataBoundItems="true"
                  meta:resourcekey="ddlCompanyResource1">
-           <asp:ListItem meta:resourcekey="ListItemResource1">-Select-</asp:ListItem>
+           <asp:ListItem Value="0" meta:resourcekey="ListItemResource1">-Select-</asp:ListItem>
             </asp:DropDownList> 
         <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" 
-                 ControlToValidate="ddlCompany" Display="None" InitialValue="-Select-" 
+                 ControlToValidate="ddlCompany" Display="None" InitialValue="0" 
                  SetFocusOnError="True" CssClass="errStyle" ErrorMessage="Select Company" 
                  meta:resourcekey="RequiredFieldValidator3Resource1"></asp:RequiredFieldValidator>
          </div>
