@@ -12,10 +12,11 @@ public partial class ShiftEvenData
         " + (select count(*) from ta_tbl_shiftpattern where @p0 in (" + string.Join(",", Enumerable.Range(1, 30).Select(d => "day" + d + "_shift")) + "))" +
         " + (select count(*) from ta_tbl_processeddata where shift_id = @p0)";
 
+    // The list parses shiftstart and shiftend as times: a shift saved without times shows midnight.
+    const string Start = "to_char(coalesce(s.shift_starttime, '00:00'), 'HH12:MI AM')", End = "to_char(coalesce(s.shift_endtime, '00:00'), 'HH12:MI AM')";
     const string ListColumns =
         "select s.shift_id as \"Shift_Id\", s.shift_name as \"Shift_Name\", s.shift_shortname as \"Shift_ShortName\", s.shift_description as \"Shift_Description\", " +
-        "to_char(s.shift_starttime, 'HH12:MI AM') as shiftstart, to_char(s.shift_endtime, 'HH12:MI AM') as shiftend, " +
-        "to_char(s.shift_starttime, 'HH12:MI AM') || ' TO ' || to_char(s.shift_endtime, 'HH12:MI AM') as \"ShiftTime\", " +
+        Start + " as shiftstart, " + End + " as shiftend, " + Start + " || ' TO ' || " + End + " as \"ShiftTime\", " +
         "s.isdeleted as \"IsDeleted\", n.name as \"CompanyName\" from ta_tbl_shift s join ta_tbl_orglevelnode n on n.levelid = s.level_id ";
 
     /// <summary>The companies (tier-1 nodes) the user may see: all for SuperAdmin, else those in levelRights.</summary>
