@@ -234,6 +234,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
                     this.Page.Header.Title = "Worked Days Report";
                 }
                 if ((this.Request.QueryString["isPDFExcel"] != null)) {
+                    this.ExportMethod(this.ReportName, this.Request.QueryString["isPDFExcel"]);
                     this.Response.End();
                 }
                 break;

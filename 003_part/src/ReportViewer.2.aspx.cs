@@ -230,12 +230,12 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         if (OverTimeReportType == "Details")
         {
             dsOverTimewithAmount = rptEmp.SelectOverTimewithAmountDetails(dtFrom, dtTo, empId, shft, employeeName, Level, EmployeeCategory, EmployeeType, Convert.ToString(Session["UserGroupName"]), GradeLevel, Status, strSwipeCard, Convert.ToInt16(ParentLevelid), Convert.ToInt32(Designation), Gender, OTAmount);
-            rptFileName = Server.MapPath(rm.GetString("OverTime_withAmount_SummaryReport", ci));
+            rptFileName = Server.MapPath(rm.GetString("OverTimewithAmount_DetailsReport", ci));
         }
         else if (OverTimeReportType == "Summary")
         {
             dsOverTimewithAmount = rptEmp.SelectOverTimewithAmountSummary();
-            rptFileName = Server.MapPath(rm.GetString("OverTimewithAmount_DetailsReport", ci));
+            rptFileName = Server.MapPath(rm.GetString("OverTime_withAmount_SummaryReport", ci));
         }
 
 
@@ -405,6 +405,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         }
         else if (LeaveReportType == "Summary")
         {
+            dsEmp = rptEmp.SelectLeaveSummary(dtFrom, dtTo, empId, shft, employeeName, LeaveType, Status, EmployeeCategory, EmployeeType, Session["UserGroupName"].ToString(), GradeLevel, strSwipeCard, Convert.ToInt16(ParentLevelid), Convert.ToInt32(Designation), Gender);
             rptFileName = Server.MapPath(rm.GetString("RptLeave_SummaryReport", ci));
 
         }

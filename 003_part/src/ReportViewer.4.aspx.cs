@@ -679,7 +679,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         }
         dtHeader.Rows.Add(row);
 
-        if (Convert.ToString(Session["Session_ActiveLanguage"]) == "Resources.Resource_EN")
+        if (string.Equals(Convert.ToString(Session["Session_ActiveLanguage"]), "Resources.Resource_EN", StringComparison.OrdinalIgnoreCase))
         {
             dsEmp = rptEmp.SelectEmployeeHistory(dtFrom, dtTo, empId, shft, employeeName, Level, EmployeeCategory, EmployeeType, Convert.ToString(Session["UserGroupName"]), GradeLevel, strSwipeCard, Convert.ToInt16(ParentLevelid), Convert.ToInt32(Designation), Gender);
         }

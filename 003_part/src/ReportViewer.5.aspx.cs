@@ -577,7 +577,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
             rptFileName = Server.MapPath(rm.GetString("DetailsReport", ci));
         }
 
-        if (dsEmp.Tables[0].Rows.Count <= 0)
+        if (dsEmp.Tables.Count == 0 || dsEmp.Tables[0].Rows.Count <= 0)
         {
             this.blnCheckDataExits = false;
             string csname = "<script language='javascript'>";

@@ -111,6 +111,13 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
                     rptHeader = (System.Data.DataTable)Session["Ses_rptHeader_NearestShift"];
                 break;
 
+            case "InPunchDeviationHrs":
+                rptFileName = Convert.ToString(Session["Ses_rptFileName_InPunchDeviationHrs"]);
+                dtHdr = (System.Data.DataTable)Session["Ses_dtHdr_InPunchDeviationHrs"];
+                dtSource = (System.Data.DataTable)Session["Ses_dtSource_InPunchDeviationHrs"];
+                rptHeader = (System.Data.DataTable)Session["Ses_rptHeader_InPunchDeviationHrs"];
+                break;
+
             case "DailyDeviation":
                 if (Session["Ses_rptFileName_DailyDeviation"] != null)
                     rptFileName = Convert.ToString(Session["Ses_rptFileName_DailyDeviation"]);

@@ -308,7 +308,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
 
         dsEmp = rptEmp.SelectMonthlyDeviationHrs(empId, Level, 
             dtFrom, dtTo, 
-            empName, EmployeeCategory, EmployeeType,
+            employeeName, EmployeeCategory, EmployeeType,
             Session["UserGroupName"].ToString(), 
             Session["GradeLevel"].ToString(), 
             strSwipeCard, 

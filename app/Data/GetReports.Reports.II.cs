@@ -270,13 +270,13 @@ public partial class GetReports
         return WrapTable(summary);
     }
 
-    /// <summary>Leave with intimation (applied before it starts, planned: 0) or without (applied on or after its first day: 1);
-    /// table 1 the month names of the period.</summary>
+    /// <summary>Leave of the period (unplanned 0: every leave, as the dashboard's tile counts it; 1: only the leave applied on or
+    /// after its first day); table 1 the month names of the period.</summary>
     public DataSet SelectLeave_Angler(string dtFrom, string dtTo, string empId, int shift, string name, string level, string leaveType, string status, int category, int type,
         string userGroupName, string gradeLevel, string card, long empAutoId, int unplanned, short parentLevelId, int designation, string gender)
     {
         DataSet ds = Leaves(dtFrom, dtTo, empId, name, level, leaveType, status, category, type, card, designation, gender, empAutoId,
-            unplanned == 0 ? " and la.leave_applicationdate < la.leave_fromdate" : " and la.leave_applicationdate >= la.leave_fromdate");
+            unplanned == 0 ? "" : " and la.leave_applicationdate >= la.leave_fromdate");
         DataTable months = ds.Tables.Add("Table1");
         months.Columns.Add("MonthName", typeof(string));
         for (DateTime month = new DateTime(ToDate(dtFrom).Year, ToDate(dtFrom).Month, 1); month <= ToDate(dtTo); month = month.AddMonths(1))
