@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
-using PrilaZaClassLibrary;
-using BLL;
 using System.Data;
-using CustomStatusMessage;
 using DevExpress.Web.ASPxEditors;
 using System.Resources;
 using System.Globalization;
@@ -311,7 +308,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
 
         dsEmp = rptEmp.SelectMonthlyDeviationHrs(empId, Level, 
             dtFrom, dtTo, 
-            empName, EmployeeCategory, EmployeeType,
+            employeeName, EmployeeCategory, EmployeeType,
             Session["UserGroupName"].ToString(), 
             Session["GradeLevel"].ToString(), 
             strSwipeCard, 

@@ -1130,30 +1130,30 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
                 msg.CC.Add(new System.Net.Mail.MailAddress(strEmployeeEmailId));
             }
             msg.Subject = rm.GetString("email_LeaveApplicationForm", objCultureInfo) + " - " + ApplicationDate + " | " + Employee_Code_Id + " - " + EmployeeName + " | " + strlevelName + " - " + LeaveApplicationStatus;
-            msg.Body = strEmailBody.Replace("<<lblleaveapplicationform>>", rm.GetString("email_LeaveApplicationForm", objCultureInfo));
+            msg.Body = strEmailBody.Replace("<<lblLeaveApplicationForm>>", rm.GetString("email_LeaveApplicationForm", objCultureInfo));
             msg.Body = msg.Body.Replace("<<ltr_rtl>>", rm.GetString("Direction", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<lblemployeeid>>", rm.GetString("email_EmployeeId", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<employeeid>>", Employee_Code_Id);
-            msg.Body = msg.Body.Replace("<<employeename>>", EmployeeName);
-            msg.Body = msg.Body.Replace("<<lblemployeename>>", rm.GetString("email_EmployeeName", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<applicationdate>>", ApplicationDate);
-            msg.Body = msg.Body.Replace("<<lblapplicationdate>>", rm.GetString("email_LeaveApplicationDate", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<leavetype>>", strLeaveType);
-            msg.Body = msg.Body.Replace("<<lblleavetype>>", rm.GetString("email_LeaveType", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<numberdaysapplied>>", Convert.ToString(NumberOfDaysApplied));
-            msg.Body = msg.Body.Replace("<<lblnumberdaysapplied>>", rm.GetString("email_NumberOfDaysApplied", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<lblleavedate>>", rm.GetString("email_LeaveDate", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<fromdate>>", FromDate);
-            msg.Body = msg.Body.Replace("<<lblfromdate>>", rm.GetString("email_FromDate", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<todate>>", ToDate);
-            msg.Body = msg.Body.Replace("<<lbltodate>>", rm.GetString("email_ToDate", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<lblsession>>", rm.GetString("email_Session", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<fromsession>>", ddl_SessionFrom.SelectedItem.Text);
-            msg.Body = msg.Body.Replace("<<lblfromsession>>", rm.GetString("email_FromSession", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<tosession>>", ddl_SessionTo.SelectedItem.Text);
-            msg.Body = msg.Body.Replace("<<lbltosession>>", rm.GetString("email_ToSession", objCultureInfo));
-            msg.Body = msg.Body.Replace("<<reason>>", strReason);
-            msg.Body = msg.Body.Replace("<<lblreason>>", rm.GetString("email_Reason", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<lblEmployeeId>>", rm.GetString("email_EmployeeId", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<EmployeeId>>", Employee_Code_Id);
+            msg.Body = msg.Body.Replace("<<EmployeeName>>", EmployeeName);
+            msg.Body = msg.Body.Replace("<<lblEmployeeName>>", rm.GetString("email_EmployeeName", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<ApplicationDate>>", ApplicationDate);
+            msg.Body = msg.Body.Replace("<<lblApplicationDate>>", rm.GetString("email_LeaveApplicationDate", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<LeaveType>>", strLeaveType);
+            msg.Body = msg.Body.Replace("<<lblLeaveType>>", rm.GetString("email_LeaveType", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<NumberDaysApplied>>", Convert.ToString(NumberOfDaysApplied));
+            msg.Body = msg.Body.Replace("<<lblNumberDaysApplied>>", rm.GetString("email_NumberOfDaysApplied", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<lblLeaveDate>>", rm.GetString("email_LeaveDate", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<FromDate>>", FromDate);
+            msg.Body = msg.Body.Replace("<<lblFromDate>>", rm.GetString("email_FromDate", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<ToDate>>", ToDate);
+            msg.Body = msg.Body.Replace("<<lblToDate>>", rm.GetString("email_ToDate", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<lblSession>>", rm.GetString("email_Session", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<FromSession>>", ddl_SessionFrom.SelectedItem.Text);
+            msg.Body = msg.Body.Replace("<<lblFromSession>>", rm.GetString("email_FromSession", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<ToSession>>", ddl_SessionTo.SelectedItem.Text);
+            msg.Body = msg.Body.Replace("<<lblToSession>>", rm.GetString("email_ToSession", objCultureInfo));
+            msg.Body = msg.Body.Replace("<<Reason>>", strReason);
+            msg.Body = msg.Body.Replace("<<lblReason>>", rm.GetString("email_Reason", objCultureInfo));
             msg.Body = msg.Body.Replace("<<LinkData>>", Convert.ToString(Session["HostServerURL"]) + "?LeaveApplication_Id=" + Convert.ToString(LeaveApplicationID) + "&LevelId=" + LevelID + "&Status=" + LeaveApplicationStatus + "&ApprovalType=Leave");
 
             view = AlternateView.CreateAlternateViewFromString(msg.Body, mimeType1);
@@ -1187,7 +1187,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
             }
             if (strAuthenticationType == "0")
             {
-                client.UseDefaultCredentials = true;
+                client.UseDefaultCredentials = false;
             }
             else
             {

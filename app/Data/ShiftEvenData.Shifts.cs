@@ -19,14 +19,6 @@ public partial class ShiftEvenData
         Start + " as shiftstart, " + End + " as shiftend, " + Start + " || ' TO ' || " + End + " as \"ShiftTime\", " +
         "s.isdeleted as \"IsDeleted\", n.name as \"CompanyName\" from ta_tbl_shift s join ta_tbl_orglevelnode n on n.levelid = s.level_id ";
 
-    /// <summary>The companies (tier-1 nodes) the user may see: all for SuperAdmin, else those in levelRights.</summary>
-    public DataSet SelectCompany(string userGroupName, string levelRights, int unused)
-    {
-        return DbHelper.GetDataSet("select levelid as \"CompanyId\", name as \"CompanyName\" from ta_tbl_orglevelnode " +
-            "where orglevel_id = 1 and not isdeleted and (@p0 = 'SuperAdmin' or levelid = any(string_to_array(@p1, ',')::int[])) order by name",
-            userGroupName ?? "", levelRights ?? "");
-    }
-
     /// <summary>The companies the user may see, for the shift pattern page.</summary>
     public DataSet SelectCompanyWithApprovalSettings(string userGroupName, string levelRights, int unused, string module)
     {
