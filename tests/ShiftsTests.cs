@@ -62,7 +62,8 @@ namespace Tests
         [Fact]
         public void ListShowsShiftsAndSearchesByShortName()
         {
-            string a = Unique("Early "), b = Unique("Late ");
+            // Names that sort before the other tests' shifts, so that both are on the grid's first page.
+            string a = Unique("0 Early "), b = Unique("0 Late ");
             AddShift(a, Unique("E"));
             string bShort = Unique("L");
             AddShift(b, bShort);
