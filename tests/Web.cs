@@ -6,6 +6,8 @@ using System.Text.RegularExpressions;
 using System.Web;
 using Npgsql;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>A browser session against the started application: GET, and POST of a page's form.</summary>
