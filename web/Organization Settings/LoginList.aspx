@@ -7,6 +7,7 @@
     <asp:HiddenField ID="hdnSelectRow" runat="server" />
     <asp:HiddenField ID="hdnGetAllid" runat="server" />
     <dx:ASPxGridView ID="grv_LoginList" runat="server" KeyFieldName="UserId" OnHtmlRowCreated="grv_LoginList_HtmlRowCreated">
+        <SettingsPager Mode="ShowAllRecords" />
         <Columns>
             <dx:GridViewCommandColumn ShowSelectCheckbox="true" />
             <dx:GridViewDataTextColumn FieldName="ConcurrentUserId" Caption="Concurrent User Id" />
