@@ -47,6 +47,12 @@ function chkRadiobut(row, value) {
     if (box) { box.disabled = value !== '1'; if (value !== '1') box.value = ''; }
     return true;
 }
+// Minimum days per spell left: the spells a year allows follow from the total days, where none are given yet.
+function SpellsPerYear_fn(box, row) {
+    var total = parseFloat(leaveValue('total' + row)), min = parseFloat(box.value), spell = leaveEl('Spell' + row);
+    if (spell && spell.value === '' && total > 0 && min > 0) spell.value = Math.floor(total / min);
+    return true;
+}
 function copyHoursPerInstance(box) { leaveSet('txt_MaxHrsInstanceHdn', box.value); }
 function setOTType(kind) { leaveSet('hdfOTHourType', kind === '1' ? '1' : '0'); leaveSet('hdfOTDayType', kind === '2' ? '1' : '0'); }
 
