@@ -9,6 +9,7 @@ function checkMaxLength(box, max) {
 }
 
 function field(form, id) {
+    form = form || document.forms[0]; // a LinkButton (<a>) has no .form
     for (var i = 0; i < form.elements.length; i++) {
         var e = form.elements[i];
         if (e.id == id || e.id.slice(-id.length - 1) == '_' + id) return e;
