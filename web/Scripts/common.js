@@ -16,3 +16,10 @@ function LoadNotifications(url) {
     };
     request.send();
 }
+
+// Mono writes __PREVIOUSPAGE URL-encoded ("%20") and compares it with the decoded path, so in a folder whose name has a
+// space every validated or auto-posting postback counted as a cross-page one (IsPostBack false, no handler ran).
+document.addEventListener('DOMContentLoaded', function () {
+    var previous = document.getElementById('__PREVIOUSPAGE');
+    if (previous) previous.value = decodeURIComponent(previous.value);
+});
