@@ -29,15 +29,8 @@
         <div id="OrgFilter" runat="server" style="display:inline"><uc:OrgLevels ID="ucOrganizationLevel" runat="server" /></div>
         <asp:LinkButton ID="btnGo" runat="server" OnClick="imgbtnSearch_Click" />
     </div>
-    <div id="trFiller" runat="server"></div>
-    <div id="trDashboard" runat="server">
-        <div class="panel">
+    <div id="trFiller" runat="server">
         <h3><asp:Label ID="lblAttData" runat="server" /></h3>
-        <ul id="tablist1" class="tablist">
-            <li><a id="Att_Dash" runat="server" href="#tab1" onclick="return dashTab(this, 'hdAttendance', 1);">&#9638;</a></li>
-            <li><a id="Att_Grid" runat="server" href="#tab2" onclick="return dashTab(this, 'hdAttendance', 2);">&#9776;</a></li>
-            <li><a id="Att_Chart" runat="server" href="#tab3" onclick="return dashTab(this, 'hdAttendance', 3);">&#9684;</a></li>
-        </ul>
         <div id="tab1" class="tabpane">
             <div class="tile">
                 <asp:LinkButton ID="lnkPresent" runat="server" OnClick="Present_Click"><asp:Label ID="lblCountPresent" runat="server" CssClass="count" /><br /><asp:Label ID="lblPresent" runat="server" /></asp:LinkButton>
@@ -88,36 +81,7 @@
                 </span>
             </div>
         </div>
-        <div id="tab2" class="tabpane" style="display:none">
-            <asp:GridView ID="dgrdException" runat="server" AutoGenerateColumns="false" CssClass="grid" OnRowDeleting="dgrdException_RowDeleting" OnRowDataBound="dgrdException_RowDataBound">
-                <Columns>
-                    <asp:TemplateField>
-                        <HeaderTemplate><asp:Label ID="lblHeaderName" runat="server" /></HeaderTemplate>
-                        <ItemTemplate><asp:ImageButton ID="imgtips" runat="server" Enabled="false" AlternateText="" /> <asp:Label ID="lbltopic" runat="server" Text='<%# Eval("Topic") %>' />
-                            <asp:HiddenField ID="hdfReportname" runat="server" Value='<%# Eval("ReportName") %>' /><asp:HiddenField ID="hdfCount" runat="server" Value='<%# Eval("Count") %>' /></ItemTemplate>
-                    </asp:TemplateField>
-                    <asp:TemplateField>
-                        <HeaderTemplate><asp:Label ID="lblHeadCount" runat="server" /></HeaderTemplate>
-                        <ItemTemplate><asp:LinkButton ID="lnkCount" runat="server" CommandName="Delete" Text='<%# Eval("Count") %>' /></ItemTemplate>
-                    </asp:TemplateField>
-                </Columns>
-            </asp:GridView>
-        </div>
-        <div id="tab3" class="tabpane" style="display:none">
-            <div class="chart">
-            <dxc:WebChartControl ID="devPieChartAssign" runat="server" OnCustomDrawSeriesPoint="devPieChartAssign_CustomDrawSeriesPoint" OnObjectSelected="devPieChartAssign_ObjectSelected">
-                <Series><dxc1:Series ViewType="Pie3D" /></Series>
-            </dxc:WebChartControl>
-            </div>
-        </div>
-        </div>
-        <div class="panel">
         <h3><asp:Label ID="lblAppData" runat="server" /></h3>
-        <ul id="tablist2" class="tablist">
-            <li><a id="App_Dash" runat="server" href="#tab4" onclick="return dashTab(this, 'hdApproval', 1);">&#9638;</a></li>
-            <li><a id="App_Grid" runat="server" href="#tab5" onclick="return dashTab(this, 'hdApproval', 2);">&#9776;</a></li>
-            <li><a id="App_Chart" runat="server" href="#tab6" onclick="return dashTab(this, 'hdApproval', 3);">&#9684;</a></li>
-        </ul>
         <div id="tab4" class="tabpane">
             <div class="tile"><asp:Label ID="lbl_Leave" runat="server" CssClass="title" />
                 <div><asp:Label ID="lbl_Lev_Pending" runat="server" />: <asp:LinkButton ID="btnLeavePending" runat="server" CommandArgument="Pending" OnClick="btnLeaveApproved_Click" /></div>
@@ -135,57 +99,7 @@
                 <div><asp:Label ID="lbl_Per_Approved" runat="server" />: <asp:LinkButton ID="btnPermissionApproved" runat="server" CommandArgument="Approved" OnClick="btnPermissionApproved_Click" /></div>
             </div>
         </div>
-        <div id="tab5" class="tabpane" style="display:none">
-            <asp:GridView ID="gvBoardDetails" runat="server" AutoGenerateColumns="false" CssClass="grid" OnDataBound="OnDataBound" OnRowDataBound="gvBoardDetails_RowDataBound">
-                <Columns>
-                    <asp:TemplateField>
-                        <HeaderTemplate><asp:Label ID="lblHeaderNameBoard" runat="server" /></HeaderTemplate>
-                        <ItemTemplate><asp:ImageButton ID="imgbtn" runat="server" Enabled="false" AlternateText="" /> <asp:Label ID="lblHeading" runat="server" Text='<%# Eval("Heading") %>' /></ItemTemplate>
-                    </asp:TemplateField>
-                    <asp:TemplateField>
-                        <HeaderTemplate><asp:Label ID="lblBoardCount1" runat="server" /></HeaderTemplate>
-                        <ItemTemplate><asp:LinkButton ID="lnkPending" runat="server" CommandName='<%# Eval("Heading") %>' CommandArgument="Pending" Text='<%# Eval("Pending") %>' OnClick="btnBoardApproved_Click" /></ItemTemplate>
-                    </asp:TemplateField>
-                    <asp:TemplateField><ItemTemplate>&nbsp;</ItemTemplate></asp:TemplateField>
-                    <asp:TemplateField>
-                        <HeaderTemplate><asp:Label ID="lblBoardCount2" runat="server" /></HeaderTemplate>
-                        <ItemTemplate><asp:LinkButton ID="lnkForwarded" runat="server" CommandName='<%# Eval("Heading") %>' CommandArgument="Forwarded" Text='<%# Eval("Forwarded") %>' OnClick="btnBoardApproved_Click" /></ItemTemplate>
-                    </asp:TemplateField>
-                    <asp:TemplateField><ItemTemplate>&nbsp;</ItemTemplate></asp:TemplateField>
-                    <asp:TemplateField>
-                        <HeaderTemplate><asp:Label ID="lblBoardCount3" runat="server" /></HeaderTemplate>
-                        <ItemTemplate><asp:LinkButton ID="lnkApproved" runat="server" CommandName='<%# Eval("Heading") %>' CommandArgument="Approved" Text='<%# Eval("Approved") %>' OnClick="btnBoardApproved_Click" /></ItemTemplate>
-                    </asp:TemplateField>
-                    <asp:TemplateField><ItemTemplate>&nbsp;</ItemTemplate></asp:TemplateField>
-                </Columns>
-            </asp:GridView>
-        </div>
-        <div id="tab6" class="tabpane" style="display:none">
-            <div class="chart"><asp:Label ID="lbl_Leave1" runat="server" CssClass="title" />
-            <dxc:WebChartControl ID="devWebChartLeave" runat="server" OnCustomDrawSeriesPoint="devWebChartLeave_CustomDrawSeriesPoint">
-                <Series><dxc1:Series ViewType="Pie3D" /></Series>
-            </dxc:WebChartControl>
-            </div>
-            <div class="chart"><asp:Label ID="lbl_Onduty1" runat="server" CssClass="title" />
-            <dxc:WebChartControl ID="devWebChartOnduty" runat="server" OnCustomDrawSeriesPoint="devWebChartOnduty_CustomDrawSeriesPoint">
-                <Series><dxc1:Series ViewType="Pie3D" /></Series>
-            </dxc:WebChartControl>
-            </div>
-            <div class="chart"><asp:Label ID="lbl_Permission1" runat="server" CssClass="title" />
-            <dxc:WebChartControl ID="devWebChartPermission" runat="server" OnCustomDrawSeriesPoint="devWebChartPermission_CustomDrawSeriesPoint">
-                <Series><dxc1:Series ViewType="Pie3D" /></Series>
-            </dxc:WebChartControl>
-            </div>
-            <div class="legend"><asp:Label ID="lbl_Leave2" runat="server" /> | <asp:Label ID="lbl_Onduty2" runat="server" /> | <asp:Label ID="lbl_Permission2" runat="server" /></div>
-        </div>
-        </div>
-        <div class="panel">
         <h3><asp:Label ID="lblExcData" runat="server" /></h3>
-        <ul id="tablist3" class="tablist">
-            <li><a id="Exp_Dash" runat="server" href="#tab7" onclick="return dashTab(this, 'hdException', 1);">&#9638;</a></li>
-            <li><a id="Exp_Grid" runat="server" href="#tab8" onclick="return dashTab(this, 'hdException', 2);">&#9776;</a></li>
-            <li><a id="Exp_Chart" runat="server" href="#tab9" onclick="return dashTab(this, 'hdException', 3);">&#9684;</a></li>
-        </ul>
         <div id="tab7" class="tabpane">
             <div class="tile">
                 <asp:LinkButton ID="lnkLate" runat="server" OnClick="Late_Click"><asp:Label ID="lblCountLateEntry" runat="server" CssClass="count" /><br /><asp:Label ID="lblLateEntry" runat="server" /></asp:LinkButton>
@@ -232,6 +146,93 @@
                 <a id="A12" runat="server" href="#" onclick="return false;"></a>
             </div>
         </div>
+    </div>
+    <div id="trDashboard" runat="server">
+        <div class="panel">
+        <ul id="tablist1" class="tablist">
+            <li><a id="Att_Dash" runat="server" href="#tab1" onclick="return dashTab(this, 'hdAttendance', 1);">&#9638;</a></li>
+            <li><a id="Att_Grid" runat="server" href="#tab2" onclick="return dashTab(this, 'hdAttendance', 2);">&#9776;</a></li>
+            <li><a id="Att_Chart" runat="server" href="#tab3" onclick="return dashTab(this, 'hdAttendance', 3);">&#9684;</a></li>
+        </ul>
+        <div id="tab2" class="tabpane" style="display:none">
+            <asp:GridView ID="dgrdException" runat="server" AutoGenerateColumns="false" CssClass="grid" OnRowDeleting="dgrdException_RowDeleting" OnRowDataBound="dgrdException_RowDataBound">
+                <Columns>
+                    <asp:TemplateField>
+                        <HeaderTemplate><asp:Label ID="lblHeaderName" runat="server" /></HeaderTemplate>
+                        <ItemTemplate><asp:ImageButton ID="imgtips" runat="server" Enabled="false" AlternateText="" /> <asp:Label ID="lbltopic" runat="server" Text='<%# Eval("Topic") %>' />
+                            <asp:HiddenField ID="hdfReportname" runat="server" Value='<%# Eval("ReportName") %>' /><asp:HiddenField ID="hdfCount" runat="server" Value='<%# Eval("Count") %>' /></ItemTemplate>
+                    </asp:TemplateField>
+                    <asp:TemplateField>
+                        <HeaderTemplate><asp:Label ID="lblHeadCount" runat="server" /></HeaderTemplate>
+                        <ItemTemplate><asp:LinkButton ID="lnkCount" runat="server" CommandName="Delete" Text='<%# Eval("Count") %>' /></ItemTemplate>
+                    </asp:TemplateField>
+                </Columns>
+            </asp:GridView>
+        </div>
+        <div id="tab3" class="tabpane" style="display:none">
+            <div class="chart">
+            <dxc:WebChartControl ID="devPieChartAssign" runat="server" OnCustomDrawSeriesPoint="devPieChartAssign_CustomDrawSeriesPoint" OnObjectSelected="devPieChartAssign_ObjectSelected">
+                <Series><dxc1:Series ViewType="Pie3D" /></Series>
+            </dxc:WebChartControl>
+            </div>
+        </div>
+        </div>
+        <div class="panel">
+        <ul id="tablist2" class="tablist">
+            <li><a id="App_Dash" runat="server" href="#tab4" onclick="return dashTab(this, 'hdApproval', 1);">&#9638;</a></li>
+            <li><a id="App_Grid" runat="server" href="#tab5" onclick="return dashTab(this, 'hdApproval', 2);">&#9776;</a></li>
+            <li><a id="App_Chart" runat="server" href="#tab6" onclick="return dashTab(this, 'hdApproval', 3);">&#9684;</a></li>
+        </ul>
+        <div id="tab5" class="tabpane" style="display:none">
+            <asp:GridView ID="gvBoardDetails" runat="server" AutoGenerateColumns="false" CssClass="grid" OnDataBound="OnDataBound" OnRowDataBound="gvBoardDetails_RowDataBound">
+                <Columns>
+                    <asp:TemplateField>
+                        <HeaderTemplate><asp:Label ID="lblHeaderNameBoard" runat="server" /></HeaderTemplate>
+                        <ItemTemplate><asp:ImageButton ID="imgbtn" runat="server" Enabled="false" AlternateText="" /> <asp:Label ID="lblHeading" runat="server" Text='<%# Eval("Heading") %>' /></ItemTemplate>
+                    </asp:TemplateField>
+                    <asp:TemplateField>
+                        <HeaderTemplate><asp:Label ID="lblBoardCount1" runat="server" /></HeaderTemplate>
+                        <ItemTemplate><asp:LinkButton ID="lnkPending" runat="server" CommandName='<%# Eval("Heading") %>' CommandArgument="Pending" Text='<%# Eval("Pending") %>' OnClick="btnBoardApproved_Click" /></ItemTemplate>
+                    </asp:TemplateField>
+                    <asp:TemplateField><ItemTemplate>&nbsp;</ItemTemplate></asp:TemplateField>
+                    <asp:TemplateField>
+                        <HeaderTemplate><asp:Label ID="lblBoardCount2" runat="server" /></HeaderTemplate>
+                        <ItemTemplate><asp:LinkButton ID="lnkForwarded" runat="server" CommandName='<%# Eval("Heading") %>' CommandArgument="Forwarded" Text='<%# Eval("Forwarded") %>' OnClick="btnBoardApproved_Click" /></ItemTemplate>
+                    </asp:TemplateField>
+                    <asp:TemplateField><ItemTemplate>&nbsp;</ItemTemplate></asp:TemplateField>
+                    <asp:TemplateField>
+                        <HeaderTemplate><asp:Label ID="lblBoardCount3" runat="server" /></HeaderTemplate>
+                        <ItemTemplate><asp:LinkButton ID="lnkApproved" runat="server" CommandName='<%# Eval("Heading") %>' CommandArgument="Approved" Text='<%# Eval("Approved") %>' OnClick="btnBoardApproved_Click" /></ItemTemplate>
+                    </asp:TemplateField>
+                    <asp:TemplateField><ItemTemplate>&nbsp;</ItemTemplate></asp:TemplateField>
+                </Columns>
+            </asp:GridView>
+        </div>
+        <div id="tab6" class="tabpane" style="display:none">
+            <div class="chart"><asp:Label ID="lbl_Leave1" runat="server" CssClass="title" />
+            <dxc:WebChartControl ID="devWebChartLeave" runat="server" OnCustomDrawSeriesPoint="devWebChartLeave_CustomDrawSeriesPoint">
+                <Series><dxc1:Series ViewType="Pie3D" /></Series>
+            </dxc:WebChartControl>
+            </div>
+            <div class="chart"><asp:Label ID="lbl_Onduty1" runat="server" CssClass="title" />
+            <dxc:WebChartControl ID="devWebChartOnduty" runat="server" OnCustomDrawSeriesPoint="devWebChartOnduty_CustomDrawSeriesPoint">
+                <Series><dxc1:Series ViewType="Pie3D" /></Series>
+            </dxc:WebChartControl>
+            </div>
+            <div class="chart"><asp:Label ID="lbl_Permission1" runat="server" CssClass="title" />
+            <dxc:WebChartControl ID="devWebChartPermission" runat="server" OnCustomDrawSeriesPoint="devWebChartPermission_CustomDrawSeriesPoint">
+                <Series><dxc1:Series ViewType="Pie3D" /></Series>
+            </dxc:WebChartControl>
+            </div>
+            <div class="legend"><asp:Label ID="lbl_Leave2" runat="server" /> | <asp:Label ID="lbl_Onduty2" runat="server" /> | <asp:Label ID="lbl_Permission2" runat="server" /></div>
+        </div>
+        </div>
+        <div class="panel">
+        <ul id="tablist3" class="tablist">
+            <li><a id="Exp_Dash" runat="server" href="#tab7" onclick="return dashTab(this, 'hdException', 1);">&#9638;</a></li>
+            <li><a id="Exp_Grid" runat="server" href="#tab8" onclick="return dashTab(this, 'hdException', 2);">&#9776;</a></li>
+            <li><a id="Exp_Chart" runat="server" href="#tab9" onclick="return dashTab(this, 'hdException', 3);">&#9684;</a></li>
+        </ul>
         <div id="tab8" class="tabpane" style="display:none">
             <asp:GridView ID="dgdLeaveDetails" runat="server" AutoGenerateColumns="false" CssClass="grid" OnRowDeleting="dgdLeaveDetails_RowDeleting" OnRowDataBound="dgdLeaveDetails_RowDataBound">
                 <Columns>
