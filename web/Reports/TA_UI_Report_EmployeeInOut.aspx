@@ -25,6 +25,7 @@
         <asp:Label ID="lblDesignation" runat="server" /> <asp:DropDownList ID="ddlDesignation" runat="server" AppendDataBoundItems="true"><asp:ListItem Value="0">All</asp:ListItem></asp:DropDownList>
         <asp:Label ID="lblGender" runat="server" /> <asp:DropDownList ID="ddlGender" runat="server"><asp:ListItem Value="Both">Both</asp:ListItem><asp:ListItem Value="Male">Male</asp:ListItem><asp:ListItem Value="Female">Female</asp:ListItem></asp:DropDownList>
     </div>
+    <div id="Modifylevel" runat="server"></div>
     <asp:UpdatePanel ID="upOrgLevel" runat="server"><ContentTemplate>
         <asp:PlaceHolder ID="PlaceHolderDetailedAttendance" runat="server"><uc:OrgLevels ID="ucOrganizationLevel" runat="server" /></asp:PlaceHolder>
     </ContentTemplate></asp:UpdatePanel>
