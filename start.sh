@@ -49,7 +49,7 @@ fi
 export TA_DB="Host=127.0.0.1;Port=$PGPORT;Database=ta;Username=ta;Password=ta"
 export MONO_IOMAP=all
 if [ -f "$RUN/fcgi.pid" ] && kill -0 "$(cat "$RUN/fcgi.pid")" 2>/dev/null; then kill "$(cat "$RUN/fcgi.pid")"; sleep 1; fi
-nohup fastcgi-mono-server4 /applications=/:"$ROOT/web/" /socket=tcp:127.0.0.1:$FCGI_PORT > "$RUN/fcgi.log" 2>&1 &
+TMPDIR="$RUN/tmp" nohup fastcgi-mono-server4 /applications=/:"$ROOT/web/" /socket=tcp:127.0.0.1:$FCGI_PORT > "$RUN/fcgi.log" 2>&1 &
 echo $! > "$RUN/fcgi.pid"
 cat > "$RUN/nginx.conf" <<CONF
 worker_processes 1;
