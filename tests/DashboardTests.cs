@@ -227,7 +227,8 @@ namespace Tests
         public void Login_list_shows_a_second_user_and_forces_them_out()
         {
             string user = NewUser();
-            new Web().Login(user, user);
+            var other = new Web();
+            other.Login(user, user);
             var admin = new Web();
             admin.Login();
             Assert.Contains(">" + user.ToUpper() + "<", admin.Get("Organization%20Settings/LoginList.aspx"));
@@ -235,6 +236,8 @@ namespace Tests
             Assert.Contains("alert('Logged Out Successfully');location.replace('LoginList.aspx');", admin.Html);
             Assert.DoesNotContain(">" + user.ToUpper() + "<", admin.Get("Organization%20Settings/LoginList.aspx"));
             Assert.Equal(1L, Web.Sql("select count(*) from ta_tbl_loginlog where employee_code_id = @p0 and logouttime is not null", user));
+            other.Get("DashBoard.aspx");
+            Assert.EndsWith("/Index.aspx", other.Last.RequestMessage.RequestUri.AbsolutePath);
         }
     }
 }

@@ -5,13 +5,15 @@ using DataAccessLayer;
 
 namespace Base
 {
-    /// <summary>The page every logged-in page stands on: it sends a user without a session back to the login.</summary>
+    /// <summary>The page every logged-in page stands on: it sends a user without a session, or one logged out
+    /// from the login list (no longer in the Cache of logged-in users), back to the login.</summary>
     public class BasePage : Page
     {
         protected virtual void Page_Load(object sender, EventArgs e)
         {
-            if (Session["EmpAutoID"] == null)
+            if (Session["EmpAutoID"] == null || Cache[Convert.ToString(Session["EmployeeId"]).ToUpper()] == null)
             {
+                Session.Clear();
                 Response.Redirect("~/Index.aspx", true);
             }
         }
