@@ -13,9 +13,7 @@ public partial class Rpt_Common
             return string.Join(",", rights);
         }
         string nodes = System.Convert.ToString(DbHelper.Scalar(
-            "with recursive tree as (select levelid from ta_tbl_orglevelnode where levelid = @p0 and not isdeleted " +
-            "union all select n.levelid from ta_tbl_orglevelnode n join tree t on n.parentid = t.levelid where not n.isdeleted) " +
-            "select string_agg(levelid::text, ',' order by levelid) from tree", parentLevelId));
+            "select string_agg(node::text, ',' order by node) from ta_nodes_under(@p0) node", parentLevelId));
         return string.Join(",", nodes.Split(',').Where(n => rights.Contains(n)));
     }
 }

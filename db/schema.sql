@@ -38,6 +38,20 @@ create table ta_tbl_orglevelnode (
     createddate      timestamp not null default now()
 );
 
+-- The node and the nodes under it; the node and the nodes above it, up to its company (tier-1 node)
+create function ta_nodes_under(node integer) returns setof integer language sql stable as $$
+    with recursive tree as (select levelid from ta_tbl_orglevelnode where levelid = node
+        union all select n.levelid from ta_tbl_orglevelnode n join tree t on n.parentid = t.levelid)
+    select levelid from tree $$;
+
+create function ta_nodes_above(node integer) returns setof integer language sql stable as $$
+    with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = node
+        union all select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid)
+    select levelid from up $$;
+
+create function ta_company_of(node integer) returns integer language sql stable as $$
+    select levelid from ta_tbl_orglevelnode where parentid = 0 and levelid in (select ta_nodes_above(node)) limit 1 $$;
+
 -- Leave notification mail ids per department (org node): Organization_LeaveSettingsDepartment
 create table ta_tbl_departmentmail (
     levelid          integer primary key references ta_tbl_orglevelnode (levelid),

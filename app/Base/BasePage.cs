@@ -35,8 +35,7 @@ namespace Base
         /// <summary>The company (tier-1 node) at or above the employee's node; 0 when there is none.</summary>
         public int GetCompanyId(int employeeId)
         {
-            return Convert.ToInt32(DbHelper.Scalar("with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = (select levelid from ta_tbl_employee where employee_id = @p0) " +
-                "union all select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid) select levelid from up where parentid = 0", employeeId));
+            return Convert.ToInt32(DbHelper.Scalar("select ta_company_of(levelid) from ta_tbl_employee where employee_id = @p0", employeeId));
         }
 
         public void MessageWithRedirect(string message, string url)

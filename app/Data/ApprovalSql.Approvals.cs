@@ -4,13 +4,9 @@ using System.Web;
 
 internal static class ApprovalSql
 {
-    /// <summary>The nodes at and under the node @p0 (0 = every node).</summary>
-    public const string Tree = "with recursive tree as (select levelid from ta_tbl_orglevelnode where levelid = @p0 union all " +
-        "select n.levelid from ta_tbl_orglevelnode n join tree t on n.parentid = t.levelid) ";
-
     /// <summary>The employee e of the lists: node (@p0), card (@p1), name (@p2), code (@p3), category (@p4), type (@p5),
     /// and (@p6, 0 = any) the reporting-to person or sanction authority he answers to.</summary>
-    public const string Filter = " not e.isdeleted and (@p0 = 0 or e.levelid in (select levelid from tree)) and coalesce(e.swipecardno, '') ilike '%' || @p1 || '%' " +
+    public const string Filter = " not e.isdeleted and (@p0 = 0 or e.levelid in (select ta_nodes_under(@p0))) and coalesce(e.swipecardno, '') ilike '%' || @p1 || '%' " +
         "and (e.employee_firstname || ' ' || coalesce(e.employee_lastname, '')) ilike '%' || @p2 || '%' and e.employee_code_id ilike '%' || @p3 || '%' " +
         "and (@p4 = 0 or e.categoryid = @p4) and (@p5 = 0 or e.typeid = @p5) and (@p6 = 0 or e.reporting_to = @p6 or e.leave_sanc_authority = @p6) ";
 

@@ -12,7 +12,6 @@ public partial class EmployeeEventData
         short parentLevelId, int empAutoId, bool applnMode, int advanced, int categoryId, int typeId, string gender)
     {
         return DbHelper.GetDataSet(
-            "with recursive tree as (select levelid from ta_tbl_orglevelnode where levelid = @p6 union all select n.levelid from ta_tbl_orglevelnode n join tree t on n.parentid = t.levelid) " +
             "select e.employee_id as \"Employee_Id\", coalesce(e.swipecardno, '') as \"SwipeCardNo\", " +
             "trim(e.employee_firstname || ' ' || coalesce(e.employee_lastname, '')) as \"EmployeeName\", e.employee_code_id as \"Employee_Code_Id\", " +
             "coalesce(d.titlename, '') as \"Designation\", coalesce(n.name, '') as \"LevelName\", case when e.employee_status then 'Active' else 'Inactive' end as \"Employee_Status\", " +
@@ -22,7 +21,7 @@ public partial class EmployeeEventData
             "and (@p2 = 'SuperAdmin' or e.levelid = any(string_to_array(@p3, ',')::int[])) and (@p2 = 'SuperAdmin' or not e.isdeleted) " +
             "and (@p4 <> 'Exists' or coalesce(e.swipecardno, '') <> '') and (@p4 <> 'NotExists' or coalesce(e.swipecardno, '') = '') " +
             "and coalesce(e.swipecardno, '') ilike '%' || @p5 || '%' " +
-            "and (@p6 = 0 or e.levelid in (select levelid from tree)) " +
+            "and (@p6 = 0 or e.levelid in (select ta_nodes_under(@p6))) " +
             "and (@p7 = 0 or (@p7 = 1 and e.employee_status and not e.isdeleted) or (@p7 = 2 and not e.employee_status and not e.isdeleted) or (@p7 = 3 and e.isdeleted)) " +
             "and (@p8 = 0 or e.categoryid = @p8) and (@p9 = 0 or e.typeid = @p9) and (@p10 = 'Both' or lower(e.gender) = lower(@p10)) " +
             "order by e.employee_firstname, e.employee_code_id",

@@ -136,10 +136,8 @@ public partial class GetReports
     public DataTable getHeader(int parentLevelId)
     {
         return DbHelper.GetDataSet(
-            "with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = @p0 " +
-            "union all select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid) " +
             "select c.name, c.description as address, c.city, c.state, c.country, c.zip, c.phone1 as phone, c.email, c.web, c.logo " +
-            "from up join ta_tbl_orglevelnode c on c.levelid = up.levelid where up.parentid = 0", parentLevelId).Tables[0];
+            "from ta_tbl_orglevelnode c where c.levelid = ta_company_of(@p0)", parentLevelId).Tables[0];
     }
 
     /// <summary>minID: the top organisation tier.</summary>

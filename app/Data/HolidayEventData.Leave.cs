@@ -15,9 +15,8 @@ public partial class HolidayEventData
     /// <summary>The holidays (not restricted ones) on the date for the employee's node or a node above it, with their sessions.</summary>
     public DataTable CheckDateForHoliday(string date, string employeeCode)
     {
-        return DbHelper.GetDataSet("with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = (select levelid from ta_tbl_employee where employee_id = " +
-            LeaveDays.EmployeeByCode + ") union all select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid) " +
-            "select holiday_id as \"Holiday_Id\", fromsession as \"FromSession\", tosession as \"ToSession\" from ta_tbl_holiday where not isdeleted and not isrestricted " +
-            "and @p1 between holiday_fromdate and holiday_todate and (level_id = 0 or level_id in (select levelid from up))", employeeCode, LeaveDays.Date(date)).Tables[0];
+        return DbHelper.GetDataSet("select holiday_id as \"Holiday_Id\", fromsession as \"FromSession\", tosession as \"ToSession\" from ta_tbl_holiday where not isdeleted and not isrestricted " +
+            "and @p1 between holiday_fromdate and holiday_todate and (level_id = 0 or level_id in (select ta_nodes_above((select levelid from ta_tbl_employee where employee_id = " +
+            LeaveDays.EmployeeByCode + "))))", employeeCode, LeaveDays.Date(date)).Tables[0];
     }
 }

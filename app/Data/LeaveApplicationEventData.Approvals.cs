@@ -15,7 +15,7 @@ public partial class LeaveApplicationEventData
     public DataTable GetLeaveSanctionDetailsForSuperAdmin(string levelId, string status, string fromDate, string toDate, string cardNo, string name, string employeeCode,
         string userGroupName, short parentLevelId, short category, short type)
     {
-        return DbHelper.GetDataSet(ApprovalSql.Tree + SanctionRows + ApprovalSql.Filter + "order by a.leave_fromdate desc, a.leaveapplication_id desc",
+        return DbHelper.GetDataSet(SanctionRows + ApprovalSql.Filter + "order by a.leave_fromdate desc, a.leaveapplication_id desc",
             ApprovalSql.Values(parentLevelId, cardNo, name, employeeCode, category, type, 0, fromDate, toDate, status)).Tables[0];
     }
 
@@ -23,7 +23,7 @@ public partial class LeaveApplicationEventData
     public DataTable GetLeaveSanctionDetails(int empAutoId, string levelId, string status, DateTime fromDate, DateTime toDate, string cardNo, string name, string employeeCode,
         string userGroupName, int parentLevelId, int category, int type)
     {
-        return DbHelper.GetDataSet(ApprovalSql.Tree + SanctionRows + ApprovalSql.Filter + "order by a.leave_fromdate desc, a.leaveapplication_id desc",
+        return DbHelper.GetDataSet(SanctionRows + ApprovalSql.Filter + "order by a.leave_fromdate desc, a.leaveapplication_id desc",
             ApprovalSql.Values(parentLevelId, cardNo, name, employeeCode, category, type, empAutoId, fromDate.ToString("yyyy-MM-dd"), toDate.ToString("yyyy-MM-dd"), status)).Tables[0];
     }
 

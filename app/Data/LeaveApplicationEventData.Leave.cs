@@ -53,12 +53,10 @@ public partial class LeaveApplicationEventData
     /// <summary>Restricted holidays of the year for the employee's node (or a node above it), with their days when not yet taken.</summary>
     public DataSet GetRestrictedHoliday(string workFlow, int holidayId, string userGroupName, int employeeLevelId, int yearSettingsId, int parentLevelId, int employeeId)
     {
-        return DbHelper.GetDataSet("with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = @p0 union all " +
-            "select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid) " +
-            "select h.holiday_id as \"LeaveType_Id\", h.holiday_name as \"LeaveType\", case when exists (select 1 from ta_tbl_leaveapplication a where a.employee_id = @p2 " +
+        return DbHelper.GetDataSet("select h.holiday_id as \"LeaveType_Id\", h.holiday_name as \"LeaveType\", case when exists (select 1 from ta_tbl_leaveapplication a where a.employee_id = @p2 " +
             "and a.holiday_id = h.holiday_id and a." + Live + ") then 0 else h.holiday_todate - h.holiday_fromdate + 1 end as \"RemainingNoOfLeaves\", " +
             "to_char(h.holiday_fromdate, 'yyyy-mm-dd') as \"Holiday_FromDate\", to_char(h.holiday_todate, 'yyyy-mm-dd') as \"Holiday_ToDate\" from ta_tbl_holiday h " +
-            "where h.isrestricted and not h.isdeleted and h.yearsettings_id = @p1 and (h.level_id = 0 or h.level_id in (select levelid from up)) and (@p3 = -1 or h.holiday_id = @p3) " +
+            "where h.isrestricted and not h.isdeleted and h.yearsettings_id = @p1 and (h.level_id = 0 or h.level_id in (select ta_nodes_above(@p0))) and (@p3 = -1 or h.holiday_id = @p3) " +
             "order by h.holiday_fromdate", employeeLevelId, yearSettingsId, employeeId, holidayId);
     }
 

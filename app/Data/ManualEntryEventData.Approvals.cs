@@ -13,7 +13,7 @@ public partial class ManualEntryEventData
     public DataTable GetOnDutyEntrySanctionForSuperAdmin(string levelId, string status, string employeeCode, string name, int category, int type, string fromDate, string toDate,
         string cardNo, string userGroupName, short parentLevelId)
     {
-        return DbHelper.GetDataSet(ApprovalSql.Tree + OnDutyRows + ApprovalSql.Filter + "order by o.onduty_fromdate desc, o.onduty_id desc",
+        return DbHelper.GetDataSet(OnDutyRows + ApprovalSql.Filter + "order by o.onduty_fromdate desc, o.onduty_id desc",
             ApprovalSql.Values(parentLevelId, cardNo, name, employeeCode, category, type, 0, fromDate, toDate, status)).Tables[0];
     }
 
@@ -21,7 +21,7 @@ public partial class ManualEntryEventData
     public DataTable GetOnDutySanctionForUser(int empAutoId, string levelId, string status, string employeeCode, string name, int category, int type, string fromDate, string toDate,
         string cardNo, string userGroupName, short parentLevelId)
     {
-        return DbHelper.GetDataSet(ApprovalSql.Tree + OnDutyRows + ApprovalSql.Filter + "order by o.onduty_fromdate desc, o.onduty_id desc",
+        return DbHelper.GetDataSet(OnDutyRows + ApprovalSql.Filter + "order by o.onduty_fromdate desc, o.onduty_id desc",
             ApprovalSql.Values(parentLevelId, cardNo, name, employeeCode, category, type, empAutoId, fromDate, toDate, status)).Tables[0];
     }
 

@@ -13,7 +13,7 @@ public partial class PermissionEventData
     public DataTable GetPermissionSanctionDetailsForSuperAdmin(string levelId, string status, string fromDate, string toDate, string cardNo, string name, string employeeCode,
         string userGroupName, int parentLevelId, int category, int type)
     {
-        return DbHelper.GetDataSet(ApprovalSql.Tree + SanctionRows + ApprovalSql.Filter + "order by p.permission_fromtime desc, p.permission_id desc",
+        return DbHelper.GetDataSet(SanctionRows + ApprovalSql.Filter + "order by p.permission_fromtime desc, p.permission_id desc",
             ApprovalSql.Values(parentLevelId, cardNo, name, employeeCode, category, type, 0, fromDate, toDate, status)).Tables[0];
     }
 
@@ -21,7 +21,7 @@ public partial class PermissionEventData
     public DataTable GetPermissionSanctionDetails(int empAutoId, string levelId, string status, string fromDate, string toDate, string cardNo, string name, string employeeCode,
         string userGroupName, int parentLevelId, int category, int type)
     {
-        return DbHelper.GetDataSet(ApprovalSql.Tree + SanctionRows + ApprovalSql.Filter + "order by p.permission_fromtime desc, p.permission_id desc",
+        return DbHelper.GetDataSet(SanctionRows + ApprovalSql.Filter + "order by p.permission_fromtime desc, p.permission_id desc",
             ApprovalSql.Values(parentLevelId, cardNo, name, employeeCode, category, type, empAutoId, fromDate, toDate, status)).Tables[0];
     }
 

@@ -40,12 +40,11 @@ public partial class SMSEventData
         cls_Common common = new cls_Common();
         string format = Convert.ToString(HttpContext.Current.Session["MDateFormat"]);
         return DbHelper.GetDataSet(
-            "with recursive tree as (select levelid from ta_tbl_orglevelnode where levelid = @p0 union all select n.levelid from ta_tbl_orglevelnode n join tree t on n.parentid = t.levelid) " +
             "select l.smslog_id as \"SMSLogId\", l.employee_code_id as \"EmployeeCode\", l.templatename as \"TemplateName\", l.message as \"Message\", " +
             "l.triggeredtimings as \"TriggeredTimings\", l.receivers as \"Receivers\", case when l.status then 'Sent' else 'Failed' end as \"Status\" from ta_tbl_smslog l " +
             "where (@p1 = 'All' or l.templatename = @p1) and coalesce(l.receivers, '') ilike '%' || @p2 || '%' and l.triggeredtimings::date between @p3 and @p4 " +
             "and (@p5 not in (0, 1) or l.status = (@p5 = 1)) " +
-            "and (@p0 = 0 or exists (select 1 from ta_tbl_employee e where e.employee_code_id = l.employee_code_id and e.levelid in (select levelid from tree))) " +
+            "and (@p0 = 0 or exists (select 1 from ta_tbl_employee e where e.employee_code_id = l.employee_code_id and e.levelid in (select ta_nodes_under(@p0)))) " +
             "order by l.triggeredtimings desc, l.smslog_id desc",
             parentLevelId, templateName, receivers ?? "", DateTime.Parse(common.DateConvertion(format, fromDate)), DateTime.Parse(common.DateConvertion(format, toDate)), (int)status);
     }

@@ -29,8 +29,7 @@ public partial class cls_Common
         string pending = "'Pending' and " + string.Format(Mine, "reporting_to") + ")";
         string forwarded = "'Forwarded' and " + string.Format(Mine, "leave_sanc_authority") + ")";
         string sql = "select *, \"PendingLeave\" + \"ForwardLeave\" + \"PendingPermission\" + \"ForwardPermission\" + \"PendingOnduty\" + \"ForwardOnduty\" as \"TotalNotification\" from (select " +
-            "(with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = (select levelid from ta_tbl_employee where employee_id = @p0) " +
-            "union all select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid) select levelid from up where parentid = 0 limit 1) as \"LevelID\", " +
+            "(select ta_company_of(levelid) from ta_tbl_employee where employee_id = @p0) as \"LevelID\", " +
             "(select count(*) " + leave + pending + " as \"PendingLeave\", (select count(*) " + leave + forwarded + " as \"ForwardLeave\", " +
             "(select count(*) " + permission + pending + " as \"PendingPermission\", (select count(*) " + permission + forwarded + " as \"ForwardPermission\", " +
             "(select count(*) " + onduty + pending + " as \"PendingOnduty\", (select count(*) " + onduty + forwarded + " as \"ForwardOnduty\", " +

@@ -17,9 +17,7 @@ public partial class org_levelsEventData
     public DataSet GetOrgParentLevels()
     {
         return DbHelper.GetDataSet(
-            "with recursive up as (select levelid, parentid from ta_tbl_orglevelnode where levelid = @p0 " +
-            "union all select n.levelid, n.parentid from ta_tbl_orglevelnode n join up on n.levelid = up.parentid) " +
-            "select levelid as \"levelID\" from up where parentid = 0 " +
+            "select levelid as \"levelID\" from ta_tbl_orglevelnode where levelid = ta_company_of(@p0) " +
             "union all select levelid from ta_tbl_orglevelnode where @p0 = 0 and parentid = 0 and not isdeleted", reportsNodeId);
     }
 }
