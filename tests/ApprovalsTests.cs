@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.Web;
 
 namespace Tests
 {
@@ -15,13 +16,6 @@ namespace Tests
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
         static string StandInLog() { return new HttpClient().GetStringAsync("http://127.0.0.1:8025/log").Result; }
-
-        static Dictionary<string, string> Fields(params string[] pairs)
-        {
-            var fields = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) fields[pairs[i]] = pairs[i + 1];
-            return fields;
-        }
 
         static string Day(int days) { return DateTime.Today.AddDays(days).ToString("yyyy-MM-dd"); }
 

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;
 using Xunit;
+using static Tests.Web;
 
 namespace Tests
 {
@@ -21,20 +21,6 @@ namespace Tests
         const string SimpleHeader = "*Emp_FirstName,Emp_LastName,*Card_Number,*Employee_ID(LoginID),*DateOfJoining,*Designation,*Company,Branch,Department\n";
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant(); }
-
-        static Web LoggedIn()
-        {
-            var web = new Web();
-            web.Login();
-            return web;
-        }
-
-        static Dictionary<string, string> Fields(params string[] pairs)
-        {
-            var fields = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) fields[pairs[i]] = pairs[i + 1];
-            return fields;
-        }
 
         static string Alert(string html)
         {
@@ -59,7 +45,7 @@ namespace Tests
             foreach (var field in fields) form.Add(new StringContent(field.Value), web.FieldName(field.Key));
             form.Add(new StringContent(Main + eventTarget), "__EVENTTARGET");
             form.Add(new ByteArrayContent(bytes), web.FieldName(fileField), fileName);
-            var client = (HttpClient)typeof(Web).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(web);
+            var client = web.Client;
             web.Last = client.PostAsync(path, form).Result;
             web.Html = web.Last.Content.ReadAsStringAsync().Result;
             return web.Html;

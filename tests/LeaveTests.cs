@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.Web;
 
 namespace Tests
 {
@@ -14,13 +14,6 @@ namespace Tests
         const string Add = "Transactions/TA_UI_Transactions_LeaveApplicationAdd.aspx";
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static Web LoggedIn()
-        {
-            var web = new Web();
-            web.Login();
-            return web;
-        }
 
         // An employee of a node of its own with a reporting-to person, December 2026 allocated (Sundays off), a holiday on
         // 25/12 at the node, and a policy with one leave type (at most 3 days a spell, 5 days a year).
@@ -165,7 +158,7 @@ namespace Tests
         // The view page serves only a request that comes from another page.
         static void ComeFrom(Web web, string page)
         {
-            var client = (HttpClient)typeof(Web).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(web);
+            var client = web.Client;
             client.DefaultRequestHeaders.Referrer = new Uri(Web.BaseUrl + page);
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.Web;
 
 namespace Tests
 {
@@ -10,20 +11,6 @@ namespace Tests
     {
         const string Main = "ctl00$MainContent$";
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static Web LoggedIn()
-        {
-            var web = new Web();
-            web.Login();
-            return web;
-        }
-
-        static Dictionary<string, string> Fields(params string[] pairs)
-        {
-            var fields = new Dictionary<string, string>();
-            for (int i = 0; i < pairs.Length; i += 2) fields[pairs[i]] = pairs[i + 1];
-            return fields;
-        }
 
         // Chooses the parent node in the org-level picker, then saves a node of the tier with the name.
         static string AddLevel(Web web, int tier, object parent, string name)

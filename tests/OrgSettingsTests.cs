@@ -276,7 +276,7 @@ namespace Tests
             form.Add(new StringContent("rbtnddmmyyyy"), Prefix + "DateFormat");
             form.Add(new StringContent("rbtnhhmmsstt"), Prefix + "TimeFormat");
             form.Add(new ByteArrayContent(new byte[] { 0x47, 0x49, 0x46, 0x38, 0x39, 0x61, 1, 0, 1, 0, 0, 0, 0, 0x3b }), Prefix + "fp_Upload", fileName);
-            var client = (HttpClient)typeof(Web).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(web);
+            var client = web.Client;
             web.Last = client.PostAsync(Page, form).Result;
             web.Html = web.Last.Content.ReadAsStringAsync().Result;
             return web.Html;

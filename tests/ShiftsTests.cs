@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Xunit;
+using static Tests.Web;
 
 namespace Tests
 {
@@ -14,13 +15,6 @@ namespace Tests
         const string Pattern = "Masters/TA_UI_Master_ShiftPatternAdd.aspx";
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant(); }
-
-        static Web LoggedIn()
-        {
-            var web = new Web();
-            web.Login();
-            return web;
-        }
 
         static string Alert(string html)
         {

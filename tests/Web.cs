@@ -16,25 +16,25 @@ namespace Tests
         public static readonly string BaseUrl = Environment.GetEnvironmentVariable("TA_BASE_URL") ?? "http://127.0.0.1:8080/";
         public static readonly string Db = Environment.GetEnvironmentVariable("TA_DB") ?? "Host=127.0.0.1;Port=5433;Database=ta;Username=ta;Password=ta";
 
-        readonly HttpClient client;
+        public readonly HttpClient Client;
         public HttpResponseMessage Last;
         public string Html = "";
 
         public Web()
         {
-            client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true }) { BaseAddress = new Uri(BaseUrl), Timeout = TimeSpan.FromMinutes(3) };
+            Client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true }) { BaseAddress = new Uri(BaseUrl), Timeout = TimeSpan.FromMinutes(3) };
         }
 
         public string Get(string path)
         {
-            Last = client.GetAsync(path).Result;
+            Last = Client.GetAsync(path).Result;
             Html = Last.Content.ReadAsStringAsync().Result;
             return Html;
         }
 
         public byte[] GetBytes(string path)
         {
-            Last = client.GetAsync(path).Result;
+            Last = Client.GetAsync(path).Result;
             return Last.Content.ReadAsByteArrayAsync().Result;
         }
 
@@ -53,7 +53,7 @@ namespace Tests
             }
             values["__EVENTTARGET"] = eventTarget == "" ? "" : FieldName(eventTarget);
             values["__EVENTARGUMENT"] = "";
-            Last = client.PostAsync(path, new FormUrlEncodedContent(values)).Result;
+            Last = Client.PostAsync(path, new FormUrlEncodedContent(values)).Result;
             Html = Last.Content.ReadAsStringAsync().Result;
             return Html;
         }
@@ -69,6 +69,22 @@ namespace Tests
         {
             Match m = Regex.Match(tag, name + "=\"([^\"]*)\"", RegexOptions.IgnoreCase);
             return m.Success ? m.Groups[1].Value : null;
+        }
+
+        /// <summary>A session logged in as the seeded admin.</summary>
+        public static Web LoggedIn()
+        {
+            var web = new Web();
+            web.Login();
+            return web;
+        }
+
+        /// <summary>Form fields from name, value pairs.</summary>
+        public static Dictionary<string, string> Fields(params string[] pairs)
+        {
+            var fields = new Dictionary<string, string>();
+            for (int i = 0; i < pairs.Length; i += 2) fields[pairs[i]] = pairs[i + 1];
+            return fields;
         }
 
         public void Login(string user = "admin", string password = "admin")
