@@ -142,6 +142,22 @@ namespace Tests
         }
 
         [Fact]
+        public void Leave_not_approved_gives_no_days_back_when_rejected_or_reopened_in_the_sanction_modify_page()
+        {
+            var team = new Team();
+            int leave = team.Leave("Pending");
+            Web.Sql("update ta_tbl_leavebalance set availed = 1 where employee_id = @p0", team.Employee);
+            var admin = team.Login("admin");
+            string page = "Transactions/TA_UI_Transactions_LeaveSanctionModify.aspx?LeaveApplication_Id=" + leave + "&LevelId=" + team.Node + "&Status=";
+            admin.Get(page + "Pending");
+            Assert.Contains("Leave Sanction Application Saved", admin.Post(page + "Pending", Fields("rbRejected", "rbRejected"), Main + "btn_Save"));
+            admin.Get(page + "Rejected");
+            Assert.Contains("Leave Sanction Application Saved", admin.Post(page + "Rejected", Fields("rbPending", "rbPending"), Main + "btn_Save"));
+            Assert.Equal("Pending", team.Status(leave));
+            Assert.Equal(1m, team.Availed());
+        }
+
+        [Fact]
         public void Overtime_form_opens_the_popup_which_takes_its_not_licensed_branch()
         {
             var admin = new Team().Login("admin");

@@ -649,11 +649,6 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                                 ScriptManager.RegisterStartupScript(this, GetType(), "Alert", "alert('" + rm.GetString("Msg_BorrowLeavesareavailabletoapprovereject", ci) + "');", true);
                                 return;
                             }
-                            else
-                            {
-                                objLeaveApplicationEventData.UpdateYearClosureByLeaveSanction(NumberOfDays, LeaveTypeId, Employee_Id, "R",
-                                Convert.ToInt32(Session["EmpAutoId"]), nYearSettingsId);
-                            }
                         }
                     }
                     if (Status == "Rejected" && this.ViewState["StatusOnLoad"].ToString() != "Approved")
@@ -664,11 +659,6 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                             flag = false;
                             ScriptManager.RegisterStartupScript(this, GetType(), "Alert", "alert('" + rm.GetString("Msg_BorrowLeavesareavailabletoapprovereject", ci) + "');", true);
                             return;
-                        }
-                        else
-                        {
-                            objLeaveApplicationEventData.UpdateYearClosureByLeaveSanction(NumberOfDays, LeaveTypeId, Employee_Id, "R",
-                            Convert.ToInt32(Session["EmpAutoId"]), nYearSettingsId);
                         }
                     }
                 }
