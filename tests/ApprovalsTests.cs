@@ -158,6 +158,21 @@ namespace Tests
         }
 
         [Fact]
+        public void Sanction_modify_page_its_mail_and_SMS_show_the_leave_dates_in_the_users_format()
+        {
+            var team = new Team();
+            int leave = team.Leave("Pending");
+            string from = DateTime.Today.AddDays(3).ToString("dd/MM/yyyy"), to = DateTime.Today.AddDays(4).ToString("dd/MM/yyyy");
+            var admin = team.Login("admin");
+            string page = "Transactions/TA_UI_Transactions_LeaveSanctionModify.aspx?LeaveApplication_Id=" + leave + "&Status=Pending&LevelId=" + team.Node;
+            Assert.Contains(">" + from + "</span>", admin.Get(page));
+            Assert.Contains("Leave Sanction Application Saved", admin.Post(page, Fields("rbRejected", "rbRejected"), Main + "btn_Save"));
+            string log = StandInLog();
+            Assert.Contains("Subject: Your Leave Application For - " + from + " | " + team.Code + " - Emma | Rejected", log);
+            Assert.Contains("to=" + team.Mobile + "&text=Dear , the Leave application of Emma (" + team.Code + ") for 2.0 day(s), " + from + " To " + to + ", is rejected.", log);
+        }
+
+        [Fact]
         public void Overtime_form_opens_the_popup_which_takes_its_not_licensed_branch()
         {
             var admin = new Team().Login("admin");

@@ -419,10 +419,10 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                           #region "Allow Rept.To And REj.To"
                           dt = System.DateTime.Now;
                           String today = dt.ToString("MM/dd/yyyy");
-                          dt = Convert.ToDateTime(dtSanctionView.Rows[0]["Leave_FromDate"]);
+                          dt = Convert.ToDateTime(objclscommon.DateConvertion(Session["MDateFormat"].ToString(), dtSanctionView.Rows[0]["Leave_FromDate"].ToString()));
                           if (Convert.ToDateTime(dt.ToString("MM/dd/yyyy")) >= Convert.ToDateTime(today))
                           {
-                              dt = Convert.ToDateTime(dtSanctionView.Rows[0]["Leave_ToDate"]);
+                              dt = Convert.ToDateTime(objclscommon.DateConvertion(Session["MDateFormat"].ToString(), dtSanctionView.Rows[0]["Leave_ToDate"].ToString()));
                               if (Convert.ToDateTime(dt.ToString("MM/dd/yyyy")) >= Convert.ToDateTime(today))
                               {
                                   if (Status == "Approved")
@@ -454,10 +454,10 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                           #region "Allow Reporting To only to make changes"
                           dt = System.DateTime.Now;
                           String today = dt.ToString("MM/dd/yyyy");
-                          dt = Convert.ToDateTime(dtSanctionView.Rows[0]["Leave_FromDate"]);
+                          dt = Convert.ToDateTime(objclscommon.DateConvertion(Session["MDateFormat"].ToString(), dtSanctionView.Rows[0]["Leave_FromDate"].ToString()));
                           if (Convert.ToDateTime(dt.ToString("MM/dd/yyyy")) >= Convert.ToDateTime(today))
                           {
-                              dt = Convert.ToDateTime(dtSanctionView.Rows[0]["Leave_ToDate"]);
+                              dt = Convert.ToDateTime(objclscommon.DateConvertion(Session["MDateFormat"].ToString(), dtSanctionView.Rows[0]["Leave_ToDate"].ToString()));
                               if (Convert.ToDateTime(dt.ToString("MM/dd/yyyy")) >= Convert.ToDateTime(today))
                               {
                                   rbForwarded.Enabled = true;
@@ -481,10 +481,10 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                           #region "Allow Sanction authority to make changes"
                           dt = System.DateTime.Now;
                           String today = dt.ToString("MM/dd/yyyy");
-                          dt = Convert.ToDateTime(dtSanctionView.Rows[0]["Leave_FromDate"]);
+                          dt = Convert.ToDateTime(objclscommon.DateConvertion(Session["MDateFormat"].ToString(), dtSanctionView.Rows[0]["Leave_FromDate"].ToString()));
                           if (Convert.ToDateTime(dt.ToString("MM/dd/yyyy")) >= Convert.ToDateTime(today))
                           {
-                              dt = Convert.ToDateTime(dtSanctionView.Rows[0]["Leave_ToDate"]);
+                              dt = Convert.ToDateTime(objclscommon.DateConvertion(Session["MDateFormat"].ToString(), dtSanctionView.Rows[0]["Leave_ToDate"].ToString()));
                               if (Convert.ToDateTime(dt.ToString("MM/dd/yyyy")) >= Convert.ToDateTime(today))
                               {
                                   rbApproved.Enabled = true;
@@ -818,7 +818,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
 
 
                         DataSet dsMessageDetails = new DataSet();
-                        dsMessageDetails = objsms.GetReceiversDetails(TemplateName, employeeCode, EmployeeName, Leave_FromDate + " To "+Leave_ToDate, strType,Convert.ToString(strNoOfDays));
+                        dsMessageDetails = objsms.GetReceiversDetails(TemplateName, employeeCode, EmployeeName, lblFromDate.Text + " To "+lblToDate.Text, strType,Convert.ToString(strNoOfDays));
 
                         if (dsMessageDetails.Tables.Count > 0)
                         {

@@ -181,16 +181,16 @@ public partial class LeaveApplicationEventData
     const string ApplicationJoins = " from ta_tbl_leaveapplication a left join ta_tbl_leavetype t on t.leavetype_id = a.leavetype_id left join ta_tbl_holiday h on h.holiday_id = a.holiday_id ";
 
     /// <summary>The application's leave type (or holiday, or kind) with the employee's mail id and mobile number; for the approvals also the employee,
-    /// node name, status, kind, year, sessions, days, reason, remarks, and the dates as yyyy-MM-dd text.</summary>
+    /// node name, status, kind, year, sessions, days, reason, remarks, and the dates as text in the user's format (Session MDateFormat).</summary>
     public DataTable GetLeaveApplicationByLeaveApplicationId(int leaveApplicationId)
     {
         return DbHelper.GetDataSet("select a.leaveapplication_id as \"LeaveApplication_Id\", " + LeaveTypeName + " as \"LeaveType\", e.emailid as \"emailId\", e.mobile_number as \"Mobile_Number\", " +
             "a.employee_id as \"Employee_Id\", e.employee_code_id as \"Employee_Code_Id\", e.employee_code_id as \"employeeid\", e.employee_firstname as \"Employee_FirstName\", " +
             "n.name as \"LevelName\", a.status as \"Status\", a.isborrow as \"IsBorrow\", a.type as \"Type\", coalesce(a.leavetype_id, a.holiday_id, 0) as \"LeaveType_id\", " +
-            "a.yearsettings_id as \"YearSettings_Id\", to_char(a.leave_applicationdate, 'YYYY-MM-DD') as \"Leave_ApplicationDate\", to_char(a.leave_fromdate, 'YYYY-MM-DD') as \"Leave_FromDate\", " +
-            "to_char(a.leave_todate, 'YYYY-MM-DD') as \"Leave_ToDate\", a.leave_sessionfrom as \"Leave_SessionFrom\", a.leave_sessionto as \"Leave_SessionTo\", a.numberofdays as \"NumberOfDays\", " +
+            "a.yearsettings_id as \"YearSettings_Id\", to_char(a.leave_applicationdate, @p1) as \"Leave_ApplicationDate\", to_char(a.leave_fromdate, @p1) as \"Leave_FromDate\", " +
+            "to_char(a.leave_todate, @p1) as \"Leave_ToDate\", a.leave_sessionfrom as \"Leave_SessionFrom\", a.leave_sessionto as \"Leave_SessionTo\", a.numberofdays as \"NumberOfDays\", " +
             "a.reason as \"Reason\", a.remarks as \"Remarks\"" + ApplicationJoins + "join ta_tbl_employee e on e.employee_id = a.employee_id left join ta_tbl_orglevelnode n on n.levelid = e.levelid " +
-            "where a.leaveapplication_id = @p0", leaveApplicationId).Tables[0];
+            "where a.leaveapplication_id = @p0", leaveApplicationId, ApprovalSql.UserDateFormat).Tables[0];
     }
 
     /// <summary>One application as the view page shows it.</summary>
