@@ -209,5 +209,18 @@ namespace Tests
             Assert.Matches("<td[^>]*>" + employee.Code + "</td>\\s*<td[^>]*>Emp " + employee.Code + "</td>\\s*<td[^>]*>" + employee.Code + "</td>\\s*<td[^>]*>10/12/2026&nbsp;10:00 am To 11:30 am</td>", html);
             Assert.Contains("No Record Found", web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code }, { "txtPermissionStartDate", "11/12/2026" }, { "txtPermissionEndDate", "31/12/2026" }, { "btn_Search", "Search" } }));
         }
+
+        [Fact]
+        public void Permission_list_shows_no_rows_when_its_dates_are_refused()
+        {
+            var employee = new Employee();
+            Web.Sql("insert into ta_tbl_permission (employee_id, permission_date, permission_fromtime, permission_totime, permission_reason) values (@p0, '2026-12-16', '2026-12-16 10:00', '2026-12-16 11:30', @p1)", employee.Id, employee.Code);
+            var web = LoggedIn();
+            web.Get("Transactions/TA_UI_Transactions_LeavePermission.aspx");
+            Assert.Contains("Emp " + employee.Code, web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code } }, Main + "btn_Search"));
+            string html = web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code }, { "txtPermissionStartDate", "17/12/2026" }, { "txtPermissionEndDate", "15/12/2026" } }, Main + "btn_Search");
+            Assert.Contains("alert('From Date should be less than To Date')", html);
+            Assert.DoesNotContain("Emp " + employee.Code, html);
+        }
     }
 }

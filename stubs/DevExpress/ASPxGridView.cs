@@ -34,6 +34,7 @@ namespace DevExpress.Web
         // The bound rows: field names and one object[] of values per row (what ViewState keeps).
         private string[] fieldNames;
         private object[] rowValues;
+        private bool bindToNothing;
 
         [PersistenceMode(PersistenceMode.InnerProperty)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -63,6 +64,26 @@ namespace DevExpress.Web
         {
             get { return (string)ViewState["FilterExpression"] ?? string.Empty; }
             set { ViewState["FilterExpression"] = value; }
+        }
+
+        /// <summary>Emptied after it was set, the grid binds to nothing and shows no rows, as in ASP.NET (Mono's data-bound control keeps the rows shown before).</summary>
+        public override string DataSourceID
+        {
+            get { return base.DataSourceID; }
+            set
+            {
+                if (string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(base.DataSourceID)) bindToNothing = true;
+                base.DataSourceID = value;
+            }
+        }
+
+        protected override void EnsureDataBound()
+        {
+            if (RequiresDataBinding && (IsBoundUsingDataSourceID || bindToNothing))
+            {
+                DataBind();
+                bindToNothing = false;
+            }
         }
 
         public int PageIndex
