@@ -54,9 +54,9 @@ namespace Tests
                 var fields = new Dictionary<string, string> {
                     { "hdnEmployeeId", Id.ToString() }, { "ddl_Type", "Leave" }, { "hdnTxtLeaveTypeId", LeaveType.ToString() }, { "txtFromDate", from }, { "txtToDate", to },
                     { "ddl_SessionFrom", sessionFrom }, { "ddl_SessionTo", sessionTo }, { "hdnNumberofDaysApplied", days }, { "hdnleaveRemaining", remaining },
-                    { "txtReason", "Family's event" }, { "btnAdd", "Save" } };
+                    { "txtReason", "Family's event" } };
                 if (borrow) fields["chkBorrowLeave"] = "on";
-                return web.Post(Add, fields);
+                return web.Post(Add, fields, Main + "btnAdd");
             }
         }
 
@@ -205,9 +205,9 @@ namespace Tests
             Web.Sql("insert into ta_tbl_permission (employee_id, permission_date, permission_fromtime, permission_totime, permission_reason) values (@p0, '2026-12-10', '2026-12-10 10:00', '2026-12-10 11:30', @p1)", employee.Id, employee.Code);
             var web = LoggedIn();
             web.Get("Transactions/TA_UI_Transactions_LeavePermission.aspx");
-            string html = web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code }, { "btn_Search", "Search" } });
+            string html = web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code } }, Main + "btn_Search");
             Assert.Matches("<td[^>]*>" + employee.Code + "</td>\\s*<td[^>]*>Emp " + employee.Code + "</td>\\s*<td[^>]*>" + employee.Code + "</td>\\s*<td[^>]*>10/12/2026&nbsp;10:00 am To 11:30 am</td>", html);
-            Assert.Contains("No Record Found", web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code }, { "txtPermissionStartDate", "11/12/2026" }, { "txtPermissionEndDate", "31/12/2026" }, { "btn_Search", "Search" } }));
+            Assert.Contains("No Record Found", web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code }, { "txtPermissionStartDate", "11/12/2026" }, { "txtPermissionEndDate", "31/12/2026" } }, Main + "btn_Search"));
         }
 
         [Fact]
@@ -221,6 +221,15 @@ namespace Tests
             string html = web.Post("Transactions/TA_UI_Transactions_LeavePermission.aspx", new Dictionary<string, string> { { "txtEmployeeId", employee.Code }, { "txtPermissionStartDate", "17/12/2026" }, { "txtPermissionEndDate", "15/12/2026" } }, Main + "btn_Search");
             Assert.Contains("alert('From Date should be less than To Date')", html);
             Assert.DoesNotContain("Emp " + employee.Code, html);
+        }
+
+        [Fact]
+        public void Leave_application_and_permission_list_buttons_read_Save_Back_Search_Clear_Add()
+        {
+            var web = LoggedIn();
+            string add = web.Get(Add), list = web.Get("Transactions/TA_UI_Transactions_LeavePermission.aspx");
+            foreach (string name in new[] { "Save", "Back" }) Assert.Contains("&nbsp;&nbsp;" + name + "</a>", add);
+            foreach (string name in new[] { "Search", "Clear", "Add" }) Assert.Contains("&nbsp;&nbsp;" + name + "</a>", list);
         }
     }
 }

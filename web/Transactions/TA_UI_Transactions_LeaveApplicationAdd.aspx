@@ -63,6 +63,6 @@
     <asp:HiddenField ID="hdnNumberofDaysApplied" runat="server" />
     <asp:HiddenField ID="hdnleaveRemaining" runat="server" />
     <asp:HiddenField ID="Intervening" runat="server" />
-    <p><asp:Button ID="btnAdd" runat="server" OnClick="btn_add_Click" OnClientClick="return leaveValidate();" />
-       <asp:Button ID="btnCancel" runat="server" OnClick="btn_cancel_Click" CausesValidation="false" /></p>
+    <p><asp:LinkButton ID="btnAdd" runat="server" OnClick="btn_add_Click" OnClientClick="return leaveValidate();" />
+       <asp:LinkButton ID="btnCancel" runat="server" OnClick="btn_cancel_Click" CausesValidation="false" /></p>
 </asp:Content>

@@ -39,8 +39,8 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd
     protected global::System.Web.UI.WebControls.CustomValidator CustomValidator1;
     protected global::System.Web.UI.WebControls.CustomValidator cus_ComDate;
     protected global::System.Web.UI.WebControls.CustomValidator CustomValidator2;
-    protected global::System.Web.UI.WebControls.Button btnAdd;
-    protected global::System.Web.UI.WebControls.Button btnCancel;
+    protected global::System.Web.UI.WebControls.LinkButton btnAdd;
+    protected global::System.Web.UI.WebControls.LinkButton btnCancel;
     protected global::System.Web.UI.WebControls.HiddenField Hidden1;
     protected global::System.Web.UI.WebControls.HiddenField hdnSuccessiveYear;
     protected global::System.Web.UI.WebControls.HiddenField hdnApplicationYear;

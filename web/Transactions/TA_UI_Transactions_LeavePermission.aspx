@@ -20,9 +20,9 @@
             <td><asp:Label ID="lblPermissionEndDate" runat="server" /></td><td><asp:TextBox ID="txtPermissionEndDate" runat="server" MaxLength="10" /></td>
         </tr>
     </table>
-    <p><asp:Button ID="btn_Search" runat="server" OnClick="btn_Search_Click" />
-       <asp:Button ID="btn_Clear" runat="server" OnClick="btn_Clear_Click" />
-       <asp:Button ID="btn_Add" runat="server" OnClick="btn_Add_Click" />
+    <p><asp:LinkButton ID="btn_Search" runat="server" OnClick="btn_Search_Click" />
+       <asp:LinkButton ID="btn_Clear" runat="server" OnClick="btn_Clear_Click" />
+       <asp:LinkButton ID="btn_Add" runat="server" OnClick="btn_Add_Click" />
        <asp:Label ID="lbl_Error" runat="server" CssClass="error" /></p>
     <dx:ASPxGridView ID="grv_Permission" runat="server" KeyFieldName="Permission_Id" OnHtmlRowCreated="grv_Permission_HtmlRowCreated" CssClass="grid">
         <Columns>

@@ -17,9 +17,9 @@ public partial class Transactions_TA_UI_Transactions_LeavePermission
     protected global::System.Web.UI.WebControls.TextBox txtPermissionStartDate;
     protected global::System.Web.UI.WebControls.Label lblPermissionEndDate;
     protected global::System.Web.UI.WebControls.TextBox txtPermissionEndDate;
-    protected global::System.Web.UI.WebControls.Button btn_Search;
-    protected global::System.Web.UI.WebControls.Button btn_Clear;
-    protected global::System.Web.UI.WebControls.Button btn_Add;
+    protected global::System.Web.UI.WebControls.LinkButton btn_Search;
+    protected global::System.Web.UI.WebControls.LinkButton btn_Clear;
+    protected global::System.Web.UI.WebControls.LinkButton btn_Add;
     protected global::System.Web.UI.WebControls.Label lbl_Error;
     protected global::DevExpress.Web.ASPxGridView grv_Permission;
     protected global::System.Web.UI.WebControls.ObjectDataSource ObjectDataSource1;
