@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using DataAccessLayer;
 
-/// <summary>The dashboard's rows and counts for a date range, a shift and org nodes: one query per kind of row
-/// (processed attendance, leave, on-duty, permission, unprocessed punches); the counts are the row counts of the same queries.</summary>
+/// <summary>The dashboard's approval counts for a date range, a shift and org nodes: one query per kind of application
+/// (leave, on-duty, permission); the counts are the row counts of the same queries. The tiles count their reports' rows (GetReports).</summary>
 public partial class Dashboard
 {
     // Values: @p0 from, @p1 to (yyyy-MM-dd), @p2 employee code, @p3 shift (0 all), @p4 node list, @p5 name, @p6 card,
@@ -18,27 +18,11 @@ public partial class Dashboard
     // The employee's shift on the first day: the processed day's shift, else the general shift.
     const string DayShift = " and (@p3 = 0 or coalesce((select d.shift_id from ta_tbl_processeddata d where d.employee_id = e.employee_id and d.date = @p0::date), e.shift_id) = @p3)";
 
-    const string Processed = "select " + Employee + ", to_char(pd.date, 'YYYY-MM-DD') as \"Date\", s.shift_name as \"Shift\"," +
-        " to_char(pd.intime, 'HH24:MI') as \"In Time\", to_char(pd.outtime, 'HH24:MI') as \"Out Time\", pd.status as \"Status\"," +
-        " pd.hrswork as \"Hours Worked\", pd.lateby as \"Late By\", pd.earlyout as \"Early Out\", pd.hrsot as \"OT Hours\"" +
-        " from ta_tbl_processeddata pd join ta_tbl_employee e on e.employee_id = pd.employee_id" +
-        " left join ta_tbl_orglevelnode n on n.levelid = e.levelid left join ta_tbl_shift s on s.shift_id = pd.shift_id" +
-        " where pd.date between @p0::date and @p1::date and (@p3 = 0 or pd.shift_id = @p3) and" + Scope + " and ";
-
     /// <summary>The SQL of one kind of dashboard row; {st} stands for the status value.</summary>
     internal static string KindSql(string kind)
     {
         switch (kind)
         {
-            case "Present": return Processed + "pd.status = 'P'";
-            case "Absent": return Processed + "pd.status = 'A'";
-            case "AttendanceSummary": return Processed + "true";
-            case "Punctuality": return Processed + "pd.status = 'P' and pd.intime is not null and pd.lateinmins = 0";
-            case "LateEntry": return Processed + "pd.lateinmins > 0";
-            case "EarlyExit": return Processed + "pd.earlyoutmins > 0";
-            case "LessHoursWorked": return Processed + "pd.status = 'P' and pd.totsupworkhrs is not null and pd.totalminsworked < pd.totsupworkhrs";
-            case "OverTime": return Processed + "pd.otmins > 0 and pd.overtimestatus = {st}";
-            case "Discrepancy": return Processed + "(pd.intime is null) <> (pd.outtime is null)";
             case "Leave":
                 return "select " + Employee + ", coalesce(lt.leavetype, la.type) as \"Leave Type\", to_char(la.leave_fromdate, 'YYYY-MM-DD') as \"From Date\"," +
                     " to_char(la.leave_todate, 'YYYY-MM-DD') as \"To Date\", la.numberofdays as \"Days\", la.status as \"Status\", la.reason as \"Reason\"" +
@@ -55,12 +39,6 @@ public partial class Dashboard
                     " to_char(p.permission_totime, 'HH24:MI') as \"To Time\", p.permission_totalhours as \"Hours\", p.permission_status as \"Status\", p.permission_reason as \"Reason\"" +
                     " from ta_tbl_permission p join ta_tbl_employee e on e.employee_id = p.employee_id left join ta_tbl_orglevelnode n on n.levelid = e.levelid" +
                     " where p.permission_date between @p0::date and @p1::date and p.permission_status = {st} and" + Scope + DayShift;
-            case "RawData":
-                return "select " + Employee + ", r.swipecardno as \"Card No\", to_char(r.punchdatetime, 'YYYY-MM-DD') as \"Date\", to_char(r.punchdatetime, 'HH24:MI:SS') as \"Time\"," +
-                    " case when r.isprocessed then 'Processed' else 'Not Processed' end as \"Status\"" +
-                    " from ta_tbl_rawpunch r join ta_tbl_employee e on e.employee_id = r.employee_id or (r.employee_id is null and e.swipecardno = r.swipecardno)" +
-                    " left join ta_tbl_orglevelnode n on n.levelid = e.levelid" +
-                    " where r.punchdatetime::date between @p0::date and @p1::date and ({st} = '0' or r.isprocessed = ({st} = '1')) and" + Scope;
         }
         throw new ArgumentException(kind);
     }
@@ -71,25 +49,11 @@ public partial class Dashboard
         return new object[] { from, to, empId ?? "", shift, levels ?? "", empName ?? "", card ?? "", category, type, designation, gender ?? "Both", status ?? "" };
     }
 
-    /// <summary>The rows of one kind (Present, Absent, Leave, ...; RawData with status "0" all, "1" processed, "2" not processed).</summary>
-    internal static DataSet Rows(string kind, string from, string to, string empId, int shift, string levels, string empName, string card,
-        int category, int type, int designation, string gender, string status)
-    {
-        return DbHelper.GetDataSet(KindSql(kind).Replace("{st}", "@p11") + " order by 1",
-            Values(from, to, empId, shift, levels, empName, card, category, type, designation, gender, status));
-    }
-
-    /// <summary>One row of counts for a day: TotalEmployee, the tiles (Present ... NonProcessed) and the approvals
-    /// (LeavePending, LeaveForwarded, LeaveApproved, Onduty..., Permission...).</summary>
+    /// <summary>One row of counts for a day: TotalEmployee and the approvals (LeavePending, LeaveForwarded, LeaveApproved, Onduty..., Permission...).</summary>
     public DataSet SelectDashboardDetails(string date, int shift, string levels, string empId)
     {
-        // @p11 Approved, @p12 Pending, @p13 Forwarded, @p14 '2' (not processed)
+        // @p11 Approved, @p12 Pending, @p13 Forwarded
         string sql = "select (select count(*) from ta_tbl_employee e where" + Scope + DayShift + ") as \"TotalEmployee\"";
-        foreach (string kind in new[] { "Present", "Absent", "Punctuality", "AttendanceSummary", "LateEntry", "EarlyExit", "LessHoursWorked", "OverTime", "Discrepancy" })
-        {
-            sql += ", (select count(*) from (" + KindSql(kind).Replace("{st}", "@p11") + ") x) as \"" + kind + "\"";
-        }
-        sql += ", (select count(*) from (" + KindSql("RawData").Replace("{st}", "@p14") + ") x) as \"NonProcessed\"";
         foreach (string kind in new[] { "Leave", "OnDuty", "Permission" })
         {
             string name = kind == "OnDuty" ? "Onduty" : kind;
@@ -98,10 +62,9 @@ public partial class Dashboard
             sql += ", (select count(*) from (" + KindSql(kind).Replace("{st}", "@p11") + ") x) as \"" + name + "Approved\"";
         }
         object[] values = Values(date, date, empId, shift, levels, "", "", 0, 0, 0, "Both", "Approved");
-        Array.Resize(ref values, 15);
+        Array.Resize(ref values, 14);
         values[12] = "Pending";
         values[13] = "Forwarded";
-        values[14] = "2";
         return DbHelper.GetDataSet(sql, values);
     }
 }

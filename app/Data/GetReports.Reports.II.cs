@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Web;
 using DataAccessLayer;
 
 /// <summary>The data of the viewer's other reports (Reports II): each computed from the schema's tables with the
@@ -10,6 +11,12 @@ public partial class GetReports
     static string Pd(Query q, string text)
     {
         return q.P(ToDate(text)) + "::date";
+    }
+
+    /// <summary>The nodes of the chosen node that the user may see, for the reports that are given no node list.</summary>
+    static string Nodes(int parentLevelId)
+    {
+        return new Rpt_Common().getNodes(parentLevelId, Convert.ToString(HttpContext.Current.Session["LevelRights"]));
     }
 
     /// <summary>Processed-day rows of the covered employees: the given select list and condition ({0}, {1}... stand for the
@@ -56,15 +63,15 @@ public partial class GetReports
             "and lp.fromdate <= " + Pd(q, dtTo) + " and lp.todate >= " + Pd(q, dtFrom) + ") order by e.employee_code_id");
     }
 
-    /// <summary>Raw punches of the period; process type 1 the processed ones, 2 the unprocessed ones, else all.</summary>
-    public DataSet RawData(string dtFrom, string dtTo, string empCode, string name, string userGroupName, short parentLevelId, int category, int type, int designation,
+    /// <summary>Raw punches of the period (by employee, else by card); process type 1 the processed ones, 2 the unprocessed ones, else all.</summary>
+    public DataSet RawData(string dtFrom, string dtTo, string empCode, string name, string userGroupName, int parentLevelId, int category, int type, int designation,
         string gender, int processType)
     {
         Query q = new Query();
-        string emp = Employees(q, empCode, name, "", category, type, "", designation, gender, 0);
+        string emp = Employees(q, empCode, name, Nodes(parentLevelId), category, type, "", designation, gender, 0);
         return q.Run("with e as (" + emp + ") select e.employee_code_id as \"Employee Id\", e.fullname as \"Employee Name\", r.swipecardno as \"Card No\", " +
             "r.punchdatetime as \"Punch Time\", coalesce(t.terminalname, '') as \"Terminal\", coalesce(pt.punchtype, '') as \"Punch Type\", r.isprocessed as \"Processed\" " +
-            "from e join ta_tbl_rawpunch r on r.employee_id = e.employee_id left join ta_tbl_terminal t on t.terminal_id = r.terminal_id " +
+            "from e join ta_tbl_rawpunch r on r.employee_id = e.employee_id or (r.employee_id is null and r.swipecardno = e.swipecardno) left join ta_tbl_terminal t on t.terminal_id = r.terminal_id " +
             "left join ta_tbl_punchtype pt on pt.punchtype_id = r.punchtype_id where r.punchdatetime::date between " + Pd(q, dtFrom) + " and " + Pd(q, dtTo) +
             " and (" + q.P(processType) + " not in (1, 2) or r.isprocessed = (" + q.P(processType) + " = 1)) order by e.employee_code_id, r.punchdatetime");
     }
@@ -77,7 +84,7 @@ public partial class GetReports
 
     /// <summary>Absent days; absent type 1 the full-day absences, 2 the half-day ones, else both.</summary>
     public DataSet SelectAbsent(string dtFrom, string dtTo, string empId, int shift, string name, string level, int category, int type, string userGroupName,
-        string gradeLevel, string card, short parentLevelId, int designation, string gender, int absentType, long empAutoId, int export)
+        string gradeLevel, string card, int parentLevelId, int designation, string gender, int absentType, long empAutoId, int export)
     {
         return DayReport(DayColumns + ", coalesce(p.firstsession, '') as \"First Session\", coalesce(p.secondsession, '') as \"Second Session\"",
             "({0} <> 2 and p.status = 'A' or {0} <> 1 and p.status <> 'A' and 'A' in (p.firstsession, p.secondsession))",
@@ -119,7 +126,7 @@ public partial class GetReports
 
     /// <summary>Days with a single punch (an in without an out or the reverse).</summary>
     public DataSet SelectDiscrepancy(string dtFrom, string dtTo, string empId, int shift, string name, string level, int category, int type, string userGroupName,
-        string gradeLevel, string card, short parentLevelId, int designation, string gender, long empAutoId, int export)
+        string gradeLevel, string card, int parentLevelId, int designation, string gender, long empAutoId, int export)
     {
         return DayReport(DayColumns, "(p.intime is null) <> (p.outtime is null)", empId, name, level, category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
     }
@@ -248,7 +255,7 @@ public partial class GetReports
     }
 
     public DataSet SelectLeave(string dtFrom, string dtTo, string empId, int shift, string name, string level, string leaveType, string status, int category, int type,
-        string userGroupName, string gradeLevel, string card, short parentLevelId, int designation, string gender)
+        string userGroupName, string gradeLevel, string card, int parentLevelId, int designation, string gender)
     {
         return Leaves(dtFrom, dtTo, empId, name, level, leaveType, status, category, type, card, designation, gender, 0, "");
     }
@@ -305,18 +312,18 @@ public partial class GetReports
             " and p.date between " + from + " and " + to + ") as \"AbsentDate\" from e order by e.employee_code_id");
     }
 
-    /// <summary>Days worked less than the shift's hours ("D"), or per employee the count and shortfall of such days.</summary>
+    /// <summary>Days worked less than the day's supposed minutes, else the shift's hours ("D"), or per employee the count and shortfall of such days.</summary>
     public DataSet SelectLessHoursWorkedReport(string empId, string dtFrom, string dtTo, string name, int shift, int category, int type, string userGroupName,
-        string gradeLevel, string card, short parentLevelId, int designation, string gender, string summaryOrDetail, long empAutoId)
+        string gradeLevel, string card, int parentLevelId, int designation, string gender, string summaryOrDetail, long empAutoId)
     {
-        const string shiftMins = "(split_part(s.shift_totalworkinghours, ':', 1)::int * 60 + coalesce(nullif(split_part(s.shift_totalworkinghours, ':', 2), ''), '0')::int)";
-        const string less = "p.status = 'P' and coalesce(s.shift_totalworkinghours, '') <> '' and p.totalminsworked < " + shiftMins;
+        const string dueMins = "coalesce(p.totsupworkhrs, nullif(split_part(s.shift_totalworkinghours, ':', 1), '')::int * 60 + coalesce(nullif(split_part(s.shift_totalworkinghours, ':', 2), ''), '0')::int)";
+        const string less = "p.status = 'P' and p.totalminsworked < " + dueMins;
         if (summaryOrDetail == "D")
         {
-            return DayReport(DayColumns + ", " + shiftMins + " - p.totalminsworked as \"Short Mins\"", less, empId, name, "", category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
+            return DayReport(DayColumns + ", " + dueMins + " - p.totalminsworked as \"Short Mins\"", less, empId, name, Nodes(parentLevelId), category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
         }
-        return DayReport("e.employee_code_id as \"Employee Id\", e.fullname as \"Employee Name\", count(*) as \"Days\", sum(" + shiftMins + " - p.totalminsworked) as \"Short Mins\"",
-            less + " group by 1, 2 --", empId, name, "", category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
+        return DayReport("e.employee_code_id as \"Employee Id\", e.fullname as \"Employee Name\", count(*) as \"Days\", sum(" + dueMins + " - p.totalminsworked) as \"Short Mins\"",
+            less + " group by 1, 2 --", empId, name, Nodes(parentLevelId), category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
     }
 
     /// <summary>Applications of one kind in the period with their status.</summary>
@@ -339,7 +346,7 @@ public partial class GetReports
     }
 
     public DataSet SelectOnDutyEntryReport(string name, string empId, string dtFrom, string dtTo, string level, int category, int type, string userGroupName,
-        string gradeLevel, string status, string card, short parentLevelId, int designation, string gender)
+        string gradeLevel, string status, string card, int parentLevelId, int designation, string gender)
     {
         return Applications("o.onduty_fromdate as \"From Date\", to_char(o.onduty_fromtime, 'HH24:MI') as \"From Time\", o.onduty_todate as \"To Date\", " +
             "to_char(o.onduty_totime, 'HH24:MI') as \"To Time\", coalesce(o.onduty_reason, '') as \"Reason\", o.onduty_status as \"Status\"",
@@ -380,7 +387,7 @@ public partial class GetReports
 
     /// <summary>Overtime days: Status filters the OT status; SanctionType "OverTime" the days with OT, "CompOff" the off days worked.</summary>
     public DataSet SelectOverTime(string dtFrom, string dtTo, string empId, int shift, string name, string level, int category, int type, string userGroupName,
-        string gradeLevel, string status, string card, short parentLevelId, int designation, string gender, string sanctionType, int empAutoId)
+        string gradeLevel, string status, string card, int parentLevelId, int designation, string gender, string sanctionType, int empAutoId)
     {
         if (sanctionType == "CompOff")
         {
@@ -388,12 +395,12 @@ public partial class GetReports
         }
         string st = Convert.ToString(status) == "All" ? "" : Convert.ToString(status);
         return DayReport(DayColumns + ", coalesce(p.acthrsot, '') as \"Actual OT\", coalesce(p.hrsot, '') as \"Sanctioned OT\", p.otmins as \"OT Mins\", p.overtimestatus as \"OT Status\"",
-            "p.actotmins > 0 and ({0} = '' or p.overtimestatus = {0})", empId, name, level, category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift, st);
+            "(p.actotmins > 0 or p.otmins > 0) and ({0} = '' or p.overtimestatus = {0})", empId, name, level, category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift, st);
     }
 
     /// <summary>Off days (weekly off, holiday) worked, with the compensation earned for them.</summary>
     public DataSet SelectOverTimeCompOff(string dtFrom, string dtTo, string empId, int shift, string name, string level, int category, int type, string userGroupName,
-        string gradeLevel, string status, string card, short parentLevelId, int designation, string gender)
+        string gradeLevel, string status, string card, int parentLevelId, int designation, string gender)
     {
         return DayReport(DayColumns + ", coalesce((select c.compensationinhr from ta_tbl_compensation c where c.employee_id = e.employee_id and c.indate = p.date limit 1), 0) as \"CompOff\"",
             "p.status in ('WO', 'HL') and p.intime is not null", empId, name, level, category, type, card, designation, gender, 0, dtFrom, dtTo, shift);
@@ -457,13 +464,14 @@ public partial class GetReports
         return ShiftOfDay(true, dtFrom, level, empId, name, category, type, card, designation, gender, shift, empAutoId);
     }
 
-    /// <summary>Per employee punctual, late and early-exit days of the period.</summary>
+    /// <summary>Per employee with punctual days (present and in on time) the period's present, punctual, late and early-exit days.</summary>
     public DataSet SelectPunctuality(string dtFrom, string dtTo, string empId, int shift, string name, string level, int category, int type, string userGroupName,
-        string gradeLevel, string card, short parentLevelId, int designation, string gender, long empAutoId, int export)
+        string gradeLevel, string card, int parentLevelId, int designation, string gender, long empAutoId, int export)
     {
+        const string punctual = "count(*) filter (where p.status = 'P' and p.intime is not null and p.lateinmins = 0)";
         return DayReport("e.employee_code_id as \"Employee Id\", e.fullname as \"Employee Name\", count(*) filter (where p.status = 'P') as \"Present\", " +
-            "count(*) filter (where p.status = 'P' and p.lateinmins = 0 and p.earlyoutmins = 0) as \"Punctual\", count(*) filter (where p.lateinmins > 0) as \"Late\", " +
-            "count(*) filter (where p.earlyoutmins > 0) as \"Early Exit\"", "true group by 1, 2 --", empId, name, level, category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
+            punctual + " as \"Punctual\", count(*) filter (where p.lateinmins > 0) as \"Late\", " +
+            "count(*) filter (where p.earlyoutmins > 0) as \"Early Exit\"", "true group by 1, 2 having " + punctual + " > 0 --", empId, name, level, category, type, card, designation, gender, empAutoId, dtFrom, dtTo, shift);
     }
 
     public DataSet Select_Graph_Late_PunctualityReport(string empId, string level, string dtFrom, string dtTo, string name, int shift, int category, int type,

@@ -428,7 +428,7 @@ public partial class GetReports
     /// <summary>A row per employee and processed day. Minimum work hours, when given, keeps the days worked for less;
     /// data loading 1 keeps the days with a punch.</summary>
     public DataSet SelectMonthlyAttendanceReport(string minWorkHours, string dtFrom, string dtTo, string empName, string level, string empId, int category, int type,
-        string userGroupName, string gradeLevel, string swipeCard, short parentLevelId, int designation, string gender, int shift, int dataLoading, long empAutoId, int export)
+        string userGroupName, string gradeLevel, string swipeCard, int parentLevelId, int designation, string gender, int shift, int dataLoading, long empAutoId, int export)
     {
         Query q = new Query();
         string emp = Employees(q, empId, empName, level, category, type, swipeCard, designation, gender, empAutoId);
@@ -446,12 +446,17 @@ public partial class GetReports
             "order by e.employee_code_id, p.date");
     }
 
-    /// <summary>The dashboard's monthly attendance: the same rows.</summary>
+    /// <summary>The dashboard's Present tile: the same rows, of the present days only.</summary>
     public DataSet SelectMonthlyAttendanceReportDashboard(string minWorkHours, string dtFrom, string dtTo, string empName, string level, string empId, int category, int type,
-        string userGroupName, string gradeLevel, string swipeCard, short parentLevelId, int designation, string gender, int shift, int dataLoading, long empAutoId)
+        string userGroupName, string gradeLevel, string swipeCard, int parentLevelId, int designation, string gender, int shift, int dataLoading, long empAutoId)
     {
-        return SelectMonthlyAttendanceReport(minWorkHours, dtFrom, dtTo, empName, level, empId, category, type, userGroupName, gradeLevel, swipeCard,
+        DataSet ds = SelectMonthlyAttendanceReport(minWorkHours, dtFrom, dtTo, empName, level, empId, category, type, userGroupName, gradeLevel, swipeCard,
             parentLevelId, designation, gender, shift, dataLoading, empAutoId, 0);
+        foreach (DataRow row in ds.Tables[0].Select("isnull(STATUS, '') <> 'P'"))
+        {
+            ds.Tables[0].Rows.Remove(row);
+        }
+        return ds;
     }
 
     /// <summary>The processed days of the covered employees as (employee, date) rows, for the day-column reports.</summary>

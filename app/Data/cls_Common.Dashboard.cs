@@ -19,7 +19,8 @@ public partial class cls_Common
     }
 
     /// <summary>The approver's pending (as reporting-to person) and forwarded (as sanction authority) applications; a SuperAdmin
-    /// sees all. LevelID is the company node of the approver; IsReportingto / IsSanctionto count the employees the approver answers for.</summary>
+    /// sees all. LevelID is the company node of the approver; IsReportingto / IsSanctionto count the employees the approver answers for
+    /// (a SuperAdmin: all).</summary>
     public DataSet GetNotification(int empAutoId, string userGroupName)
     {
         const string Mine = "(@p1 = 'SuperAdmin' or x.{0} = @p0)";
@@ -33,8 +34,8 @@ public partial class cls_Common
             "(select count(*) " + leave + pending + " as \"PendingLeave\", (select count(*) " + leave + forwarded + " as \"ForwardLeave\", " +
             "(select count(*) " + permission + pending + " as \"PendingPermission\", (select count(*) " + permission + forwarded + " as \"ForwardPermission\", " +
             "(select count(*) " + onduty + pending + " as \"PendingOnduty\", (select count(*) " + onduty + forwarded + " as \"ForwardOnduty\", " +
-            "(select count(*) from ta_tbl_employee x where not x.isdeleted and x.reporting_to = @p0) as \"IsReportingto\", " +
-            "(select count(*) from ta_tbl_employee x where not x.isdeleted and x.leave_sanc_authority = @p0) as \"IsSanctionto\") c";
+            "(select count(*) from ta_tbl_employee x where not x.isdeleted and " + string.Format(Mine, "reporting_to") + ") as \"IsReportingto\", " +
+            "(select count(*) from ta_tbl_employee x where not x.isdeleted and " + string.Format(Mine, "leave_sanc_authority") + ") as \"IsSanctionto\") c";
         return DbHelper.GetDataSet(sql, empAutoId, userGroupName ?? "");
     }
 }

@@ -9,17 +9,32 @@ public partial class DashBoard
     {
         string date = objCommon.DateConvertion(Convert.ToString(Session["MDateFormat"]), txtFrom.Text);
         int shift = Convert.ToInt32(ddlShift.SelectedValue);
-        string nodes = rptcommon.getNodes(Convert.ToInt32(Session["parentLevelId"]), Convert.ToString(Session["LevelRights"]));
+        int level = Convert.ToInt32(Session["parentLevelId"]);
+        string nodes = rptcommon.getNodes(level, Convert.ToString(Session["LevelRights"]));
         string empid = objCheckUser.CheckIndividualUser(Convert.ToString(Session["UserGroupName"])) >= 1 ? Convert.ToString(Session["EmployeeCodeId"]) : "";
         DataRow count = objDash.SelectDashboardDetails(date, shift, nodes, empid).Tables[0].Rows[0];
+        // Each tile counts the rows of the report it opens and exports, called as ExportXLPDF calls it.
+        string group = Convert.ToString(Session["UserGroupName"]), grade = Convert.ToString(Session["GradeLevel"]);
+        Tile(count, "Present", rptEmp.SelectMonthlyAttendanceReportDashboard("", date, date, "", nodes, empid, 0, 0, group, grade, "", level, 0, "Both", shift, 0, 0));
+        Tile(count, "Absent", rptEmp.SelectAbsent(date, date, empid, shift, "", nodes, 0, 0, group, grade, "", level, 0, "Both", 3, 0, 1));
+        Tile(count, "Leave", rptEmp.SelectLeave(date, date, empid, shift, "", nodes, "All", "Approved", 0, 0, group, grade, "", level, 0, "Both"));
+        Tile(count, "OnDuty", rptEmp.SelectOnDutyEntryReport("", "", date, date, nodes, 0, 0, group, grade, "Approved", "", level, 0, "Both"));
+        Tile(count, "Punctuality", rptEmp.SelectPunctuality(date, date, empid, shift, "", nodes, 0, 0, group, grade, "", level, 0, "Both", 0, 1));
+        Tile(count, "AttendanceSummary", rptEmp.SelectMonthlyAttendanceReport("", date, date, "", nodes, empid, 0, 0, group, grade, "", level, 0, "Both", shift, 0, 0, 0));
+        Tile(count, "LateEntry", rptEmp.SelectLateInstanceReport(empid, nodes, date, date, "", shift, 0, 0, group, grade, empid, level, 0, "Both", 0, 1));
+        Tile(count, "EarlyExit", rptEmp.SelectEarlyOutReportNew(date, date, empid, shift, "", nodes, 0, 0, group, grade, empid, level, 0, "Both", 1));
+        Tile(count, "LessHoursWorked", rptEmp.SelectLessHoursWorkedReport(empid, date, date, "", shift, 0, 0, group, grade, "", level, 0, "Both", "D", 0));
+        Tile(count, "OverTime", rptEmp.SelectOverTime(date, date, empid, shift, "", nodes, 0, 0, group, grade, "Approved", "", level, 0, "Both", "OverTime", 0));
+        Tile(count, "Discrepancy", rptEmp.SelectDiscrepancy(date, date, empid, shift, "", nodes, 0, 0, group, grade, "", level, 0, "Both", 0, 1));
+        Tile(count, "NonProcessed", rptEmp.RawData(date, date, empid, "", group, level, 0, 0, 0, "Both", 2));
 
         Session["TotalEmployee"] = Convert.ToString(count["TotalEmployee"]);
         Session["TotalEmployeePer"] = Convert.ToString(count["Present"]);
 
         lblCountPresent.Text = Convert.ToString(count["Present"]);
         lblCountAbsent.Text = Convert.ToString(count["Absent"]);
-        lblCountLeaveTaken.Text = Convert.ToString(count["LeaveApproved"]);
-        lblCountOnduty.Text = Convert.ToString(count["OndutyApproved"]);
+        lblCountLeaveTaken.Text = Convert.ToString(count["Leave"]);
+        lblCountOnduty.Text = Convert.ToString(count["OnDuty"]);
         lblCountPunctuality.Text = Convert.ToString(count["Punctuality"]);
         lblAttendanceSummary.Text = Convert.ToString(count["AttendanceSummary"]);
         lblCountLateEntry.Text = Convert.ToString(count["LateEntry"]);
@@ -40,8 +55,8 @@ public partial class DashBoard
         btnPermissionApproved.Text = Convert.ToString(count["PermissionApproved"]);
         GetSanctionPageRight("1", "1", "1");
 
-        DataTable attendance = Topics(count, "Present|MonthlyAttendance|Present", "Absent|Absentees|Absent", "Approved Leave|Leave|LeaveApproved",
-            "Approved OnDuty|OnDuty|OndutyApproved", "Punctuality|Punctuality|Punctuality", "Attendance Summary|AttendanceSummary|AttendanceSummary");
+        DataTable attendance = Topics(count, "Present|MonthlyAttendance|Present", "Absent|Absentees|Absent", "Approved Leave|Leave|Leave",
+            "Approved OnDuty|OnDuty|OnDuty", "Punctuality|Punctuality|Punctuality", "Attendance Summary|AttendanceSummary|AttendanceSummary");
         DataTable exception = Topics(count, "Late Entry|LateEntry|LateEntry", "Early Exit|EarlyExit|EarlyExit", "Less Hours Worked|LessHoursWorked|LessHoursWorked",
             "Approved Over Time|OverTime|OverTime", "Discrepancy|Discrepancy|Discrepancy", "Non Processed Record|Non Process|NonProcessed");
         DataTable approval = new DataTable();
@@ -75,6 +90,13 @@ public partial class DashBoard
         {
             LoadNews();
         }
+    }
+
+    /// <summary>Adds the count column of a tile: the row count of its report's table.</summary>
+    static void Tile(DataRow count, string column, DataSet report)
+    {
+        count.Table.Columns.Add(column, typeof(long));
+        count[column] = report.Tables[0].Rows.Count;
     }
 
     /// <summary>Rows of Topic, ReportName, Count from "topic|report name|count column" items.</summary>
