@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -45,11 +46,14 @@ namespace Tests
             Web.Sql("insert into ta_tbl_leaveapplication (employee_id, leave_fromdate, leave_todate, numberofdays, status) values (@p0, to_date(@p1, 'DD/MM/YYYY'), to_date(@p1, 'DD/MM/YYYY'), 1, @p2)", emp, date, status);
         }
 
-        // The dashboard of the scope's node for a day and a shift (0 = all), as the administrator.
+        // The dashboard of the scope's node for a day and a shift (0 = all), as the administrator: the node chosen (its postback),
+        // the header's notifications asked for, as the page asks on each load, then Search.
         static Web Dashboard(Scope s, string date, int shift)
         {
             var web = new Web();
             web.Login();
+            web.Post("DashBoard.aspx", Web.Fields("ddlOrgLevel", s.Node.ToString()), "ddlOrgLevel");
+            web.Client.GetStringAsync("MasterFile/GetNotification.aspx?pathname=DashBoard.aspx").Wait();
             web.Post("DashBoard.aspx", new Dictionary<string, string> { { "ddlOrgLevel", s.Node.ToString() }, { "txtFrom", date }, { "ddlShift", shift.ToString() } }, "ctl00$MainContent$btnGo");
             return web;
         }
@@ -70,6 +74,15 @@ namespace Tests
         {
             web.Post(page, new Dictionary<string, string>(), "ctl00$MainContent$" + control);
             return web;
+        }
+
+        // What a tile's link or export button opens: the viewer (or its PDF) it window.opens, else the Excel file of the export frame.
+        static string Opened(Web web, string control)
+        {
+            if (control.StartsWith("lnk")) Click(web, control);
+            else web.Post("DashBoard.aspx", Web.Fields("ctl00$MainContent$" + control + ".x", "1", "ctl00$MainContent$" + control + ".y", "1"));
+            Match open = Regex.Match(web.Html, "window.open\\('([^']*)'"), frame = Regex.Match(web.Html, "<iframe[^>]*src=\"([^\"]+)\"");
+            return Encoding.ASCII.GetString(web.Client.GetByteArrayAsync(open.Success ? open.Groups[1].Value : System.Web.HttpUtility.HtmlDecode(frame.Groups[1].Value)).Result);
         }
 
         // A login of its own (code = password) in a new group.
@@ -139,6 +152,28 @@ namespace Tests
             web.Post("DashBoard.aspx", new Dictionary<string, string> { { "ctl00$MainContent$ImgEarlyExitPDF.x", "1" }, { "ctl00$MainContent$ImgEarlyExitPDF.y", "1" } });
             Assert.Contains("ReportName=EarlyExit&dtFrom=2031-03-10", web.Html);
             Assert.Contains("&isPDFExcel=PDF'", web.Html);
+        }
+
+        [Fact]
+        public void A_tile_its_report_its_pdf_and_its_excel_list_the_same_employees_of_the_node()
+        {
+            var s = NewScope();
+            int other = Id("insert into ta_tbl_employee (employee_code_id, employee_firstname, levelid, swipecardno) values (@p0, @p0, 1, @p0) returning employee_id", s.P + "H");
+            Attendance(s.Emp[0], D1, s.Day, "P", early: 30, worked: 450);
+            Attendance(s.Emp[1], D1, s.Day, "A");
+            Attendance(other, D1, s.Day, "P", worked: 450);
+            Web.Sql("insert into ta_tbl_rawpunch (swipecardno, punchdatetime) select unnest(array[@p0, @p1]), timestamp '2031-03-10 09:00'", s.P + "0", s.P + "H");
+            var web = Dashboard(s, D1, 0);
+            foreach (string tile in new[] { "Present,lnkPresent,imgPresentPDF,imgPresentExcel", "Punctuality,lnkPunctuality,ImgPunctualityPDF,ImgPunctualityExcel",
+                "LessHoursWorked,lnkLessHoursWorked,ImgLessHoursWorkedPDF,ImgLessHoursWorkedExcel", "NoProcessRecord,lnkNonProcessRecord" })
+            {
+                string[] t = tile.Split(',');
+                Assert.Equal("1", Count(web, "lblCount" + t[0]));
+                foreach (string control in t.Skip(1))
+                {
+                    Assert.Equal(s.P + "0", string.Join(",", Regex.Matches(Opened(web, control), s.P + "[0-9H]").Cast<Match>().Select(m => m.Value).Distinct()));
+                }
+            }
         }
 
         [Fact]
@@ -216,6 +251,9 @@ namespace Tests
             Assert.Contains("<a href='Transactions/TA_UI_Transactions_LeaveSanctionView.aspx?LevelId=1&Status=Pending&", list);
             Assert.Contains("Pending : 1</a></li>", list);
             Assert.EndsWith("~1", list);
+            string admin = Web.LoggedIn().Get("MasterFile/GetNotification.aspx?pathname=DashBoard.aspx");
+            Assert.Contains("Pending : ", admin);
+            Assert.DoesNotContain("*No", admin);
 
             string nobody = NewUser();
             web = new Web();

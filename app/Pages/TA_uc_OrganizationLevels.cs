@@ -3,7 +3,8 @@ using System.Data;
 using System.Web.UI.WebControls;
 using DataAccessLayer;
 
-/// <summary>The organisation-level picker: the nodes the user may see, by tier; choosing one sets Session parentLevelId and raises ehClick.</summary>
+/// <summary>The organisation-level picker: the nodes the user may see, by tier; each postback sets Session parentLevelId to the node it
+/// shows (another request, GetNotification, may have set it meanwhile); choosing one raises ehClick.</summary>
 public class UserControls_TA_uc_OrganizationLevels : System.Web.UI.UserControl
 {
     protected DropDownList ddlOrgLevel;
@@ -12,7 +13,11 @@ public class UserControls_TA_uc_OrganizationLevels : System.Web.UI.UserControl
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (!IsPostBack)
+        if (IsPostBack)
+        {
+            Session["parentLevelId"] = ddlOrgLevel.SelectedValue == "0" ? null : ddlOrgLevel.SelectedValue;
+        }
+        else
         {
             DataTable nodes = DbHelper.GetDataSet(
                 "with recursive tree as (select levelid, name, 0 as depth, lpad(levelid::text, 8, '0') as path from ta_tbl_orglevelnode where parentid = 0 and not isdeleted " +
@@ -35,7 +40,6 @@ public class UserControls_TA_uc_OrganizationLevels : System.Web.UI.UserControl
 
     protected void ddlOrgLevel_SelectedIndexChanged(object sender, EventArgs e)
     {
-        Session["parentLevelId"] = ddlOrgLevel.SelectedValue == "0" ? null : ddlOrgLevel.SelectedValue;
         if (ehClick != null)
         {
             ehClick(this, e);
