@@ -27,7 +27,7 @@
         <asp:Label ID="lbl_ShiftName" runat="server" AssociatedControlID="ddlShift" />
         <asp:DropDownList ID="ddlShift" runat="server" />
         <div id="OrgFilter" runat="server" style="display:inline"><uc:OrgLevels ID="ucOrganizationLevel" runat="server" /></div>
-        <asp:LinkButton ID="btnGo" runat="server" OnClick="imgbtnSearch_Click" />
+        <asp:LinkButton ID="btnGo" runat="server" OnClick="imgbtnSearch_Click" OnClientClick="return dashCheckDate();" />
     </div>
     <div id="trFiller" runat="server">
         <h3><asp:Label ID="lblAttData" runat="server" /></h3>

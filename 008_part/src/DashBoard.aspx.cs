@@ -2536,6 +2536,6 @@ public partial class DashBoard : Base.BasePage, IRequiresSessionState
         }
         }
         strDash += "</script>";
-        Page.RegisterStartupScript("SetAlertMessages", strDash);
+        Page.RegisterStartupScript("LoadDash", strDash);
     }
 }

@@ -45,8 +45,8 @@
         <asp:CustomValidator ID="cus_ComToDate" runat="server" ControlToValidate="txtToDate" OnServerValidate="CompareDate" Display="None" />
     </div>
     <div id="trView" runat="server" class="buttons">
-        <asp:LinkButton ID="btn_View" runat="server" OnClick="btn_View_Click" />
-        <asp:LinkButton ID="btn_Export" runat="server" OnClick="btn_Export_Click" />
+        <asp:LinkButton ID="btn_View" runat="server" OnClick="btn_View_Click" OnClientClick="return reportCheckDates();" />
+        <asp:LinkButton ID="btn_Export" runat="server" OnClick="btn_Export_Click" OnClientClick="return reportCheckDates();" />
         <asp:LinkButton ID="IDTest1" runat="server" OnClick="IDTest1_Click" CausesValidation="false" Style="display:none" />
     </div>
     <div id="trSave" runat="server" class="buttons">

@@ -1,11 +1,23 @@
-// Client script of the dashboard and the logged-in users list: alert texts the pages hand over, the panels' tabs
-// (Dash / Grid / Chart, remembered in a hidden field), the tiles' export menus, and the selection of users to log out.
+// Client script of the dashboard and the logged-in users list: alert texts the pages hand over, the check of the shift date
+// before a search, the panels' tabs (Dash / Grid / Chart, remembered in a hidden field), the tiles' export menus, and the
+// selection of users to log out.
 var dashAlerts = [];
 var dashMaxLength = '';
 
 function MaxLengthh(text) { dashMaxLength = text; }
 function SetAlertMessages() { dashAlerts = Array.prototype.slice.call(arguments); }
 function SetAlertCheckDate() { }
+
+// Search: an empty shift date is refused with the page's text (the third of SetAlertMessages).
+function dashCheckDate() {
+    var date = document.querySelector('input[name$="txtFrom"]');
+    if (date && date.value.trim() === '') {
+        alert(dashAlerts[2] || '');
+        date.focus();
+        return false;
+    }
+    return true;
+}
 
 // Shows tab pane number n (1-3) of a panel and keeps the choice in the panel's hidden field.
 function dashTab(anchor, hiddenId, n) {

@@ -1,5 +1,5 @@
-// Client helpers of the report filter pages: alert texts the pages hand over, the date-range radios and the
-// e-mail scheduler's filter hand-over.
+// Client helpers of the report filter pages: alert texts the pages hand over, the check of the dates before a view or
+// an export, the date-range radios and the e-mail scheduler's filter hand-over.
 var reportMessages = {};
 
 function MaxLengthh(message) { reportMessages.maxLength = message; }
@@ -11,6 +11,22 @@ function SetAlertMessages(fromDate, toDate, other) {
 }
 
 function SetAlertCheckDate() { reportMessages.checkDate = Array.prototype.slice.call(arguments); }
+
+// View / Export: an empty From or To date is refused with the page's texts (SetAlertMessages).
+function reportCheckDates() {
+    var from = reportField('reportFrom'), to = reportField('reportTo');
+    if (from && from.value.trim() === '') {
+        alert(reportMessages.fromDate);
+        from.focus();
+        return false;
+    }
+    if (to && to.value.trim() === '') {
+        alert(reportMessages.toDate);
+        to.focus();
+        return false;
+    }
+    return true;
+}
 
 function reportField(cssClass) {
     var inputs = document.getElementsByTagName('input');
