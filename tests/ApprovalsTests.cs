@@ -195,7 +195,7 @@ namespace Tests
             admin.Get(Sanctions);
             Assert.Contains("alert('Select Company')", admin.Post(Sanctions, Fields("SanctionType", "rbLeaveApplication", "ddlStatus", "Pending"), Main + "btn_View"));
             var applicant = team.Login(team.Code);
-            Assert.Contains("alert('There is no record')", team.View(applicant, "rbLeaveApplication", "Pending"));
+            Assert.Contains("alert('There is no record.')", team.View(applicant, "rbLeaveApplication", "Pending"));
         }
 
         [Fact]

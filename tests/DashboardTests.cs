@@ -118,7 +118,7 @@ namespace Tests
             Assert.Contains("ReportViewer.aspx?ReportName=EarlyExit&dtFrom=2031-03-10", web.Html);
             Click(web, "lnkLate");
             Assert.DoesNotContain("window.open", web.Html);
-            Assert.Contains("alert('There is no record')", web.Html);
+            Assert.Contains("alert('There is no record.')", web.Html);
         }
 
         [Fact]

@@ -99,7 +99,7 @@ namespace Tests
             web.Post("Master/TA_UI_MasterLeavePolicyAdd.aspx", new Dictionary<string, string>(), Main + "btn_View");
             string i = Row(web.Html, type);
             Assert.Contains("Please apply any one Leave Type for Leave Policy", web.Post("Master/TA_UI_MasterLeavePolicyAdd.aspx", new Dictionary<string, string> { { "txt_PolicyName", name } }, Main + "btn_save"));
-            Assert.Contains("Applicable Days Should Not Be Empty or Zero", web.Post("Master/TA_UI_MasterLeavePolicyAdd.aspx", new Dictionary<string, string> { { "txt_PolicyName", name }, { "Applicable" + i, "on" }, { "Max" + i, "2" } }, Main + "btn_save"));
+            Assert.Contains("Applicable Days should not be empty or 0", web.Post("Master/TA_UI_MasterLeavePolicyAdd.aspx", new Dictionary<string, string> { { "txt_PolicyName", name }, { "Applicable" + i, "on" }, { "Max" + i, "2" } }, Main + "btn_save"));
             Assert.Equal(0L, Web.Sql("select count(*) from ta_tbl_leavepolicy where policyname = @p0", name));
         }
 

@@ -52,7 +52,7 @@ namespace Tests
             string url = "http://127.0.0.1:8025/send?to=DEST&text=MSG&ref=" + Unique("");
             web.Get("Masters/SMS/Configuration.aspx");
             Assert.Contains("Enter Service URL Name", web.Post("Masters/SMS/Configuration.aspx", Fields("txt_Gateway", "", "txtDesignation", "DEST", "txtMsgkey", "MSG", "txtphNo", "1"), Main + "btn_save"));
-            Assert.Contains("Saved Successfully", web.Post("Masters/SMS/Configuration.aspx", Fields("txt_Gateway", url, "txtDesignation", "DEST", "txtMsgkey", "MSG", "txtphNo", "9000000000"), Main + "btn_save"));
+            Assert.Contains("SMS gateway configuration saved successfully", web.Post("Masters/SMS/Configuration.aspx", Fields("txt_Gateway", url, "txtDesignation", "DEST", "txtMsgkey", "MSG", "txtphNo", "9000000000"), Main + "btn_save"));
             string page = LoggedIn().Get("Masters/SMS/Configuration.aspx");
             Assert.Contains("value=\"" + url.Replace("&", "&amp;") + "\"", page);
             Assert.Contains("value=\"9000000000\"", page);

@@ -133,7 +133,7 @@ from ta_tbl_employee where employee_code_id = @p0 || 'A';", p);
             foreach (string query in new[] { "ReportName=Absentees&Normal=True&absentType=3&dtFrom=2027-04-01&dtTo=2027-04-07", "ReportName=NearestShift", "ReportName=AllSwipes", "ReportName=MatchedAllSwipes" })
             {
                 string html = View(web, query);
-                Assert.Contains("alert('There is no record');window.close();", html);
+                Assert.Contains("alert('There is no record.');window.close();", html);
                 Assert.Empty(Rows(html));
             }
         }

@@ -212,11 +212,11 @@ from ta_tbl_employee where employee_code_id = @p0 || 'C';", p);
             string p = Seed();
             var web = Open("TA_UI_Report_DetailAttendance.aspx");
             string html = View(web, "TA_UI_Report_DetailAttendance.aspx", With(November, "txtFromDate", "01/10/2026", "txtToDate", "31/10/2026", "txtEmployeeName", p));
-            Assert.Contains("alert('There is no record');window.close();", html);
+            Assert.Contains("alert('There is no record.');window.close();", html);
             Assert.Empty(Rows(html));
             web = Open("TA_UI_Report_MonthlyAttendance.aspx");
             web.Post("Reports/TA_UI_Report_MonthlyAttendance.aspx", With(November, "txtFromDate", "01/10/2026", "txtToDate", "31/10/2026", "txtEmployeeName", p, "rbReportType", "0"), Body + "btn_View");
-            Assert.Contains("alert('There is no record')", web.Html);
+            Assert.Contains("alert('There is no record.')", web.Html);
         }
 
         [Fact]

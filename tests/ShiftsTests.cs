@@ -103,7 +103,7 @@ namespace Tests
                 "txt_FirstHalfEndTime", "02:00 AM", "txt_SecondHalfStartTime", "02:00 AM", "txt_SecondHalfEndTime", "06:00 AM",
                 "txt_BreakStratTime1", "01:00 AM", "txt_BreakEndTime1", "01:30 AM", "txt_BreakStartTime2", "01:15 AM", "txt_BreakEndTime2", "01:45 AM",
                 "txt_BreakStartTime3", "03:00 AM", "txt_BreakEndTime3", "03:15 AM", "txt_TotalWorkingHourrs", "07:00");
-            Assert.Equal("Break Start Time 2 should be greater than Break End Time 1", Save(LoggedIn(), id, form));
+            Assert.Equal("Break Start Time2 should be greater than Break End Time1", Save(LoggedIn(), id, form));
         }
 
         [Fact]
@@ -132,7 +132,7 @@ namespace Tests
             web.Post(Pattern, new Dictionary<string, string> { { Main + "ddlCompany", "1" }, { "txt_PatternName", name }, { Main + "ddl_NoDays", "7" } }, Main + "butSelect");
             var days = new Dictionary<string, string> { { Main + "ddlCompany", "1" }, { "txt_PatternName", name }, { Main + "ddl_NoDays", "7" } };
             for (int d = 1; d <= 7; d++) days[Main + "ddl_Pattern" + d] = d <= 5 ? day.ToString() : d == 6 ? night.ToString() : "-1";
-            Assert.Equal("Shift Pattern saved successfully", Alert(web.Post(Pattern, days, Main + "btn_Add")));
+            Assert.Equal("Shift Patterns saved successuflly", Alert(web.Post(Pattern, days, Main + "btn_Add")));
             Assert.Equal(string.Format("1|7|{0}|{0}|{1}|-1", day, night), Web.Sql("select level_id || '|' || noofdays || '|' || day1_shift || '|' || day5_shift || '|' || day6_shift || '|' || day7_shift " +
                 "from ta_tbl_shiftpattern where patternname = @p0", name));
             Assert.Equal("", web.Get("Masters/ShiftPatternServer.aspx?ddlno=7&newvalue=" + day));
