@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Reflection;
+using System.Resources;
 using System.Web;
 using System.Web.Caching;
 using System.Web.UI.WebControls;
@@ -22,7 +24,7 @@ public class Index : System.Web.UI.Page
             txtUserId.Text.Trim(), txtPassword.Text);
         if (ds.Tables[0].Rows.Count == 0)
         {
-            lblMessage.Text = "Invalid user ID or password";
+            lblMessage.Text = new ResourceManager("Resources.resource_en", Assembly.Load("App_GlobalResources")).GetString("Alert_InvalidUserNameOrPassword");
             return;
         }
         DataRow user = ds.Tables[0].Rows[0];
