@@ -7,6 +7,7 @@ using System.IO;
 using System.Globalization;
 using System.Reflection;
 using System.Web;
+using BusinessAccessLayer;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;

@@ -9,6 +9,7 @@ using System.Web.UI.HtmlControls;
 using System.Globalization;
 using System.Resources;
 using System.Security;
+using BusinessAccessLayer;
 
 public partial class Reports_ReportViewer : System.Web.UI.Page
 {

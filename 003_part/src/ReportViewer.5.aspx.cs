@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Resources;
+using BusinessAccessLayer;
 
 
 public partial class Reports_ReportViewer : System.Web.UI.Page

@@ -6,6 +6,7 @@ using System.Resources;
 using System.Globalization;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using BusinessAccessLayer;
 using System.Threading;
 #region NPOI
 

@@ -13,6 +13,7 @@ using System.Threading;
 using System.Resources;
 using System.Reflection;
 using CrystalDecisions.CrystalReports.Engine;
+using BusinessAccessLayer;
 
 public partial class MasterFile_GetNotification : Base.BasePage
 {

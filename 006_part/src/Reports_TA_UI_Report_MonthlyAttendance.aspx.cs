@@ -8,6 +8,7 @@ using System.Web.UI.HtmlControls;
 using System.Resources;
 using System.IO;
 using System.Data;
+using BusinessAccessLayer;
 using System.Globalization;
 using System.Threading;
 using AjaxControlToolkit;

@@ -8,6 +8,7 @@ using System.Web.SessionState;
 using System.Resources;
 using System.Threading;
 using System.Reflection;
+using BusinessAccessLayer;
 using DevExpress.XtraCharts;
 using System.Web.Caching;
 using System.Data;

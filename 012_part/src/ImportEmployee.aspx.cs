@@ -925,7 +925,7 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                 {
                     strFailedMessage = rm.GetString("Alert_PleasefillEmployeeCategoryforallemployees", ci).Replace("\r", "").Replace("\n", "");
                 }
-                strColoumnName = dsExcel.Tables[0].Columns[dsExcel.Tables[0].Columns.IndexOf("BasicSalary") + 1].ColumnName.ToString();
+                strColoumnName = dsExcel.Tables[0].Columns[43].ColumnName.ToString();
                 dsExcel.Tables[0].DefaultView.RowFilter = strColoumnName.Trim() + " IS NULL OR CONVERT( " + strColoumnName.Trim() + " ,System.String) = ''";
                 if (dsExcel.Tables[0].DefaultView.Count > 0 && strFailedMessage == string.Empty)
                 {
