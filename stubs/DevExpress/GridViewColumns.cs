@@ -111,18 +111,15 @@ namespace DevExpress.Web
     {
         private readonly object dataItem;
         private readonly int visibleIndex;
-        private readonly object keyValue;
 
         internal GridViewDataItemTemplateContainer(object dataItem, int visibleIndex, object keyValue)
         {
             this.dataItem = dataItem;
             this.visibleIndex = visibleIndex;
-            this.keyValue = keyValue;
         }
 
         public object DataItem { get { return dataItem; } }
         public int VisibleIndex { get { return visibleIndex; } }
-        public object KeyValue { get { return keyValue; } }
         int IDataItemContainer.DataItemIndex { get { return visibleIndex; } }
         int IDataItemContainer.DisplayIndex { get { return visibleIndex; } }
     }

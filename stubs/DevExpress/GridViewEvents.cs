@@ -20,7 +20,6 @@ namespace DevExpress.Web
     {
         private readonly GridViewRowType rowType;
         private readonly int visibleIndex;
-        private readonly object keyValue;
         private readonly TableRow row;
         private readonly object dataItem;
 
@@ -28,7 +27,6 @@ namespace DevExpress.Web
         {
             this.rowType = rowType;
             this.visibleIndex = visibleIndex;
-            this.keyValue = keyValue;
             this.row = row;
             this.dataItem = dataItem;
         }
@@ -37,8 +35,6 @@ namespace DevExpress.Web
 
         /// <summary>The row's index among all the grid's rows (-1 for the header and empty-data rows).</summary>
         public int VisibleIndex { get { return visibleIndex; } }
-
-        public object KeyValue { get { return keyValue; } }
 
         /// <summary>The HTML row; its Cells are those of the visible columns, in display order.</summary>
         public TableRow Row { get { return row; } }
