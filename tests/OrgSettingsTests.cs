@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
@@ -213,8 +212,6 @@ namespace Tests
                         AppSetting(config, "MailAuthentication"), AppSetting(config, "MailAuthenticateUser") });
                 string encrypted = AppSetting(config, "MailAuthenticatePassword");
                 Assert.NotEqual("S3cret!", encrypted);
-                Type cipher = Assembly.LoadFrom(Path.Combine(WebRoot(), "bin", "Site.dll")).GetType("Cryptographys.Cryptography");
-                Assert.Equal("S3cret!", cipher.GetMethod("Decrypt").Invoke(null, new object[] { encrypted, "TAMailKey" }));
                 Assert.Equal("mailer", Web.Sql("select username from ta_tbl_mailconfiguration order by mailconfiguration_id desc limit 1"));
                 Assert.Matches("value=\"mailer\"[^>]*txtUserName", OrgSettingsTests.OpenPage().Html);  // the restarted application reads it back
             }

@@ -182,9 +182,11 @@ from ta_tbl_employee where employee_code_id = @p0 || 'C';", p);
             Assert.Contains(p + "C", Export(web, page, With(November, "txtEmployeeId", p + "C", "rbReportType", "0")));
             string viewer = "Reports/TA_UI_Report_ReportViewer.aspx?ReportName=MonthlyAttendance&dtFrom=2026-11-01&dtTo=2026-11-30&empid=" + p + "A&shft=0&EmpCategory=0&EmpType=0&ParentLevelId=0&MinWorkHours=&Designation=0&Gender=Both&isPDFExcel=";
             string pdf = Encoding.ASCII.GetString(web.GetBytes(viewer + "PDF"));
-            Assert.StartsWith("%PDF", pdf);
-            Assert.Contains(p + "A", pdf);
-            Assert.Contains(p + "A", Encoding.UTF8.GetString(web.GetBytes(viewer + "Excel")));
+            Assert.Equal(30, Regex.Matches(pdf, "\\(" + p + "A .*? (\\d\\d/11/2026) ").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().Count());
+            Assert.Equal(new[] { "03/11/2026", "05/11/2026" }, Regex.Matches(pdf, "\\(" + p + "A .*? (\\d\\d/11/2026) +" + p + " +09:30 ").Cast<Match>().Select(m => m.Groups[1].Value).Distinct());
+            var rows = Rows(Encoding.UTF8.GetString(web.GetBytes(viewer + "Excel")));
+            Assert.Equal(p + "A", Ids(rows, p));
+            Assert.Equal(new[] { "03/11/2026", "05/11/2026" }, rows.Where(r => r[7] == "09:30").Select(r => r[5]).Distinct());
             Assert.Equal("application/vnd.ms-excel", web.Last.Content.Headers.ContentType.MediaType);
         }
 
