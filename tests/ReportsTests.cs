@@ -182,9 +182,11 @@ from ta_tbl_employee where employee_code_id = @p0 || 'C';", p);
             Assert.Contains(p + "C", Export(web, page, With(November, "txtEmployeeId", p + "C", "rbReportType", "0")));
             string viewer = "Reports/TA_UI_Report_ReportViewer.aspx?ReportName=MonthlyAttendance&dtFrom=2026-11-01&dtTo=2026-11-30&empid=" + p + "A&shft=0&EmpCategory=0&EmpType=0&ParentLevelId=0&MinWorkHours=&Designation=0&Gender=Both&isPDFExcel=";
             string pdf = Encoding.ASCII.GetString(web.GetBytes(viewer + "PDF"));
-            Assert.StartsWith("%PDF", pdf);
-            Assert.Contains(p + "A", pdf);
-            Assert.Contains(p + "A", Encoding.UTF8.GetString(web.GetBytes(viewer + "Excel")));
+            Assert.Equal(30, Regex.Matches(pdf, "\\(" + p + "A .*? (\\d\\d/11/2026) ").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().Count());
+            Assert.Equal(new[] { "03/11/2026", "05/11/2026" }, Regex.Matches(pdf, "\\(" + p + "A .*? (\\d\\d/11/2026) +" + p + " +09:30 ").Cast<Match>().Select(m => m.Groups[1].Value).Distinct());
+            var rows = Rows(Encoding.UTF8.GetString(web.GetBytes(viewer + "Excel")));
+            Assert.Equal(p + "A", Ids(rows, p));
+            Assert.Equal(new[] { "03/11/2026", "05/11/2026" }, rows.Where(r => r[7] == "09:30").Select(r => r[5]).Distinct());
             Assert.Equal("application/vnd.ms-excel", web.Last.Content.Headers.ContentType.MediaType);
         }
 
@@ -212,11 +214,11 @@ from ta_tbl_employee where employee_code_id = @p0 || 'C';", p);
             string p = Seed();
             var web = Open("TA_UI_Report_DetailAttendance.aspx");
             string html = View(web, "TA_UI_Report_DetailAttendance.aspx", With(November, "txtFromDate", "01/10/2026", "txtToDate", "31/10/2026", "txtEmployeeName", p));
-            Assert.Contains("alert('There is no record');window.close();", html);
+            Assert.Contains("alert('There is no record.');window.close();", html);
             Assert.Empty(Rows(html));
             web = Open("TA_UI_Report_MonthlyAttendance.aspx");
             web.Post("Reports/TA_UI_Report_MonthlyAttendance.aspx", With(November, "txtFromDate", "01/10/2026", "txtToDate", "31/10/2026", "txtEmployeeName", p, "rbReportType", "0"), Body + "btn_View");
-            Assert.Contains("alert('There is no record')", web.Html);
+            Assert.Contains("alert('There is no record.')", web.Html);
         }
 
         [Fact]
