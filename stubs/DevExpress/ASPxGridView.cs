@@ -52,7 +52,7 @@ namespace DevExpress.Web
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public GridViewTemplates Templates { get { return templates; } }
 
-        /// <summary>The field whose value identifies a row (the templates' Container.KeyValue, the select checkboxes' value).</summary>
+        /// <summary>The field whose value identifies a row (the select checkboxes' value).</summary>
         public string KeyFieldName
         {
             get { return (string)ViewState["KeyFieldName"] ?? string.Empty; }
@@ -331,7 +331,7 @@ namespace DevExpress.Web
             }
             table.Rows.Add(header);
             headerRow = header;
-            OnHtmlRowCreated(new ASPxGridViewTableRowEventArgs(GridViewRowType.Header, -1, null, header, null));
+            OnHtmlRowCreated(new ASPxGridViewTableRowEventArgs(GridViewRowType.Header, -1, header, null));
 
             if (items.Count == 0)
             {
@@ -346,7 +346,7 @@ namespace DevExpress.Web
                 templates.EmptyDataRow.InstantiateIn(emptyContainer);
                 emptyCell.Controls.Add(emptyContainer);
                 emptyContainer.DataBind();
-                OnHtmlRowCreated(new ASPxGridViewTableRowEventArgs(GridViewRowType.EmptyDataRow, -1, null, emptyRow, null));
+                OnHtmlRowCreated(new ASPxGridViewTableRowEventArgs(GridViewRowType.EmptyDataRow, -1, emptyRow, null));
                 return;
             }
 
@@ -369,7 +369,7 @@ namespace DevExpress.Web
                     if (dataColumn != null && dataColumn.DataItemTemplate != null)
                     {
                         row.Cells.Add(cell);
-                        GridViewDataItemTemplateContainer container = new GridViewDataItemTemplateContainer(item, i, keyValue);
+                        GridViewDataItemTemplateContainer container = new GridViewDataItemTemplateContainer(item, i);
                         container.ID = "cell" + c.ToString(CultureInfo.InvariantCulture);
                         dataColumn.DataItemTemplate.InstantiateIn(container);
                         cell.Controls.Add(container);
@@ -390,7 +390,7 @@ namespace DevExpress.Web
                 foreach (KeyValuePair<GridViewDataColumn, GridViewDataItemTemplateContainer> cell in row.Templates)
                     cell.Value.DataBind();
                 shownRows.Add(row);
-                OnHtmlRowCreated(new ASPxGridViewTableRowEventArgs(GridViewRowType.Data, i, keyValue, row, item));
+                OnHtmlRowCreated(new ASPxGridViewTableRowEventArgs(GridViewRowType.Data, i, row, item));
             }
         }
 

@@ -112,7 +112,7 @@ namespace DevExpress.Web
         private readonly object dataItem;
         private readonly int visibleIndex;
 
-        internal GridViewDataItemTemplateContainer(object dataItem, int visibleIndex, object keyValue)
+        internal GridViewDataItemTemplateContainer(object dataItem, int visibleIndex)
         {
             this.dataItem = dataItem;
             this.visibleIndex = visibleIndex;

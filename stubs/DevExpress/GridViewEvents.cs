@@ -23,7 +23,7 @@ namespace DevExpress.Web
         private readonly TableRow row;
         private readonly object dataItem;
 
-        internal ASPxGridViewTableRowEventArgs(GridViewRowType rowType, int visibleIndex, object keyValue, TableRow row, object dataItem)
+        internal ASPxGridViewTableRowEventArgs(GridViewRowType rowType, int visibleIndex, TableRow row, object dataItem)
         {
             this.rowType = rowType;
             this.visibleIndex = visibleIndex;
