@@ -16,6 +16,10 @@ chmod 777 "$RUN" "$RUN/mail"
 if [ "$TA_NOBUILD" != 1 ]; then
   (cd "$ROOT/resources" && dotnet build -nologo -v q App_GlobalResources.csproj) >/dev/null
   (cd "$ROOT/app" && dotnet build -nologo -v q Site.csproj | grep -E " error |rror\(s\)" | sort -u)
+  # jQuery and Bootstrap 3 (package.json), served from web/bootstrap and web/Scripts
+  (cd "$ROOT" && npm install --no-audit --no-fund -s)
+  mkdir -p "$ROOT/web/bootstrap" && cp -r "$ROOT/node_modules/bootstrap/dist/." "$ROOT/web/bootstrap/"
+  cp "$ROOT/node_modules/jquery/dist/jquery.min.js" "$ROOT/web/Scripts/"
 fi
 
 # PostgreSQL

@@ -149,12 +149,14 @@
     </div>
     <div id="trDashboard" runat="server">
         <div class="panel">
-        <ul id="tablist1" class="tablist">
-            <li><a id="Att_Dash" runat="server" href="#tab1" onclick="return dashTab(this, 'hdAttendance', 1);">&#9638;</a></li>
-            <li><a id="Att_Grid" runat="server" href="#tab2" onclick="return dashTab(this, 'hdAttendance', 2);">&#9776;</a></li>
-            <li><a id="Att_Chart" runat="server" href="#tab3" onclick="return dashTab(this, 'hdAttendance', 3);">&#9684;</a></li>
+        <ul id="tablist1" class="nav nav-tabs" role="tablist">
+            <li class="active"><a id="Att_Dash" runat="server" href="#tab1" data-toggle="tab" onclick="return dashTab(this, 'hdAttendance', 1);">&#9638;</a></li>
+            <li><a id="Att_Grid" runat="server" href="#tab2" data-toggle="tab" onclick="return dashTab(this, 'hdAttendance', 2);">&#9776;</a></li>
+            <li><a id="Att_Chart" runat="server" href="#tab3" data-toggle="tab" onclick="return dashTab(this, 'hdAttendance', 3);">&#9684;</a></li>
         </ul>
-        <div id="tab2" class="tabpane" style="display:none">
+        <div class="tab-content">
+        <div id="tab1" class="tab-pane active"></div>
+        <div id="tab2" class="tab-pane">
             <asp:GridView ID="dgrdException" runat="server" AutoGenerateColumns="false" CssClass="grid" OnRowDeleting="dgrdException_RowDeleting" OnRowDataBound="dgrdException_RowDataBound">
                 <Columns>
                     <asp:TemplateField>
@@ -169,7 +171,7 @@
                 </Columns>
             </asp:GridView>
         </div>
-        <div id="tab3" class="tabpane" style="display:none">
+        <div id="tab3" class="tab-pane">
             <div class="chart">
             <dxc:WebChartControl ID="devPieChartAssign" runat="server" OnCustomDrawSeriesPoint="devPieChartAssign_CustomDrawSeriesPoint" OnObjectSelected="devPieChartAssign_ObjectSelected">
                 <Series><dxc1:Series ViewType="Pie3D" /></Series>
@@ -177,13 +179,16 @@
             </div>
         </div>
         </div>
+        </div>
         <div class="panel">
-        <ul id="tablist2" class="tablist">
-            <li><a id="App_Dash" runat="server" href="#tab4" onclick="return dashTab(this, 'hdApproval', 1);">&#9638;</a></li>
-            <li><a id="App_Grid" runat="server" href="#tab5" onclick="return dashTab(this, 'hdApproval', 2);">&#9776;</a></li>
-            <li><a id="App_Chart" runat="server" href="#tab6" onclick="return dashTab(this, 'hdApproval', 3);">&#9684;</a></li>
+        <ul id="tablist2" class="nav nav-tabs" role="tablist">
+            <li class="active"><a id="App_Dash" runat="server" href="#tab4" data-toggle="tab" onclick="return dashTab(this, 'hdApproval', 1);">&#9638;</a></li>
+            <li><a id="App_Grid" runat="server" href="#tab5" data-toggle="tab" onclick="return dashTab(this, 'hdApproval', 2);">&#9776;</a></li>
+            <li><a id="App_Chart" runat="server" href="#tab6" data-toggle="tab" onclick="return dashTab(this, 'hdApproval', 3);">&#9684;</a></li>
         </ul>
-        <div id="tab5" class="tabpane" style="display:none">
+        <div class="tab-content">
+        <div id="tab4" class="tab-pane active"></div>
+        <div id="tab5" class="tab-pane">
             <asp:GridView ID="gvBoardDetails" runat="server" AutoGenerateColumns="false" CssClass="grid" OnDataBound="OnDataBound" OnRowDataBound="gvBoardDetails_RowDataBound">
                 <Columns>
                     <asp:TemplateField>
@@ -208,7 +213,7 @@
                 </Columns>
             </asp:GridView>
         </div>
-        <div id="tab6" class="tabpane" style="display:none">
+        <div id="tab6" class="tab-pane">
             <div class="chart"><asp:Label ID="lbl_Leave1" runat="server" CssClass="title" />
             <dxc:WebChartControl ID="devWebChartLeave" runat="server" OnCustomDrawSeriesPoint="devWebChartLeave_CustomDrawSeriesPoint">
                 <Series><dxc1:Series ViewType="Pie3D" /></Series>
@@ -227,13 +232,16 @@
             <div class="legend"><asp:Label ID="lbl_Leave2" runat="server" /> | <asp:Label ID="lbl_Onduty2" runat="server" /> | <asp:Label ID="lbl_Permission2" runat="server" /></div>
         </div>
         </div>
+        </div>
         <div class="panel">
-        <ul id="tablist3" class="tablist">
-            <li><a id="Exp_Dash" runat="server" href="#tab7" onclick="return dashTab(this, 'hdException', 1);">&#9638;</a></li>
-            <li><a id="Exp_Grid" runat="server" href="#tab8" onclick="return dashTab(this, 'hdException', 2);">&#9776;</a></li>
-            <li><a id="Exp_Chart" runat="server" href="#tab9" onclick="return dashTab(this, 'hdException', 3);">&#9684;</a></li>
+        <ul id="tablist3" class="nav nav-tabs" role="tablist">
+            <li class="active"><a id="Exp_Dash" runat="server" href="#tab7" data-toggle="tab" onclick="return dashTab(this, 'hdException', 1);">&#9638;</a></li>
+            <li><a id="Exp_Grid" runat="server" href="#tab8" data-toggle="tab" onclick="return dashTab(this, 'hdException', 2);">&#9776;</a></li>
+            <li><a id="Exp_Chart" runat="server" href="#tab9" data-toggle="tab" onclick="return dashTab(this, 'hdException', 3);">&#9684;</a></li>
         </ul>
-        <div id="tab8" class="tabpane" style="display:none">
+        <div class="tab-content">
+        <div id="tab7" class="tab-pane active"></div>
+        <div id="tab8" class="tab-pane">
             <asp:GridView ID="dgdLeaveDetails" runat="server" AutoGenerateColumns="false" CssClass="grid" OnRowDeleting="dgdLeaveDetails_RowDeleting" OnRowDataBound="dgdLeaveDetails_RowDataBound">
                 <Columns>
                     <asp:TemplateField>
@@ -251,12 +259,13 @@
                 </Columns>
             </asp:GridView>
         </div>
-        <div id="tab9" class="tabpane" style="display:none">
+        <div id="tab9" class="tab-pane">
             <div class="chart">
             <dxc:WebChartControl ID="devxchartException" runat="server" OnCustomDrawSeriesPoint="devxchartException_CustomDrawSeriesPoint">
                 <Series><dxc1:Series ViewType="Pie3D" /></Series>
             </dxc:WebChartControl>
             </div>
+        </div>
         </div>
         </div>
     </div>

@@ -22,8 +22,10 @@
     <asp:LinkButton ID="btn_View" runat="server" OnClick="btn_View_Click" />
 </asp:Content>
 <asp:Content ID="Content2" ContentPlaceHolderID="BodyContentPH" runat="Server">
-    <div id="myModal" class="modal" style="display: none;">
-        <a href="#" onclick="document.getElementById('myModal').style.display='none'; return false;">Close</a>
-        <iframe id="iframePopup" runat="server" width="100%" height="400" frameborder="0"></iframe>
+    <div id="myModal" class="modal fade" tabindex="-1" role="dialog">
+        <div class="modal-dialog modal-lg"><div class="modal-content">
+            <div class="modal-header"><button type="button" class="close" data-dismiss="modal">&times;</button></div>
+            <div class="modal-body"><iframe id="iframePopup" runat="server" width="100%" height="400" frameborder="0"></iframe></div>
+        </div></div>
     </div>
 </asp:Content>

@@ -1,5 +1,5 @@
 // Client script of the approval pages: the message tables the pages register, the selection of the bulk approval
-// grids, the overtime filter form that opens the overtime popup in its dialog, and the dialog itself.
+// grids, and the overtime filter form that opens the overtime popup in its Bootstrap dialog ($('#myModal').modal).
 var approvalsMsg = { max: '', common: [], dates: [], deleteRestore: [] };
 
 function MaxLengthh(message) { approvalsMsg.max = message; }
@@ -17,14 +17,6 @@ function approvalsSelect(button, grid) {
     for (var i = 0; i < boxes.length; i++) if (boxes[i].checked) keys.push(boxes[i].value);
     approvalsEl('hdnSelectRow').value = keys.join(',');
     return true;
-}
-
-// The dialog the overtime popup opens in: $('#myModal').modal('show' | 'hide'), as the popup calls it on its parent.
-if (typeof window.$ !== 'function') {
-    window.$ = function (selector) {
-        var el = document.querySelector(selector);
-        return { modal: function (action) { if (el) el.style.display = action === 'hide' ? 'none' : 'block'; } };
-    };
 }
 
 // Overtime: checks the dates and opens EmployeeOTSanction with the filters of the form.

@@ -1,5 +1,5 @@
 // Client script of the dashboard and the logged-in users list: alert texts the pages hand over, the check of the shift date
-// before a search, the panels' tabs (Dash / Grid / Chart, remembered in a hidden field), the tiles' export menus, and the
+// before a search, the panels' tabs (Dash / Grid / Chart, remembered in a hidden field; jQuery and Bootstrap switch them), the tiles' export menus, and the
 // selection of users to log out.
 var dashAlerts = [];
 var dashMaxLength = '';
@@ -19,29 +19,11 @@ function dashCheckDate() {
     return true;
 }
 
-// Shows tab pane number n (1-3) of a panel and keeps the choice in the panel's hidden field.
+// A panel's tab (Bootstrap shows its pane): the choice, n (1-3), is kept in the panel's hidden field.
 function dashTab(anchor, hiddenId, n) {
-    var list = anchor.parentNode.parentNode;
-    var links = list.getElementsByTagName('a');
-    for (var i = 0; i < links.length; i++) {
-        var pane = document.getElementById(links[i].getAttribute('href').substring(1));
-        if (pane) pane.style.display = links[i] === anchor ? '' : 'none';
-    }
     var hidden = document.querySelector('input[type=hidden][name$="' + hiddenId + '"]');
     if (hidden) hidden.value = n;
     return false;
-}
-
-// The page's startup script selects tabs as $('#tablistN a[href="#tabK"]').tab('show').
-if (typeof window.$ === 'undefined') {
-    window.$ = function (selector) {
-        return {
-            tab: function () {
-                var anchor = document.querySelector(selector);
-                if (anchor && anchor.onclick) anchor.onclick();
-            }
-        };
-    };
 }
 
 function dashMore(anchor) {

@@ -40,8 +40,10 @@
         </tr>
     </table>
     <p><asp:LinkButton ID="btnView" runat="server" OnClientClick="return approvalsOpenOT();" /> <asp:Label ID="lbl_IndicatesMandatoryFields" runat="server" /></p>
-    <div id="myModal" style="display:none; border:1px solid #9ab; padding:6px;">
-        <p><asp:Label ID="lbl_OT_Comp" runat="server" /> <a href="#" onclick="$('#myModal').modal('hide'); return false;">X</a></p>
-        <iframe id="frameOT" style="width:100%; height:480px; border:0;"></iframe>
+    <div id="myModal" class="modal fade" tabindex="-1" role="dialog">
+        <div class="modal-dialog modal-lg"><div class="modal-content">
+            <div class="modal-header"><button type="button" class="close" data-dismiss="modal">&times;</button><asp:Label ID="lbl_OT_Comp" runat="server" CssClass="modal-title" /></div>
+            <div class="modal-body"><iframe id="frameOT" style="width:100%; height:480px; border:0;"></iframe></div>
+        </div></div>
     </div>
 </asp:Content>
