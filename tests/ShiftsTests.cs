@@ -54,7 +54,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ListShowsShiftsAndSearchesByShortName()
+        public void List_shows_shifts_and_searches_by_short_name()
         {
             // Names that sort before the other tests' shifts, so that both are on the grid's first page.
             string a = Unique("0 Early "), b = Unique("0 Late ");
@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ModifySavesTimesBreakAndOvertime()
+        public void Modify_saves_times_break_and_overtime()
         {
             string name = Unique("Day "), shortName = Unique("D");
             int id = AddShift(name, shortName);
@@ -84,7 +84,7 @@ namespace Tests
         }
 
         [Fact]
-        public void BreakOutsideTheShiftIsRefused()
+        public void Break_outside_the_shift_is_refused()
         {
             string name = Unique("Day "), shortName = Unique("D");
             int id = AddShift(name, shortName);
@@ -95,7 +95,7 @@ namespace Tests
 
         // Overnight shift whose breaks all fall after midnight: the second break may not start inside the first.
         [Fact]
-        public void OvernightBreaksOutOfOrderAreRefused()
+        public void Overnight_breaks_out_of_order_are_refused()
         {
             string name = Unique("Night "), shortName = Unique("N");
             int id = AddShift(name, shortName);
@@ -107,7 +107,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DefaultShiftIsReplacedAfterConfirm()
+        public void Default_shift_is_replaced_after_confirm()
         {
             int former = AddShift(Unique("Default "), Unique("F"));
             Web.Sql("update ta_tbl_shift set defaultshift = true where shift_id = @p0", former);
@@ -123,7 +123,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SevenDayPatternIsStoredAndItsDaysEditedInSession()
+        public void Seven_day_pattern_is_stored_and_its_days_edited_in_session()
         {
             int day = AddShift(Unique("Day "), Unique("D")), night = AddShift(Unique("Night "), Unique("N"));
             string name = Unique("Week ");
@@ -140,7 +140,7 @@ namespace Tests
         }
 
         [Fact]
-        public void ShiftInUseCannotBeDeletedAndIsLocked()
+        public void Shift_in_use_cannot_be_deleted_and_is_locked()
         {
             string name = Unique("Used ");
             int id = AddShift(name, Unique("U"));
