@@ -198,7 +198,7 @@ public partial class Masters_TA_UI_Master_LevelChildAdd : Base.BasePage
         if (Result == 1)
         {
 
-            if (OrgEventData.CheckLevelName(Convert.ToInt16(Session["parentLevelId"]), Convert.ToInt16(Session["orgLevelid"]), txtLevelName.Text.Trim()) == 0)
+            if (OrgEventData.CheckLevelName(Convert.ToInt16(Session["parentLevelId"]), Convert.ToInt16(Session["orgLevelid"]), Server.HtmlEncode(txtLevelName.Text.Trim().Replace("'", "''"))) == 0)
             {
                 OrgEventData.InsertChildLevel("I", Convert.ToInt16(Session["orgLevelid"]), Server.HtmlEncode(txtLevelName.Text.Trim().Replace("'", "''")), Convert.ToInt16(Session["parentLevelId"]), Server.HtmlEncode(txtDescription.Text.Trim().Replace("'", "''")), Server.HtmlEncode(txtCity.Text.Trim().Replace("'", "''")), Server.HtmlEncode(txtState.Text.Trim().Replace("'", "''")), Server.HtmlEncode(txtCountry.Text.Trim().Replace("'", "''")), txtZip.Text, txtPhone1.Text, txtPhone2.Text, txtFax.Text, txtMobile.Text, txtEmail.Text.Trim().Replace("'", "''"), txtWeb.Text.Trim().Replace("'", "''"), 0, image, Session["EmpAutoID"].ToString());
                 Session["parentLevelId"] = null;

@@ -1,9 +1,10 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Web.UI.WebControls;
 using DataAccessLayer;
 
-/// <summary>The organisation-level picker: the nodes the user may see, by tier; choosing one sets Session parentLevelId and raises ehClick.</summary>
+/// <summary>The organisation-level picker: the nodes the user may see (Session OrgLevels, which the level add page refreshes), by tier; choosing one sets Session parentLevelId and raises ehClick.</summary>
 public class UserControls_TA_uc_OrganizationLevels : System.Web.UI.UserControl
 {
     protected DropDownList ddlOrgLevel;
@@ -18,11 +19,11 @@ public class UserControls_TA_uc_OrganizationLevels : System.Web.UI.UserControl
                 "with recursive tree as (select levelid, name, 0 as depth, lpad(levelid::text, 8, '0') as path from ta_tbl_orglevelnode where parentid = 0 and not isdeleted " +
                 "union all select n.levelid, n.name, t.depth + 1, t.path || lpad(n.levelid::text, 8, '0') from ta_tbl_orglevelnode n join tree t on n.parentid = t.levelid where not n.isdeleted) " +
                 "select levelid, name, depth from tree where levelid = any(string_to_array(@p0, ',')::int[]) order by path",
-                Convert.ToString(Session["LevelRights"])).Tables[0];
+                string.Join(",", ((DataSet)Session["OrgLevels"]).Tables[0].Rows.Cast<DataRow>().Select(node => node["LevelID"]))).Tables[0];
             ddlOrgLevel.Items.Add(new ListItem("All", "0"));
             foreach (DataRow node in nodes.Rows)
             {
-                ddlOrgLevel.Items.Add(new ListItem(new string('\u00a0', 3 * Convert.ToInt32(node["depth"])) + node["name"], Convert.ToString(node["levelid"])));
+                ddlOrgLevel.Items.Add(new ListItem(new string('\u00a0', 3 * Convert.ToInt32(node["depth"])) + Server.HtmlDecode(Convert.ToString(node["name"])), Convert.ToString(node["levelid"])));
             }
             ListItem chosen = ddlOrgLevel.Items.FindByValue(Convert.ToString(Session["parentLevelId"]));
             if (chosen != null)
