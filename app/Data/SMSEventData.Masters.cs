@@ -33,7 +33,7 @@ public partial class SMSEventData
             templateName, receivers, employeeCode, status, message, remarks);
     }
 
-    /// <summary>The log between the dates (typed in Session MDateFormat): template ("All" = any), receiver code part, status (1 sent, 0 failed, other = any),
+    /// <summary>The log between the dates (typed in Session MDateFormat; an empty date finds nothing): template ("All" = any), receiver code part, status (1 sent, 0 failed, other = any),
     /// of employees at and under the org node (0 = all). Two id columns, then TemplateName, Message, TriggeredTimings, Receivers, Status.</summary>
     public DataSet SelectLogDetails(int parentLevelId, string templateName, string receivers, string fromDate, string toDate, short status, string userGroupName, string gradeLevel)
     {
@@ -42,10 +42,10 @@ public partial class SMSEventData
         return DbHelper.GetDataSet(
             "select l.smslog_id as \"SMSLogId\", l.employee_code_id as \"EmployeeCode\", l.templatename as \"TemplateName\", l.message as \"Message\", " +
             "l.triggeredtimings as \"TriggeredTimings\", l.receivers as \"Receivers\", case when l.status then 'Sent' else 'Failed' end as \"Status\" from ta_tbl_smslog l " +
-            "where (@p1 = 'All' or l.templatename = @p1) and coalesce(l.receivers, '') ilike '%' || @p2 || '%' and l.triggeredtimings::date between @p3 and @p4 " +
+            "where (@p1 = 'All' or l.templatename = @p1) and coalesce(l.receivers, '') ilike '%' || @p2 || '%' and l.triggeredtimings::date between nullif(@p3, '')::date and nullif(@p4, '')::date " +
             "and (@p5 not in (0, 1) or l.status = (@p5 = 1)) " +
             "and (@p0 = 0 or exists (select 1 from ta_tbl_employee e where e.employee_code_id = l.employee_code_id and e.levelid in (select ta_nodes_under(@p0)))) " +
             "order by l.triggeredtimings desc, l.smslog_id desc",
-            parentLevelId, templateName, receivers ?? "", DateTime.Parse(common.DateConvertion(format, fromDate)), DateTime.Parse(common.DateConvertion(format, toDate)), (int)status);
+            parentLevelId, templateName, receivers ?? "", common.DateConvertion(format, fromDate), common.DateConvertion(format, toDate), (int)status);
     }
 }
