@@ -95,6 +95,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
         if (result > 0)
         {
             ddlCompany.Enabled = false;
+            ddlCompany.Attributes.Add("disabled", "disabled"); // Mono renders a disabled DropDownList without it
             txt_FirstHalfEndTime.Enabled = false;
             txt_FirstHalfEndTime.Enabled = false;
             txt_MaxOTtime.Enabled = false;
@@ -543,10 +544,13 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                             return 0;
                         }
                     }
-                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
 
-                        dt_ShiftBout1 = dt_ShiftBout1.AddDays(1);
+                        if (dt_ShiftBout1.Date == dt_ShitBin1.Date)
+                        {
+                            dt_ShiftBout1 = dt_ShiftBout1.AddDays(1);
+                        }
 
                         dt_ShiftBin2 = dt_ShiftBin2.AddDays(1);
                         dt_ShiftBout2 = dt_ShiftBout2.AddDays(1);
@@ -565,9 +569,12 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                             return 0;
                         }
                     }
-                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(7)) == "PM") && ((strbrkIn2.Substring(6)) == "PM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(6)) == "PM") && ((strbrkIn2.Substring(6)) == "PM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
-                        dt_ShiftBout2 = dt_ShiftBout2.AddDays(1);
+                        if (dt_ShiftBout2.Date == dt_ShiftBin2.Date)
+                        {
+                            dt_ShiftBout2 = dt_ShiftBout2.AddDays(1);
+                        }
 
                         dt_ShiftBin3 = dt_ShiftBin3.AddDays(1);
                         dt_ShiftBout3 = dt_ShiftBout3.AddDays(1);
@@ -583,7 +590,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                             return 0;
                         }
                     }
-                    else if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "PM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    else if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "PM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
                         dt_ShiftBout3 = dt_ShiftBout3.AddDays(1);
                         if (dt_ShiftBin2 < dt_ShiftBout1)
@@ -777,7 +784,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                 }
                 if ((strshiftIn.Substring(6) == "PM" && (strShiftout.Substring(6) == "AM")))
                 {
-                    if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM"))
+                    if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM"))
                     {
                         if (dt_ShiftBin2 < dt_ShiftBout1)
                         {
@@ -785,7 +792,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                             return 0;
                         }
                     }
-                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM"))
+                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM"))
                     {
                         dt_ShiftBout1 = dt_ShiftBout1.AddDays(1);
                         dt_ShiftBin2 = dt_ShiftBin2.AddDays(1);
@@ -976,7 +983,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                 }
                 if ((strshiftIn.Substring(6) == "PM" && (strShiftout.Substring(6) == "AM")))
                 {
-                    if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    if (((strbrkIn1.Substring(6)) == "AM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
                         if (dt_ShiftBin3 < dt_ShiftBout1)
                         {
@@ -984,7 +991,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                             return 0;
                         }
                     }
-                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(7)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    else if (((strbrkIn1.Substring(6)) == "PM") && ((strbrkOut1.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
                         dt_ShiftBout1 = dt_ShiftBout1.AddDays(1);
 
@@ -1178,7 +1185,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                 }
                 if ((strshiftIn.Substring(6) == "PM" && (strShiftout.Substring(6) == "AM")))
                 {
-                    if (((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(7)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    if (((strbrkIn2.Substring(6)) == "AM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
                         if (dt_ShiftBin3 < dt_ShiftBout2)
                         {
@@ -1187,7 +1194,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
                         }
 
                     }
-                    else if (((strbrkIn2.Substring(6)) == "PM") && ((strbrkOut2.Substring(7)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
+                    else if (((strbrkIn2.Substring(6)) == "PM") && ((strbrkOut2.Substring(6)) == "AM") && ((strbrkIn3.Substring(6)) == "AM") && ((strbrkOut3.Substring(6)) == "AM"))
                     {
                         dt_ShiftBout2 = dt_ShiftBout2.AddDays(1);
                         dt_ShiftBin3 = dt_ShiftBin3.AddDays(1);
