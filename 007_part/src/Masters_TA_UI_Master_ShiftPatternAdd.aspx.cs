@@ -63,7 +63,7 @@ public partial class Masters_TA_UI_Master_ShiftPatternAdd : Base.BasePage
 
     protected void butSelect_Click(object sender, EventArgs e)
     {
-
+        Session["ds_Pattern"] = DayPattern();
     }
     protected void ddlCompany_DataBound(object sender, EventArgs e)
     {

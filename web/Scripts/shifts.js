@@ -1,5 +1,5 @@
 // Client script of the shift pages: list selection, alert texts the pages register, the shift modify form's
-// hours calculation and save checks, and the shift pattern form's save checks.
+// hours calculation and save checks, and the shift pattern form's save checks and day changes.
 var ShiftAlerts = { messages: [], maxLength: '', maxLength250: '', invalidBreak: '', restore: [] };
 
 function shiftField(id) { return document.querySelector('[id$="' + id + '"]'); }
@@ -75,5 +75,10 @@ function SaveConfirm() {
     return confirm(msg[2]);
 }
 
-// A day's shift is read when the pattern is saved.
-function CheckShift(ddl, day, total) { }
+// A day's shift chosen: ShiftPatternServer.aspx sets it in the in-session pattern that Go started ("-Select-" is no shift).
+function CheckShift(ddl, day, total) {
+    if (isNaN(parseInt(ddl.value, 10))) return;
+    var request = new XMLHttpRequest();
+    request.open('GET', 'ShiftPatternServer.aspx?ddlno=' + day + '&newvalue=' + encodeURIComponent(ddl.value), true);
+    request.send();
+}
