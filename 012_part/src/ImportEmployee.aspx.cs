@@ -945,10 +945,18 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                     return 0;
                 }
 
+                DataSet ds = ObjImportData.GetEmployeeInformation();
                 foreach (DataRow drImportRows in dsExcel.Tables[0].Rows)
                 {
                     dsExcel.Tables[0].DefaultView.RowFilter = "Employee_Code = '" + drImportRows["Employee_Code"].ToString() + "'";
                     if (dsExcel.Tables[0].DefaultView.Count > 1)
+                    {
+                        strScript = "<script language='javascript' type='text/javascript'>alert('Employee code Id " + drImportRows["Employee_Code"] + " is duplicated');</script>";
+                        Page.RegisterStartupScript("AlertErrorMsg", strScript);
+                        return 0;
+                    }
+                    ds.Tables[0].DefaultView.RowFilter = "Employee_Code_Id = '" + drImportRows["Employee_Code"].ToString() + "'";
+                    if (ds.Tables[0].DefaultView.Count > 0)
                     {
                         strScript = "<script language='javascript' type='text/javascript'>alert('Employee code Id " + drImportRows["Employee_Code"] + " is duplicated');</script>";
                         Page.RegisterStartupScript("AlertErrorMsg", strScript);
@@ -1090,6 +1098,7 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                 }
 
 
+                DataSet ds = ObjImportData.GetEmployeeInformation();
                 foreach (DataRow drImportRows in dsExcel.Tables[0].Rows)
                 {
                     try
@@ -1136,6 +1145,13 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                         strScript = "<script language='javascript' type='text/javascript'>alert('Employee ID " + drImportRows["Employee_ID"] + " is duplicated');</script>";
                         Page.RegisterStartupScript("AlertErrorMsg", strScript);
 
+                        return 0;
+                    }
+                    ds.Tables[0].DefaultView.RowFilter = "Employee_Code_Id = '" + drImportRows["Employee_ID"].ToString() + "'";
+                    if (ds.Tables[0].DefaultView.Count > 0)
+                    {
+                        strScript = "<script language='javascript' type='text/javascript'>alert('Employee code Id " + drImportRows["Employee_ID"] + " is duplicated');</script>";
+                        Page.RegisterStartupScript("AlertErrorMsg", strScript);
                         return 0;
                     }
                 }
