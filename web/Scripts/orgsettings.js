@@ -1,5 +1,5 @@
 // Client script of the organisation-settings pages: tabs, round-off rows (added, loaded, joined into hdf_OTRoundoff),
-// company settings loaded from OTRoundoffModify_Remote, day counts, and the alert texts the server hands over.
+// company settings loaded from OTRoundoffModify_Remote, day counts, the date check, and the alert texts the server hands over.
 var osAlerts = [], osDateAlerts = [], osPrefAlerts = [];
 function SetAlertMessages() { osAlerts = arguments; }
 function SetAlertCheckDate() { osDateAlerts = arguments; }
@@ -65,8 +65,31 @@ function RoundoffValidation(box, n) {
     if (from >= 0 && to >= 0 && to <= from) { alert(arguments[9]); box.value = ''; return false; }
     return true;
 }
-// before a save: the rows as "start,end,roundedAs" joined by '*'
+// a date typed in the picker format of Hidden1 (dd/mm/yyyy, mm/dd/yyyy, dd-mmm-yyyy ...), with the texts of SetAlertCheckDate:
+// 0/1 the layout (month or date first), 5 the DD-MON-YYYY layout, 2 the year, 3 the month, 4 the date; true when empty or valid
+function osCheckDate(box) {
+    var text = box.value.trim(), format = (osEl('Hidden1').value || 'dd/mm/yyyy').toLowerCase();
+    if (text === '') return true;
+    var order = format.split(/[^a-z]+/), parts = text.split(/[^0-9a-z]+/i), named = format.indexOf('mmm') >= 0, d, m, y;
+    var months = ['jan', 'feb', 'mar', 'apr', 'may', 'jun', 'jul', 'aug', 'sep', 'oct', 'nov', 'dec'];
+    for (var i = 0; i < order.length; i++) {
+        if (order[i].charAt(0) === 'd') d = parts[i];
+        if (order[i].charAt(0) === 'm') m = named ? months.indexOf(String(parts[i]).toLowerCase()) + 1 : parts[i];
+        if (order[i].charAt(0) === 'y') y = parts[i];
+    }
+    var message = -1;
+    if (parts.length !== order.length || !/^\d{1,2}$/.test(d) || !/^\d{1,2}$/.test(m) || !/^\d{4}$/.test(y)) message = named ? 5 : order[0].charAt(0) === 'm' ? 0 : 1;
+    else if (+y < 1900) message = 2;
+    else if (+m < 1 || +m > 12) message = 3;
+    else if (+d < 1 || +d > new Date(+y, +m, 0).getDate()) message = 4;
+    if (message < 0) return true;
+    alert(osDateAlerts[message]);
+    box.focus();
+    return false;
+}
+// before a save: the month-closure date checked, then the rows as "start,end,roundedAs" joined by '*'
 function joinRoundoff() {
+    if (!osCheckDate(osEl('txtMonthClosureDate'))) return false;
     var rows = [], n = otRowCount();
     for (var i = 1; i <= n; i++) {
         if (!checkRowOT(i)) { alert(osAlerts[10]); return false; }
