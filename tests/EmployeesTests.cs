@@ -22,12 +22,6 @@ namespace Tests
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant(); }
 
-        static string Alert(string html)
-        {
-            Match m = Regex.Match(html, @"alert\('([^']*)'");
-            return m.Success ? m.Groups[1].Value : "";
-        }
-
         static int AddEmployee(string code, string firstName)
         {
             return Convert.ToInt32(Web.Sql("insert into ta_tbl_employee (employee_code_id, employee_firstname, levelid) values (@p0, @p1, 1) returning employee_id", code, firstName));

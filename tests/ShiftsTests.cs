@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
 using Xunit;
 using static Tests.Web;
 
@@ -15,12 +14,6 @@ namespace Tests
         const string Pattern = "Masters/TA_UI_Master_ShiftPatternAdd.aspx";
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant(); }
-
-        static string Alert(string html)
-        {
-            Match m = Regex.Match(html, @"alert\('([^']*)'");
-            return m.Success ? m.Groups[1].Value : "";
-        }
 
         // A day shift of the first company, 09:00-18:00, halves 09-13 and 14-18 (break 13-14).
         static int AddShift(string name, string shortName)

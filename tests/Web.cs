@@ -93,6 +93,13 @@ namespace Tests
             Post("Index.aspx", new Dictionary<string, string> { { "txtUserId", user }, { "txtPassword", password }, { "btnLogin", "Login" } });
         }
 
+        /// <summary>The text of the first alert a page's script raises; empty when there is none.</summary>
+        public static string Alert(string html)
+        {
+            Match m = Regex.Match(html, @"alert\('([^']*)'");
+            return m.Success ? m.Groups[1].Value : "";
+        }
+
         public static object Sql(string sql, params object[] values)
         {
             using (var connection = new NpgsqlConnection(Db))
