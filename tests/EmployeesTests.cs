@@ -69,16 +69,32 @@ namespace Tests
             Assert.Equal("Card Number K" + a + " is duplicated", ImportFile(web, "0", "good.csv", Encoding.ASCII.GetBytes(good)));
         }
 
+        // data/employees.xls (advanced layout) with ZZZZZZ replaced by the token: employees X<token>1 and X<token>2, cards K<token>1 and K<token>2.
+        static byte[] StaffXls(string token)
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "data", "employees.xls");
+            return Encoding.GetEncoding(28591).GetBytes(Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(path)).Replace("ZZZZZZ", token));
+        }
+
         [Fact]
         public void Two_employees_are_imported_from_an_xls_of_the_advanced_layout()
         {
             string token = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
-            string path = Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "data", "employees.xls");
-            byte[] bytes = Encoding.GetEncoding(28591).GetBytes(Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(path)).Replace("ZZZZZZ", token));
+            byte[] bytes = StaffXls(token);
             var web = LoggedIn();
             Assert.Equal("File uploaded and data imported successfully", ImportFile(web, "1", "staff.xls", bytes));
             Assert.Equal("Male 1990-06-25 K" + token + "1", Web.Sql("select gender || ' ' || dateofbirth::text || ' ' || swipecardno from ta_tbl_employee where employee_code_id = @p0", "X" + token + "1"));
             Assert.Equal("Female 1992-03-02 K" + token + "2", Web.Sql("select gender || ' ' || dateofbirth::text || ' ' || swipecardno from ta_tbl_employee where employee_code_id = @p0", "X" + token + "2"));
+        }
+
+        [Fact]
+        public void The_same_xls_imported_twice_is_refused_the_second_time()
+        {
+            string token = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            var web = LoggedIn();
+            ImportFile(web, "1", "staff.xls", StaffXls(token));
+            Assert.Equal("Employee code Id X" + token + "1 is duplicated", ImportFile(web, "1", "staff.xls", StaffXls(token)));
+            Assert.Equal(1L, Web.Sql("select count(*) from ta_tbl_employee where employee_code_id = @p0", "X" + token + "1"));
         }
 
         [Fact]

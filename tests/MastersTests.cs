@@ -46,6 +46,30 @@ namespace Tests
         }
 
         [Fact]
+        public void A_branch_just_added_is_in_the_picker_and_a_department_saves_under_it()
+        {
+            var web = LoggedIn();
+            string branch = Unique("East "), department = Unique("Stores ");
+            string saved = Alert(AddLevel(web, 2, Web.Sql("select levelid from ta_tbl_orglevelnode where name = 'Head Office'"), branch));
+            object branchId = Web.Sql("select levelid from ta_tbl_orglevelnode where name = @p0", branch);
+            Assert.Contains("<option value=\"" + branchId + "\">", web.Get("Masters/TA_UI_Master_LevelChildAdd.aspx?tid=3"));
+            Assert.Equal(saved, Alert(AddLevel(web, 3, branchId, department)));
+            Assert.Equal(branchId, Web.Sql("select parentid from ta_tbl_orglevelnode where name = @p0", department));
+        }
+
+        [Fact]
+        public void A_name_with_an_ampersand_is_refused_the_second_time_and_shown_as_typed()
+        {
+            var web = LoggedIn();
+            object company = Web.Sql("select levelid from ta_tbl_orglevelnode where name = 'Head Office'");
+            string tag = Unique(""), name = "R&D " + tag;
+            string saved = Alert(AddLevel(web, 2, company, name));
+            Assert.NotEqual(saved, Alert(AddLevel(web, 2, company, name)));
+            Assert.Equal(1L, Web.Sql("select count(*) from ta_tbl_orglevelnode where name like '%' || @p0", tag));
+            Assert.Contains("R&amp;D " + tag + "</option>", web.Get("Masters/TA_UI_Master_LevelChildAdd.aspx?tid=3"));
+        }
+
+        [Fact]
         public void The_gateway_saved_pointing_at_the_stand_in_is_read_back_in_a_new_session()
         {
             var web = LoggedIn();
@@ -85,6 +109,19 @@ namespace Tests
             html = web.Post("Masters/SMS/LogDetails.aspx", search, Main + "btn_Search");
             Assert.DoesNotContain("Leave of " + receiver + " True", html);
             Assert.Contains("Leave of " + receiver + " False", html);
+        }
+
+        [Fact]
+        public void The_log_export_with_an_empty_from_date_gives_the_nothing_to_export_alert()
+        {
+            var web = LoggedIn();
+            string today = DateTime.Today.ToString("dd/MM/yyyy");
+            var search = Fields("txtReceivers", Unique("NOBODY"), "txtFromdate", today, "txtTodate", today);
+            web.Get("Masters/SMS/LogDetails.aspx");
+            web.Post("Masters/SMS/LogDetails.aspx", search, Main + "btn_Search");
+            string nothing = Alert(web.Post("Masters/SMS/LogDetails.aspx", search, Main + "lnkbtnCSV"));
+            search["txtFromdate"] = "";
+            Assert.Equal(nothing, Alert(web.Post("Masters/SMS/LogDetails.aspx", search, Main + "lnkbtnCSV")));
         }
 
         [Fact]

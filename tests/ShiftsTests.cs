@@ -99,6 +99,23 @@ namespace Tests
             Assert.Equal("Break Start Time 2 should be greater than Break End Time 1", Save(LoggedIn(), id, form));
         }
 
+        // The same, with the first break running past midnight: refused as the all-AM variant is.
+        [Fact]
+        public void Overnight_breaks_out_of_order_across_midnight_are_refused()
+        {
+            string name = Unique("Night "), shortName = Unique("N");
+            int id = AddShift(name, shortName);
+            var web = LoggedIn();
+            var form = ShiftForm(name, shortName, "txt_ShiftInTime", "10:00 PM", "txt_ShiftOuttime", "06:00 AM", "txt_FirstHalfStartTime", "10:00 PM",
+                "txt_FirstHalfEndTime", "02:00 AM", "txt_SecondHalfStartTime", "02:00 AM", "txt_SecondHalfEndTime", "06:00 AM",
+                "txt_BreakStratTime1", "01:00 AM", "txt_BreakEndTime1", "01:30 AM", "txt_BreakStartTime2", "01:15 AM", "txt_BreakEndTime2", "01:45 AM",
+                "txt_BreakStartTime3", "03:00 AM", "txt_BreakEndTime3", "03:15 AM", "txt_TotalWorkingHourrs", "07:00");
+            string refused = Save(web, id, form);
+            form["txt_BreakStratTime1"] = "11:30 PM"; form["txt_BreakEndTime1"] = "12:30 AM"; form["txt_BreakStartTime2"] = "12:15 AM"; form["txt_BreakEndTime2"] = "12:45 AM";
+            Assert.Equal(refused, Save(web, id, form));
+            Assert.Equal("09:00:00", Web.Sql("select shift_starttime::text from ta_tbl_shift where shift_id = @p0", id));
+        }
+
         [Fact]
         public void Default_shift_is_replaced_after_confirm()
         {
@@ -133,6 +150,18 @@ namespace Tests
         }
 
         [Fact]
+        public void A_day_changed_after_go_updates_the_pattern_through_the_endpoint()
+        {
+            int day = AddShift(Unique("Day "), Unique("D"));
+            var web = LoggedIn();
+            web.Get(Pattern);
+            web.Post(Pattern, new Dictionary<string, string> { { Main + "ddlCompany", "1" }, { "txt_PatternName", Unique("Week ") }, { Main + "ddl_NoDays", "3" } }, Main + "butSelect");
+            Assert.Contains("CheckShift(this,2,3)", web.Html);
+            Assert.Equal("", web.Get("Masters/ShiftPatternServer.aspx?ddlno=2&newvalue=" + day));
+            Assert.EndsWith("/ShiftPatternServer.aspx", web.Last.RequestMessage.RequestUri.AbsolutePath);
+        }
+
+        [Fact]
         public void Shift_in_use_cannot_be_deleted_and_is_locked()
         {
             string name = Unique("Used ");
@@ -143,6 +172,14 @@ namespace Tests
             Assert.Equal("Shift cannot be deleted", Alert(web.Post(List, new Dictionary<string, string> { { "hdnSelectRow", id.ToString() } }, Main + "btn_PermanentDelete")));
             Assert.Equal(1L, Web.Sql("select count(*) from ta_tbl_shift where shift_id = @p0", id));
             Assert.Matches("name=\"[^\"]*txt_ShiftInTime\"[^>]*disabled", web.Get(Modify + id));
+        }
+
+        [Fact]
+        public void A_shift_in_use_keeps_its_company()
+        {
+            int id = AddShift(Unique("Used "), Unique("U"));
+            Web.Sql("insert into ta_tbl_shiftpattern (level_id, patternname, noofdays, day1_shift) values (1, @p0, 1, @p1)", Unique("P"), id);
+            Assert.Matches("name=\"[^\"]*ddlCompany\"[^>]*disabled", LoggedIn().Get(Modify + id));
         }
     }
 }
