@@ -131,13 +131,4 @@ function loadCompanySettings(ddl) {
     });
 }
 
-// the flexi page's popup: a plain stand-in for the two jQuery calls its server script makes
-if (typeof window.$ === 'undefined') {
-    window.$ = function (target) {
-        return {
-            ready: function (f) { if (document.readyState === 'loading') document.addEventListener('DOMContentLoaded', f); else f(); },
-            modal: function () { document.querySelector(target).style.display = 'block'; }
-        };
-    };
-}
 function Loaddropdown() { }
