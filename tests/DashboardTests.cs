@@ -112,6 +112,7 @@ namespace Tests
             var web = new Web();
             web.Login();
             Assert.Contains("value=\"" + DateTime.Now.ToString("dd/MM/yyyy") + "\"", web.Html);
+            Assert.Empty(Regex.Matches(web.Html, " id=\"([^\"]+)\"").Cast<Match>().GroupBy(m => m.Groups[1].Value).Where(g => g.Count() > 1).Select(g => g.Key));
             const string Tiles = "lblCountPresent,lblCountAbsent,lblCountLeaveTaken,lblCountPunctuality,lblAttendanceSummary,lblCountLateEntry,lblCountEarlyExit,lblCountLessHoursWorked,lblCountOverTime,lblCountDiscrepancy,btnLeavePending";
             Assert.Equal("2,1,1,1,4,1,1,1,1,0,0", Counts(Dashboard(s, D1, 0), Tiles.Split(',')));
             Assert.Equal("3,0,0,2,3,1,0,1,0,1,1", Counts(Dashboard(s, D2, 0), Tiles.Split(',')));

@@ -31,7 +31,7 @@
     </div>
     <div id="trFiller" runat="server">
         <h3><asp:Label ID="lblAttData" runat="server" /></h3>
-        <div id="tab1" class="tabpane">
+        <div class="tabpane">
             <div class="tile">
                 <asp:LinkButton ID="lnkPresent" runat="server" OnClick="Present_Click"><asp:Label ID="lblCountPresent" runat="server" CssClass="count" /><br /><asp:Label ID="lblPresent" runat="server" /></asp:LinkButton>
                 <a id="A1" runat="server" href="#" onclick="return dashMore(this);"></a>
@@ -82,7 +82,7 @@
             </div>
         </div>
         <h3><asp:Label ID="lblAppData" runat="server" /></h3>
-        <div id="tab4" class="tabpane">
+        <div class="tabpane">
             <div class="tile"><asp:Label ID="lbl_Leave" runat="server" CssClass="title" />
                 <div><asp:Label ID="lbl_Lev_Pending" runat="server" />: <asp:LinkButton ID="btnLeavePending" runat="server" CommandArgument="Pending" OnClick="btnLeaveApproved_Click" /></div>
                 <div><asp:Label ID="lbl_Lev_Forwarded" runat="server" />: <asp:LinkButton ID="btnLeaveForwarded" runat="server" CommandArgument="Forwarded" OnClick="btnLeaveApproved_Click" /></div>
@@ -100,7 +100,7 @@
             </div>
         </div>
         <h3><asp:Label ID="lblExcData" runat="server" /></h3>
-        <div id="tab7" class="tabpane">
+        <div class="tabpane">
             <div class="tile">
                 <asp:LinkButton ID="lnkLate" runat="server" OnClick="Late_Click"><asp:Label ID="lblCountLateEntry" runat="server" CssClass="count" /><br /><asp:Label ID="lblLateEntry" runat="server" /></asp:LinkButton>
                 <a id="A7" runat="server" href="#" onclick="return dashMore(this);"></a>
