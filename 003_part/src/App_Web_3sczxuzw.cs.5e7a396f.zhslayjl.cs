@@ -378,7 +378,9 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
                     this.LoadEmployeeInOutReportNew();
                 }
                 if ((this.blnCheckDataExits == true)) {
-                    this.rptDoc.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.PaperCsheet;
+                    if ((this.strReportType == "Summary")) {
+                        this.rptDoc.PrintOptions.PaperSize = CrystalDecisions.Shared.PaperSize.PaperCsheet;
+                    }
                     this.LoadReport("EmployeeInOut");
                     this.Page.Header.Title = "Muster Report";
                 }
