@@ -642,7 +642,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         drHeader["Hdr2"] = "SAMPLECO";
         drHeader["Address1"] = "HeadOffice";
         drHeader["Address2"] = "Sample City";
-        drHeader["ReportName"] = "Early Exit Report";
+        drHeader["ReportName"] = "Document Expiry Report";
         dtDate = rptEmp.GetDateMonth(dtFrom, dtTo);
         if (dtDate.Rows.Count > 0)
         {
