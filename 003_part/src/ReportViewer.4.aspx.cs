@@ -27,7 +27,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         row["Hdr2"] = "EXAMPLECO";
         row["Address1"] = "HeadOffice";
         row["Address2"] = "Example City";
-        row["ReportName"] = "Early Exit Report";
+        row["ReportName"] = "Month Closure Report";
         dtDate = rptEmp.GetDateMonth(dtFrom, dtTo);
         if (dtDate.Rows.Count > 0)
         {
@@ -87,7 +87,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         row["Hdr2"] = "EXAMPLECO";
         row["Address1"] = "HeadOffice";
         row["Address2"] = "Example City";
-        row["ReportName"] = "Early Exit Report";
+        row["ReportName"] = "Year Closure Report";
         dtDate = rptEmp.GetDateMonth(dtFrom, dtTo);
         if (dtDate.Rows.Count > 0)
         {
@@ -643,8 +643,8 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
     {
         DataRow dr = dtImg.NewRow();
         byte[] bytes = (byte[])dtOrg.Rows[0]["logo"];
-        MemoryStream ms = new MemoryStream(bytes);
-        System.Drawing.Image.FromStream(ms);
+        using (MemoryStream ms = new MemoryStream(bytes))
+        using (System.Drawing.Image.FromStream(ms)) { }
 
         dr["logo"] = bytes;
         dr["name"] = Convert.ToString(dtOrg.Rows[0]["name"]);
