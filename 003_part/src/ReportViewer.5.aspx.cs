@@ -267,6 +267,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
             {
                 strReportType = "SummaryReport";
             }
+            dr["ReportName"] = strReportType == "SummaryReport" ? "Cumulative Weekly Work Hours Summary" : "Cumulative Weekly Work Hours Detailed";
 
             dsEmp = rptEmp.SelectReportData(Filters, ReportName, ReportType);
         }
