@@ -133,7 +133,8 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         }
         catch (Exception Ex)
         {
-            Response.Write(Ex.Message);
+            System.Diagnostics.Trace.TraceError(Ex.ToString());
+            dtTempShiftAllocation = null;
         }
 
         return dtTempShiftAllocation;
