@@ -343,7 +343,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         if (rptDoc != null)
         {
             rptDoc.Close();
-            rptDoc.Clone();
             rptDoc.Dispose();
             rptDoc = null;
         }
