@@ -104,6 +104,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         DataTable rptHeader = new DataTable();
         if (Convert.ToInt16(ParentLevelid) != 0)
         {
+            rptHeader = rptEmp.getHeader((int)Convert.ToInt16(ParentLevelid));
             Session["Ses_rptHeader_Cumulative"] = rptHeader;
         }
         else
@@ -439,8 +440,8 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         dtFrom = Convert.ToString(Request.QueryString["dtFrom"]);
         dtTo = Convert.ToString(Request.QueryString["dtTo"]);
 
-        DateTime FromD = DateTime.Parse(dtFrom);
-        DateTime ToD = DateTime.Parse(dtTo);
+        DateTime FromD; DateTime.TryParse(dtFrom, out FromD);
+        DateTime ToD; DateTime.TryParse(dtTo, out ToD);
         dtDate = rptEmp.GetDateMonth(dtFrom, dtTo);
         if (dtDate.Rows.Count > 0)
         {
@@ -480,7 +481,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
 
         #region Filters
 
-        string empName1 = Convert.ToString(Request.QueryString["EmpName"]).Replace("'", "''");
+        string empName1 = Convert.ToString(Request.QueryString["EmpName"] ?? string.Empty).Replace("'", "''");
         string month = Convert.ToString(Request.QueryString["dtMonth"]);
         string year = Convert.ToString(Request.QueryString["dtYear"]);
 
@@ -780,6 +781,10 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         if (Request.QueryString["ScheduleId"] == null)
         {
             dsEMP = rptEmp.SelectExceptionReport(empId, Level, dtFrom, dtTo, employeeName, shft, EmployeeCategory, EmployeeType, Convert.ToString(Session["UserGroupName"]), GradeLevel, strSwipeCard, (int)Convert.ToInt16(ParentLevelid), Convert.ToInt32(Designation), Gender);
+        }
+        else
+        {
+            dsEMP = rptEmp.SelectReportData(Filters, ReportName, ReportType);
         }
 
         if (dsEMP.Tables["Table"] == null || dsEMP.Tables["Table"].Rows.Count == 0)
