@@ -48,6 +48,8 @@ public partial class Masters_ShiftPatternServer : Base.BasePage
         DataSet ds = new DataSet();
 
         ds = (DataSet)Session["ds_Pattern"];
+        if (ds == null || ds.Tables.Count == 0)
+            return;
         string daycol = "Day" + ddlno + "_Shift";
       
 
