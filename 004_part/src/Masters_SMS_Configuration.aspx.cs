@@ -136,7 +136,7 @@ public partial class Masters_SMS_Configuration : Base.BasePage
             return;
         }
 
-        objSMS.UpdatingGatewayDetails(Convert.ToString(txt_Gateway.Text), Convert.ToString(txtDesignation.Text), Convert.ToString(txtMsgkey.Text),Convert.ToString(txtphNo.Text),Convert.ToInt16(EmployeeID));
+        objSMS.UpdatingGatewayDetails(Convert.ToString(txt_Gateway.Text), Convert.ToString(txtDesignation.Text), Convert.ToString(txtMsgkey.Text),Convert.ToString(txtphNo.Text),EmployeeID);
         Session["GatewayDetails"] = "";
 
         BindGatewayDetails();

@@ -13,11 +13,11 @@ public partial class SMSEventData
     }
 
     /// <summary>Saves the one gateway record (updates it, or adds it when there is none).</summary>
-    public int UpdatingGatewayDetails(string serviceUrl, string destinationKey, string messageKey, string phoneNo, short modifiedBy)
+    public int UpdatingGatewayDetails(string serviceUrl, string destinationKey, string messageKey, string phoneNo, int modifiedBy)
     {
         const string values = "@p0, @p1, @p2, @p3, @p4";
-        int rows = DbHelper.Execute("update ta_tbl_smsgateway set (serviceurl, destinationkey, messagekey, phno, modifiedby, modifieddate) = (" + values + ", now())", serviceUrl, destinationKey, messageKey, phoneNo, (int)modifiedBy);
-        return rows > 0 ? rows : DbHelper.Execute("insert into ta_tbl_smsgateway (serviceurl, destinationkey, messagekey, phno, modifiedby) values (" + values + ")", serviceUrl, destinationKey, messageKey, phoneNo, (int)modifiedBy);
+        int rows = DbHelper.Execute("update ta_tbl_smsgateway set (serviceurl, destinationkey, messagekey, phno, modifiedby, modifieddate) = (" + values + ", now())", serviceUrl, destinationKey, messageKey, phoneNo, modifiedBy);
+        return rows > 0 ? rows : DbHelper.Execute("insert into ta_tbl_smsgateway (serviceurl, destinationkey, messagekey, phno, modifiedby) values (" + values + ")", serviceUrl, destinationKey, messageKey, phoneNo, modifiedBy);
     }
 
     /// <summary>The templates (TemplateName, TemplateId); 0 = all.</summary>
