@@ -491,7 +491,7 @@ public partial class Masters_TA_UI_MasterShiftDetails : Base.BasePage
             LinkButton btnDeleteField = (LinkButton)GridView1.FindRowCellTemplateControl(e.VisibleIndex, null, "btnDelete");
             if (chkSelect != null)
             {
-                ShiftId = Convert.ToInt16(e.GetValue("Shift_Id"));
+                ShiftId = Convert.ToInt32(e.GetValue("Shift_Id"));
                 int temp = obj.CheckShift_Delete(ShiftId);
                 if (temp > 0)
                 {
@@ -517,7 +517,7 @@ public partial class Masters_TA_UI_MasterShiftDetails : Base.BasePage
                     lblIsDeleted.Text = rm.GetString("Grid_True", ci);
                     if (hdnDeletedData.Value == string.Empty)
                         hdnDeletedData.Value = Convert.ToString(e.GetValue("Shift_Id"));
-                    else if(hdnDeletedData.Value.Contains(Convert.ToString(e.GetValue("Shift_Id")))==false)
+                    else if(hdnDeletedData.Value.Split(',').Contains(Convert.ToString(e.GetValue("Shift_Id")))==false)
                         hdnDeletedData.Value = hdnDeletedData.Value + "," + Convert.ToString(e.GetValue("Shift_Id"));
                 }
                 else if (lblIsDeleted.Text == "False")
