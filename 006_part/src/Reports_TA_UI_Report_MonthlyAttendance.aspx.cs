@@ -96,7 +96,7 @@ public partial class Reports_TA_UI_Report_MonthlyAttendance : BasePage
                         ds = rptEmp.GetEmailSchedulerFilterDetails(Convert.ToInt32(Request.QueryString["ScheduleId"]));
                         if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
-                            txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
+                            txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                             ddlEmpCatagory.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeCategory"]);
                             ddlDesignation.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["DesignationID"]);
                             txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeID"]);
@@ -126,7 +126,7 @@ public partial class Reports_TA_UI_Report_MonthlyAttendance : BasePage
                         }
                         txtMinWorkHours.Text = strInput[0].ToString();
                         ddlShift.SelectedValue = strInput[4].ToString();
-                        txtEmployeeName.Text = strInput[5].ToString().Replace(Convert.ToChar(Convert.ToInt16(126)), Convert.ToChar(Convert.ToInt16(44)));
+                        txtEmployeeName.Text = strInput[5].ToString().Replace(Convert.ToChar(Convert.ToInt16(126)), Convert.ToChar(Convert.ToInt16(44))).Replace("''", "'");
                         txtEmployeeId.Text = strInput[3].ToString().Replace(Convert.ToChar(Convert.ToInt16(126)), Convert.ToChar(Convert.ToInt16(44)));
                         ddlEmpCatagory.SelectedValue = strInput[7].ToString();
                         ddlEmpType.SelectedValue = strInput[8].ToString();
@@ -323,6 +323,7 @@ public partial class Reports_TA_UI_Report_MonthlyAttendance : BasePage
         }
         catch
         {
+            e.IsValid = false;
         }
     }
 
@@ -354,6 +355,7 @@ public partial class Reports_TA_UI_Report_MonthlyAttendance : BasePage
         }
         catch
         {
+            e.IsValid = false;
         }
     }
     /// <summary>
@@ -1252,9 +1254,13 @@ public partial class Reports_TA_UI_Report_MonthlyAttendance : BasePage
                         Response.End();
                     }
                 }
-                catch (Exception ex)
+                catch (ThreadAbortException)
                 {
-                    Response.Write(ex);
+                    throw;
+                }
+                catch (Exception)
+                {
+                    Message("Unable to export the report.");
                 }
             }
             else
