@@ -148,7 +148,7 @@ public class Masters_ExportData : System.Web.UI.Page
             Response.AddHeader("Content-Disposition", string.Format("attachment;filename={0}", fileName));
             Response.Clear();
 
-            Response.BinaryWrite(memoryStream.GetBuffer());
+            Response.BinaryWrite(memoryStream.ToArray());
             Response.End();
         }
     }
