@@ -225,6 +225,8 @@ public class Masters_TA_UI_BulkEmployeeConfiguration : Base.BasePage
         }
         finally
         {
+            if (aFile != null)
+                aFile.Dispose();
             try
             {
                 if (fup_BulkImport.HasFile)
@@ -237,9 +239,6 @@ public class Masters_TA_UI_BulkEmployeeConfiguration : Base.BasePage
             catch (Exception)
             {
             }
-
-            if (aFile != null)
-                aFile.Dispose();
         }
     }
     #endregion
