@@ -69,8 +69,8 @@ public class Organization_Settings_LoginList : Base.BasePage
             {
                 uid = arr[rows].ToString().ToLower();
                 dtLoginList.DefaultView.RowFilter = "UserId ='" + uid.Replace("'", "''") + "'";
-                cid = dtLoginList.DefaultView.ToTable().Rows[0]["ConcurrentUserId"].ToString();
-                string cobj = Convert.ToString(Page.Cache[cid.ToUpper()]);
+                cid = dtLoginList.DefaultView.Count > 0 ? dtLoginList.DefaultView[0]["ConcurrentUserId"].ToString() : string.Empty;
+                string cobj = cid != string.Empty ? Convert.ToString(Page.Cache[cid.ToUpper()]) : string.Empty;
                 if (cobj != null && cobj != string.Empty)
                 {
                     ObjEmployeeEventData.UpdateLastLogout(uid);
