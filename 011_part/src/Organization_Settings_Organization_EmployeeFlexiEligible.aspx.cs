@@ -168,6 +168,7 @@ public partial class Organization_Settings_Organization_EmployeeFlexiEligible : 
         }
         catch
         {
+            e.IsValid = false;
         }
     }
     /// <summary>
@@ -198,6 +199,7 @@ public partial class Organization_Settings_Organization_EmployeeFlexiEligible : 
         }
         catch
         {
+            e.IsValid = false;
         }
     }
     /// <summary>
