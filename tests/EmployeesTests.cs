@@ -58,6 +58,8 @@ namespace Tests
             string bad = SimpleHeader + "Anna,Smith,K" + a + "," + a + ",05-Jan-2026,Clerk,Head Office,,\n,Lee,K" + b + "," + b + ",05-Jan-2026,Clerk,Head Office,,\n";
             Assert.Equal("Please fill Employee First Name for all employees", ImportFile(web, "0", "bad.csv", Encoding.ASCII.GetBytes(bad)));
             Assert.Equal(0L, Web.Sql("select count(*) from ta_tbl_employee where employee_code_id = @p0", a));
+            string noJoining = SimpleHeader + "Anna,Smith,K" + a + "," + a + ",05-Jan-2026,Clerk,Head Office,,\nBob,Lee,K" + b + "," + b + ",,Clerk,Head Office,,\n";
+            Assert.Equal("Please fill Date Of Joining for all employees", ImportFile(web, "0", "nojoining.csv", Encoding.ASCII.GetBytes(noJoining)));
 
             string good = SimpleHeader + "Anna,Smith,K" + a + "," + a + ",05-Jan-2026,Clerk,Head Office," + branch + ",\n"
                 + "Bob,Lee,K" + b + "," + b + ",06-Jan-2026,Clerk,Head Office,,\n" + "Cara,Diaz,K" + c + "," + c + ",07-Jan-2026,Clerk,Head Office,,\n";

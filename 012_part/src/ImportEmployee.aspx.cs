@@ -80,6 +80,7 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
     #region Button Events
     protected void btn_Upload_Click(object sender, EventArgs e)
     {
+        string strSavedFile = string.Empty;
 
         try
         {
@@ -96,8 +97,9 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                 {
                     string strlocation = Server.MapPath("Uploads").ToString();
 
-                    FileInfo FI = new FileInfo(strlocation + "\\" + filename);
-                    fp_ImportFilePath.SaveAs(strlocation + "\\" + filename);
+                    strSavedFile = strlocation + "\\" + Guid.NewGuid().ToString() + FileExtension;
+                    FileInfo FI = new FileInfo(strSavedFile);
+                    fp_ImportFilePath.SaveAs(strSavedFile);
 
                     if (fp_ImportFilePath.PostedFile.ContentLength == FI.Length)
                     {
@@ -157,7 +159,7 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
         }
         catch (Exception ex)
         {
-            string strError = Convert.ToString(ex.Message);
+            string strError = Convert.ToString(ex.Message).Replace("\\", "\\\\").Replace("'", "\\'");
             strScript += "<script language='javascript' type='text/javascript'>";
             strScript += "alert('" + strError.Replace("\r", "").Replace("\n", "") + "');";
             strScript += "</script>";
@@ -168,9 +170,9 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
         {
             try
             {
-                if (fp_ImportFilePath.HasFile)
+                if (strSavedFile != string.Empty)
                 {
-                    string strFileName =Convert.ToString(Server.MapPath("Uploads"))  + "\\" +  Path.GetFileName(fp_ImportFilePath.FileName);
+                    string strFileName = strSavedFile;
                     File.Delete(strFileName);
                 }
             }
@@ -192,15 +194,21 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
 
         OleDbConnection OleConn = new OleDbConnection(AcessConnection);
         OleConn.Open();
-
-        DataTable sheets;
-
-        sheets = OleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[0]);
-        foreach (DataRow dr in sheets.Rows)
+        try
         {
-            oleAdapter = new OleDbDataAdapter("select * from [Employee_Timecheck$]", AcessConnection);
-            dt = new DataTable(dr["TABLE_NAME"].ToString());
-            oleAdapter.Fill(dt);
+            DataTable sheets;
+
+            sheets = OleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[0]);
+            foreach (DataRow dr in sheets.Rows)
+            {
+                oleAdapter = new OleDbDataAdapter("select * from [Employee_Timecheck$]", AcessConnection);
+                dt = new DataTable(dr["TABLE_NAME"].ToString());
+                oleAdapter.Fill(dt);
+            }
+        }
+        finally
+        {
+            OleConn.Close();
         }
 
         for (int j = 0; j <= dt.Columns.Count - 1; j++)
@@ -319,6 +327,8 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                 }
 
 
+                strDateOfBirth = string.Empty;
+                strDateOfJoining = string.Empty;
                 try
                 {
                     if (strFields[6].Trim().Replace("\"", "") != string.Empty)
@@ -654,6 +664,7 @@ public partial class System_Settings_ImportEmployee : Base.BasePage
                     return 0;
                 }
 
+                strDateOfJoining = string.Empty;
                 try
                 {
                     if (strFields[4].Trim().Replace("\"", "") != string.Empty)
