@@ -413,7 +413,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
 
                         string strHolidayName = string.Empty;
 
-                        dsHolidayDetails = objHoliday.SelectHolidayDetailsById(intHolidayId, strHolidayName, Convert.ToInt32(ViewState["YearSettings_Id"]));
+                        dsHolidayDetails = objHoliday.SelectHolidayDetailsById(intHolidayId, strHolidayName, intSuccessiveyear == 1 ? Convert.ToInt32(hdnSuccessiveYear.Value) : Convert.ToInt32(ViewState["YearSettings_Id"]));
                         if (dsHolidayDetails.Tables[0].Rows.Count > 0)
                         {
                             strFromdate = Convert.ToString(dsHolidayDetails.Tables[0].Rows[0]["Holiday_FromDate"]);
@@ -447,6 +447,11 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
                                 intInsertFlag = -1;
                                 ScriptManager.RegisterStartupScript(this, GetType(), "Alert", "alert('" + rm.GetString("Msg_SelectValidHoliday", objCultureInfo) + "');", true);
                             }
+                        }
+                        else
+                        {
+                            intInsertFlag = -1;
+                            ScriptManager.RegisterStartupScript(this, GetType(), "Alert", "alert('" + rm.GetString("Msg_SelectValidHoliday", objCultureInfo) + "');", true);
                         }
                     }
                 }
@@ -685,7 +690,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
                         {
                             strEmailIdReportingTo = Convert.ToString(dsEmailIdOfReportingTo.Tables[0].Rows[0]["EmailId"]);
                             SendMail(intLeaveApplicationId, LevelID, Mailid, strEmailIdReportingTo, strEmailIdSanctioningAuthority, dblNumberOfDaysApplied, txtFromDate.Text, txtToDate.Text,
-                                     lblLeaveApplicationDateData.Text, strEmployeeName, strEmployeeCodeId, strReason, strlevelName, strLeaveType, LeaveApplicationStatus);
+                                     lblLeaveApplicationDateData.Text, strEmployeeName, strEmployeeCodeId, txtReason.Text.Trim(), strlevelName, strLeaveType, LeaveApplicationStatus);
                         }
 
 
@@ -866,20 +871,25 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
 
             if (serviceUrl.Contains("=" + messageKey))
             {
-                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + SMSTemplate);
+                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + Uri.EscapeDataString(SMSTemplate));
             }
 
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(serviceUrl.ToString());
             request.Method = "GET";
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            try
+            {
+                System.IO.StreamReader responseSR = new System.IO.StreamReader(response.GetResponseStream());
+                string status = responseSR.ReadToEnd();
+                string des = response.StatusDescription;
 
-            System.IO.StreamReader responseSR = new System.IO.StreamReader(response.GetResponseStream());
-            string status = responseSR.ReadToEnd();
-            string des = response.StatusDescription;
-
-            responseSR.Close();
-            responseSR.Dispose();
-            response.Close();
+                responseSR.Close();
+                responseSR.Dispose();
+            }
+            finally
+            {
+                response.Close();
+            }
 
             request = null;
             response = null;
@@ -1002,7 +1012,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
         }
         catch (Exception ex)
         {
-            Response.Write(ex.ToString());
+            e.IsValid = false;
         }
     }
     public void CompareCurrentdate(object s, ServerValidateEventArgs e)
@@ -1022,7 +1032,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
         }
         catch (Exception ex)
         {
-            Response.Write(ex.ToString());
+            e.IsValid = false;
         }
         if (Convert.ToString(Session["UserGroupName"]) == "SuperAdmin" || Convert.ToString(Session["HasSpecialRights"]) == "True")
         {
@@ -1046,7 +1056,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
         }
         catch (Exception ex)
         {
-            Response.Write(ex.ToString());
+            e.IsValid = false;
         }
         if (Convert.ToString(Session["UserGroupName"]) == "SuperAdmin" || Convert.ToString(Session["HasSpecialRights"]) == "True")
         {
@@ -1215,13 +1225,20 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
             }
 
             client.DeliveryMethod = SmtpDeliveryMethod.Network;
-            client.Send(msg);
+            using (client)
+            {
+                client.Send(msg);
+            }
 
         }
         catch (Exception ex)
         {
             blnCheckEmail = false;
             objLeaveApplicationEventData.InsertLeaveApplicationDetailsInEmailTrigger(intLeaveApplicationId, strCCEmailId, ToMailId, strEmployeeEmailId, (rm.GetString("email_LeaveApplicationForm", objCultureInfo) + " - " + ApplicationDate + " | " + Employee_Code_Id + " - " + EmployeeName + " | " + strlevelName + " - " + status), Convert.ToString(msg.Body), "", "LeaveApplication");
+        }
+        finally
+        {
+            msg.Dispose();
         }
     }
 
