@@ -74,6 +74,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
         if (IsPostBack == false)
         {
             LeaveApplication_Id = Convert.ToInt32(Request.QueryString["LeaveApplication_Id"]);
+            Status = Request.QueryString["Status"];
             if (Status != "Approved" && Status != "Rejected")
             {
                 ds_RecordsCountLeaveReportingTo = objLeaveApplicationEventData.GetRecordsCountLeaveReportingTo(Convert.ToInt32(Session["EmpAutoId"]));
@@ -188,7 +189,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
         if (strLangCulture == "Resources.Resource_AR")
         {
             str = str + "<ul class='sidebar-menu' id='MainMenu' runat='server'>";
-            str = "<ul class='treeview-menu'>";
+            str = str + "<ul class='treeview-menu'>";
             if (Convert.ToInt16(Session["userGroup_Id"]) != 0)
             {
                 dsLv1 = objCls.getUserMenu(0, Convert.ToInt16(Session["userGroup_Id"]), strDemo);
@@ -244,7 +245,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                 }
             }
             str = str + "</ul>";
-            str = str + "</div>";
+            str = str + "</ul>";
         }
         else
         {
@@ -767,7 +768,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                     }
                 }
                 SendMailToApplicant(Convert.ToInt32(Session["LevelId"]), LeaveApplication_Id, EmployeeEamilId, strEmailIdReportingTo,
-                                                      strEmailIdSanctionAuthority, EmployeeName, Status, txtRemarks.Text.Trim().Replace("'", "''"), strLeaveApplicationDate,
+                                                      strEmailIdSanctionAuthority, EmployeeName, Status, txtRemarks.Text.Trim(), strLeaveApplicationDate,
                                                       strNoOfDays, lblLeaveType.Text);
             }
             #region " To Trigger  SMS "
@@ -975,18 +976,32 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
             }
             if (serviceUrl.Contains("=" + messageKey))
             {
-                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + SMSTemplate);
+                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + Uri.EscapeDataString(SMSTemplate));
             }
 
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(serviceUrl.ToString());
             request.Method = "GET";
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-            StreamReader sr = new StreamReader(response.GetResponseStream());
-            string result = sr.ReadToEnd();
-            string status = response.StatusDescription;
-            sr.Close();
-            sr.Dispose();
-            response.Close();
+            HttpWebResponse response = null;
+            StreamReader sr = null;
+            try
+            {
+                response = (HttpWebResponse)request.GetResponse();
+                sr = new StreamReader(response.GetResponseStream());
+                string result = sr.ReadToEnd();
+                string status = response.StatusDescription;
+            }
+            finally
+            {
+                if (sr != null)
+                {
+                    sr.Close();
+                    sr.Dispose();
+                }
+                if (response != null)
+                {
+                    response.Close();
+                }
+            }
             request = null;
             response = null;
 
@@ -1059,7 +1074,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
 
             if (Status == "Forwarded")
             {
-                if (strEmailIdSanctionAuthority != string.Empty)
+                if (!string.IsNullOrEmpty(strEmailIdSanctionAuthority))
                 {
                     msg.To.Add(new MailAddress(Convert.ToString(strEmailIdSanctionAuthority)));
                 }
@@ -1131,6 +1146,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                 }
             }
 
+            string strStatusKey = Status;
             if (Status == "Approved")
             {
                 Status = rm.GetString("Sanction_Approved", ci);
@@ -1180,10 +1196,10 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
             msg.Body = msg.Body.Replace("<<lblRemarks>>", rm.GetString("email_Remarks", ci));
             msg.Body = msg.Body.Replace("<<Remarks>>", Remarks);
 
-            if (Status == "Forwarded" || Status == "Pending")
+            if (strStatusKey == "Forwarded" || strStatusKey == "Pending")
             {
                 msg.Body = msg.Body.Replace("<<LinkData>>", Convert.ToString(Session["HostServerURL"]) + "?LeaveApplication_Id="
-                    + Convert.ToString(LeaveApplication_Id) + "&LevelId=" + LevelID + "&Status=" + Status + "&ApprovalType=Leave");
+                    + Convert.ToString(LeaveApplication_Id) + "&LevelId=" + LevelID + "&Status=" + strStatusKey + "&ApprovalType=Leave");
 
             }
             else
@@ -1264,6 +1280,11 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                 fromIDforMailTriggers, EmployeeEamilId, strEmailIdReportingTo, rm.GetString("email_YourLeaveApplicationFor", ci) + " - " +
                 lblFromDate.Text + " - " + lblToDate.Text + " | " + Status, msg.Body.ToString(), "", "LeaveSanction");
 
+        }
+        finally
+        {
+            msg.Dispose();
+            smtp.Dispose();
         }
     }
 
