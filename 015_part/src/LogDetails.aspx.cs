@@ -70,6 +70,7 @@ public partial class Masters_SMS_LogDetails : Base.BasePage
             txtTodate.Text = Convert.ToDateTime(System.DateTime.Now.ToShortDateString()).ToString(Convert.ToString(Session["MDateFormat"]));
 
             BindTemplates();
+            Session["LogDetails"] = "";
 
         }
         BindGridview();
@@ -254,7 +255,7 @@ public partial class Masters_SMS_LogDetails : Base.BasePage
                 Response.Clear();
 
 
-                Response.BinaryWrite(exportData.GetBuffer());
+                Response.BinaryWrite(exportData.ToArray());
                 Response.End();
             }
 
@@ -307,18 +308,18 @@ public partial class Masters_SMS_LogDetails : Base.BasePage
 
             for (int k = 0; k <= array.Length - 1; k++)
             {
-                if (array[k].ToString().IndexOf(",") > 0)
+                if (k != 0 && k != 1 && array[k].ToString().IndexOf(",") >= 0)
                 {
-                    sb2.Append(" ");
-                    sb2.Append(array[k].ToString());
-                    sb2.Append(" ");
-                    sb2.Append(" # ");
+                    sb2.Append("\"");
+                    sb2.Append(array[k].ToString().Replace("\"", "\"\""));
+                    sb2.Append("\"");
+                    sb2.Append(",");
 
                 }
                 else if (k != 0 && k != 1) //ignore 1st and 2nd column
                 {
                     sb2.Append(array[k].ToString());
-                    sb2.Append(" # ");
+                    sb2.Append(",");
                 }
 
             }
@@ -411,7 +412,7 @@ public partial class Masters_SMS_LogDetails : Base.BasePage
                 if (dsExp.Tables[0].Rows.Count > 0)
                 {
                     StringBuilder sb = Export(dsExp);
-                    byte[] buffer = Encoding.ASCII.GetBytes(sb.ToString());
+                    byte[] buffer = Encoding.UTF8.GetBytes(sb.ToString());
                     string strAtta = "attachment; filename=SMSLogDetails.csv";
 
                     Response.Clear();
