@@ -178,7 +178,7 @@ public class Masters_TA_UI_Master_groupView : Base.BasePage, IRequiresSessionSta
     }
     
     protected void btn_add_Click(object sender, EventArgs e) {
-        Response.Redirect("TA_UI_Master_groupAdd.aspx?sid=" + Session.SessionID);
+        Response.Redirect("TA_UI_Master_groupAdd.aspx");
     }
     
     protected void grdViewUserGroup_RowDataBound(object sender, GridViewRowEventArgs e) {
