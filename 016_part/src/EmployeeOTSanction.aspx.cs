@@ -66,6 +66,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
             strRedirectPageScript += "parent.$('#myModal').modal('hide');";
             strRedirectPageScript += "</script>";
             Response.Write(strRedirectPageScript);
+            return;
         }
         else
         {
@@ -343,7 +344,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         else
             lblheader.Text = rm.GetString("lblCompOffApproval", ci);
 
-        if (lblheader.Text == "Comp Off Approval")
+        if (!Convert.ToString(Request.QueryString["SanctionType"]).Contains("OverTime"))
         {
             grv_EmployeeOTSanction.Columns[6].HeaderText = rm.GetString("lbl_ExtraWorkedHrs", ci);
             grv_EmployeeOTSanction.Columns[7].HeaderText = rm.GetString("lbl_ApprovedExtraWorkingHrs", ci);
@@ -938,7 +939,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         Label lblOTStatus = (Label)grv_EmployeeOTSanction.Rows[e.NewEditIndex].FindControl("lblOTStatus");
 
 
-        if (lblOTStatus.Text != "Approved")
+        if (lblOTStatus.Text != rm.GetString("Sanction_Approved", ci))
         {
             if (txt.Text == "00:00" && lblot.Text == "00:00")
             {
@@ -1030,7 +1031,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         strsplistOTHrs = UpdatedHoursOT.Split(':');
         if (strsplistOTHrs.Length == 2)
         {
-            if (strsplistOTHrs[0].Length == 2)
+            if (strsplistOTHrs[0].Length == 2 && strsplistOTHrs[0].All(char.IsDigit))
             {
                 intUpOTHrs = (Convert.ToInt32(strsplistOTHrs[0]) * 60);
             }
@@ -1043,7 +1044,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
                 ((TextBox)grv_EmployeeOTSanction.Rows[e.RowIndex].FindControl("txtHoursOT")).Focus();
                 return;
             }
-            if (strsplistOTHrs[1].Length == 2)
+            if (strsplistOTHrs[1].Length == 2 && strsplistOTHrs[1].All(char.IsDigit))
             {
                 intUpOTHrs += (Convert.ToInt32(strsplistOTHrs[1]));
             }
@@ -1078,7 +1079,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         strsplitWOFOTHrs = UpdatedWeeklyoffOT.Split(':');
         if (strsplitWOFOTHrs.Length == 2)
         {
-            if (strsplitWOFOTHrs[0].Length == 2)
+            if (strsplitWOFOTHrs[0].Length == 2 && strsplitWOFOTHrs[0].All(char.IsDigit))
             {
                 intUpWOFOTHrs = (Convert.ToInt32(strsplitWOFOTHrs[0]) * 60);
             }
@@ -1093,7 +1094,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
                 return;
             }
 
-            if (strsplitWOFOTHrs[1].Length == 2)
+            if (strsplitWOFOTHrs[1].Length == 2 && strsplitWOFOTHrs[1].All(char.IsDigit))
             {
                 intUpWOFOTHrs += (Convert.ToInt32(strsplitWOFOTHrs[1]));
             }
@@ -1129,7 +1130,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         if (strsplitHDOTFrs.Length == 2)
         {
 
-            if (strsplitHDOTFrs[0].Length == 2)
+            if (strsplitHDOTFrs[0].Length == 2 && strsplitHDOTFrs[0].All(char.IsDigit))
             {
                 intUpHDOTFrs = (Convert.ToInt32(strsplitHDOTFrs[0]) * 60);
             }
@@ -1144,7 +1145,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
                 return;
             }
 
-            if (strsplitHDOTFrs[1].Length == 2)
+            if (strsplitHDOTFrs[1].Length == 2 && strsplitHDOTFrs[1].All(char.IsDigit))
             {
                 intUpHDOTFrs += (Convert.ToInt32(strsplitHDOTFrs[1]));
             }
