@@ -649,5 +649,10 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationView : Base
                 + " | " + strlevelName + " - " + strLevel, Convert.ToString(mailmsg.Body), "", "LeaveApplication");
           
         }
+        finally
+        {
+            mailmsg.Dispose();
+            smtpClient.Dispose();
+        }
     }
 }
