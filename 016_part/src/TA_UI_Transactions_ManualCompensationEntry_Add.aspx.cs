@@ -63,9 +63,10 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry_Add
             else            
                 e.IsValid = false;
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            Response.Write(ex.ToString());
+            e.IsValid = false;
+            return;
         }
 
         if (Convert.ToString(Session["UserGroupName"]) == "SuperAdmin" || Convert.ToString(Session["HasSpecialRights"]) =="True")
@@ -88,9 +89,9 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry_Add
             strFromDateTime = objClassCommon.DateTimeConvertion(gstrDateFormat, txtFromDate.Text, "D");
             DateTime dtFromDate = DateTime.Parse(strFromDateTime);
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            Response.Write(ex.ToString());
+            e.IsValid = false;
         }        
     }
 
@@ -212,6 +213,8 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry_Add
         {
             for (int i = 0; i < dtCheckAddWO.Rows.Count; i++)
             {
+                iWeekId = 0;
+                iDayId = 0;
                 if (dtCheckAddWO.Rows[i]["Addl_WeekOff_Day"] != System.DBNull.Value && dtCheckAddWO.Rows[i]["Addl_WeekOff_Day"].ToString() != string.Empty)
                 {
                     iDayId = GetWeekDay(dtCheckAddWO.Rows[i]["Addl_WeekOff_Day"].ToString()); 
