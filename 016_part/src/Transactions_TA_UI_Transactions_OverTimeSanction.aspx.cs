@@ -140,7 +140,7 @@ public partial class Transactions_TA_UI_Transactions_OverTimeSanction : Base.Bas
         }
         catch (Exception ef)
         {
-            throw ef;
+            e.IsValid = false;
         }
     }
 
@@ -171,7 +171,7 @@ public partial class Transactions_TA_UI_Transactions_OverTimeSanction : Base.Bas
         }
         catch (Exception ef)
         {
-            throw ef;
+            e.IsValid = false;
         }
     }
 
@@ -204,7 +204,7 @@ public partial class Transactions_TA_UI_Transactions_OverTimeSanction : Base.Bas
         }
         catch (Exception ef)
         {
-            throw ef;
+            e.IsValid = false;
         }
     }
 
