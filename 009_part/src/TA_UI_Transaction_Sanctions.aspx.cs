@@ -2371,7 +2371,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
 
                 ds = objManualEntryEventData.SelectODEntryById(gintManualTimeEntryId);
                 dtManul = ds.Tables[0];
-                int intEmpID = Convert.ToInt16(ds.Tables[0].Rows[0]["Employee_Id"]);
+                int intEmpID = Convert.ToInt32(ds.Tables[0].Rows[0]["Employee_Id"]);
                 Status = strStatusOnLoad = Convert.ToString(ds.Tables[0].Rows[0]["Onduty_Status"]);
                 strReason = Convert.ToString(ds.Tables[0].Rows[0]["Onduty_Reason"]);
                 int intlevelid = 0;

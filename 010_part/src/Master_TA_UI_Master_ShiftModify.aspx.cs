@@ -41,7 +41,7 @@ public partial class Masters_TA_UI_Master_ShiftModify : Base.BasePage
         Emp_ID = Convert.ToInt32(Session["EmpAutoID"]);
         gstrUserGroupName = Convert.ToString(Session["UserGroupName"]);
         UserRights();
-        ShiftId = Convert.ToInt16(Request.QueryString["SID"]);
+        ShiftId = Convert.ToInt32(Request.QueryString["SID"]);
         if (!Page.IsPostBack)
         {
             Hidden1.Value = Convert.ToString(Session["ITimeFormat"]);
