@@ -260,6 +260,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
         }
         catch
         {
+            e.IsValid = false;
 
         }
     }
@@ -289,6 +290,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
         }
         catch
         {
+            e.IsValid = false;
 
         }
     }
