@@ -98,7 +98,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
                         if (ds.Tables[0].Rows.Count > 0)
                         {
                             txtEmpId.Text = Convert.ToString(ds.Tables[0].Rows[0]["empid"]);
-                            txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
+                            txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                             ddlEmpCatagory.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeCategory"]);
                             ddlEmpType.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeType"]);
                             txtSwipeCard.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmpSwipeCard"]);
@@ -124,7 +124,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
                     str2 = str1[i].Split('=');
                     str3[i] = str2[1];
                 }
-                txtEmployeeName.Text = Convert.ToString(str3[3]).Replace("~", ",");
+                txtEmployeeName.Text = Convert.ToString(str3[3]).Replace("~", ",").Replace("''", "'");
                 txtEmpId.Text = Convert.ToString(str3[2]).Replace("~", ",");
                 ddlEmpCatagory.SelectedValue = Convert.ToString(str3[8]);
                 ddlEmpType.SelectedValue = Convert.ToString(str3[9]);

@@ -112,7 +112,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                     {
                                         Session["parentLevelId_modify"] = Convert.ToString(ds.Tables[0].Rows[0]["ParentId"]);
                                         txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeID"]);
-                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
+                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                                         this.ddlDesignation.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["DesignationID"]);
                                         this.ddlGender.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
                                         this.ddlShift.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["shift"]);
@@ -125,7 +125,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                     {
                                         Session["parentLevelId_modify"] = Convert.ToString(ds.Tables[0].Rows[0]["ParentId"]);
                                         this.txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["empId"]);
-                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
+                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                                         this.ddlDesignation.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["DesignationID"]);
                                         this.ddlGender.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
                                         this.ddlShift.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["shift"]);
@@ -138,7 +138,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                     {
                                         Session["parentLevelId_modify"] = Convert.ToString(ds.Tables[0].Rows[0]["ParentId"]);
                                         this.txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeID"]);
-                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
+                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                                         this.ddlShift.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["shift"]);
                                         this.ddlEmpCatagory.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeCategory"]);
                                         this.ddlEmpType.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeType"]);
@@ -149,7 +149,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                                     {
                                         Session["parentLevelId_modify"] = Convert.ToString(ds.Tables[0].Rows[0]["ParentId"]);
                                         this.txtEmployeeId.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeId"]);
-                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]);
+                                        this.txtEmployeeName.Text = Convert.ToString(ds.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                                         this.ddlDesignation.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["DesignationID"]);
                                         this.ddlGender.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["Gender"]);
                                         this.ddlShift.SelectedValue = Convert.ToString(ds.Tables[0].Rows[0]["shift"]);
@@ -180,7 +180,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                             if (Convert.ToString(Session["LateReportName"]) == "LateEntry")
                             {
                                 ddlShift.SelectedValue = strFinalValue[5].ToString();
-                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",");
+                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",").Replace("''", "'");
                                 txtEmployeeId.Text = strFinalValue[0].ToString().Replace("~", ",");
                                 this.ddlEmpCatagory.SelectedValue = strFinalValue[6].ToString();
                                 this.ddlEmpType.SelectedValue = strFinalValue[7].ToString();
@@ -192,7 +192,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                             else if (Convert.ToString(Session["LateReportName"]) == "EarlyExit")
                             {
                                 ddlShift.SelectedValue = strFinalValue[3].ToString();
-                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",");
+                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",").Replace("''", "'");
                                 txtEmployeeId.Text = strFinalValue[2].ToString().Replace("~", ",");
                                 this.ddlEmpCatagory.SelectedValue = strFinalValue[6].ToString();
                                 this.ddlEmpType.SelectedValue = strFinalValue[7].ToString();
@@ -205,7 +205,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                             {
                                 txtEmployeeId.Text = strFinalValue[2].ToString().Replace("~", ",");
                                 ddlShift.SelectedValue = strFinalValue[3].ToString();
-                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",");
+                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",").Replace("''", "'");
                                 this.ddlEmpCatagory.SelectedValue = strFinalValue[6].ToString();
                                 this.ddlEmpType.SelectedValue = strFinalValue[7].ToString();
                                 Session["EMailParentId"] = Convert.ToString(strFinalValue[14]);
@@ -214,7 +214,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
                             else if (Convert.ToString(Session["LateReportName"]) == "LateExit")
                             {
                                 txtEmployeeId.Text = strFinalValue[2].ToString().Replace("~", ",");
-                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",");
+                                this.txtEmployeeName.Text = strFinalValue[4].ToString().Replace("~", ",").Replace("''", "'");
                                 this.ddlShift.SelectedValue = strFinalValue[3].ToString();
                                 this.ddlEmpCatagory.SelectedValue = strFinalValue[6].ToString();
                                 this.ddlEmpType.SelectedValue = strFinalValue[7].ToString();

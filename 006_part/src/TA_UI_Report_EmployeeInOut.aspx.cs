@@ -131,7 +131,7 @@ public partial class Reports_TA_UI_Report_EmployeeInOut : Base.BasePage
                     if (DsEmail.Tables[0].Rows.Count > 0)
                     {
                         txtEmployeeId.Text = Convert.ToString(DsEmail.Tables[0].Rows[0]["EmployeeId"]);
-                        txtEmployeeName.Text = Convert.ToString(DsEmail.Tables[0].Rows[0]["EmployeeName"]);
+                        txtEmployeeName.Text = Convert.ToString(DsEmail.Tables[0].Rows[0]["EmployeeName"]).Replace("''", "'");
                         ddlEmpCatagory.SelectedValue = Convert.ToString(DsEmail.Tables[0].Rows[0]["EmployeeCategory"]);
                         ddlEmpType.SelectedValue = Convert.ToString(DsEmail.Tables[0].Rows[0]["EmployeeType"]);
                         txtSwipeCard.Text = Convert.ToString(DsEmail.Tables[0].Rows[0]["EmpSwipeCard"]);
@@ -158,7 +158,7 @@ public partial class Reports_TA_UI_Report_EmployeeInOut : Base.BasePage
                     strFatures = strValues[i].Split('=');
                     strValSeparate[i] = strFatures[1];
                 }
-                txtEmployeeName.Text = Convert.ToString(strValSeparate[3]).Replace("~", ",");
+                txtEmployeeName.Text = Convert.ToString(strValSeparate[3]).Replace("~", ",").Replace("''", "'");
                 txtEmployeeId.Text = Convert.ToString(strValSeparate[2]).Replace("~", ",");
                 ddlEmpCatagory.SelectedValue = Convert.ToString(strValSeparate[5]);
                 ddlEmpType.SelectedValue = Convert.ToString(strValSeparate[6]);
@@ -633,7 +633,7 @@ public partial class Reports_TA_UI_Report_EmployeeInOut : Base.BasePage
 
             txtEmployeeId.Text = Convert.ToString(strValSeparate[2]);
             txtEmployeeName.Text = Convert.ToString(strValSeparate[3]).Trim().Replace("''", "'"); ;
-            txtEmployeeName.Text = Convert.ToString(strValSeparate[3]).Trim().Replace("%", " ");
+            txtEmployeeName.Text = txtEmployeeName.Text.Replace("%", " ");
             ddlEmpCatagory.SelectedValue = Convert.ToString(strValSeparate[5]);
             ddlEmpType.SelectedValue = Convert.ToString(strValSeparate[6]);
             txtSwipeCard.Text = Convert.ToString(strValSeparate[9]);
