@@ -141,6 +141,7 @@ public class Masters_TA_UI_BulkEmployeeConfiguration : Base.BasePage
     /// <returns></returns>
     protected void btn_Upload_Click(object sender, EventArgs e)
     {
+        string strSavedFile = string.Empty;
         try
         {
             if (fup_BulkImport.HasFile)
@@ -153,8 +154,9 @@ public class Masters_TA_UI_BulkEmployeeConfiguration : Base.BasePage
                 {
                     //store the CSV file in the path Uploads
                     String strPath = Server.MapPath("Uploads");
-                    FileInfo fileInfo = new FileInfo(strPath + "\\" + fname);
-                    fup_BulkImport.SaveAs(strPath + "\\" + fname);
+                    strSavedFile = strPath + "\\" + Guid.NewGuid().ToString() + extension;
+                    FileInfo fileInfo = new FileInfo(strSavedFile);
+                    fup_BulkImport.SaveAs(strSavedFile);
                     //Checking the size of the file
                     if (fup_BulkImport.PostedFile.ContentLength == fileInfo.Length)
                     {
@@ -215,7 +217,7 @@ public class Masters_TA_UI_BulkEmployeeConfiguration : Base.BasePage
         }
         catch (Exception ex)
         {
-            string strMessage = Convert.ToString(ex.Message);
+            string strMessage = Convert.ToString(ex.Message).Replace("\\", "\\\\").Replace("'", "\\'");
             strScript = "<script language='javascript' type='text/javascript'>";
             strScript = strScript + "alert('" + strMessage.Replace("\r", "").Replace("\n", "") + "');";
             strScript += "</script>";
@@ -229,11 +231,10 @@ public class Masters_TA_UI_BulkEmployeeConfiguration : Base.BasePage
                 aFile.Dispose();
             try
             {
-                if (fup_BulkImport.HasFile)
+                if (strSavedFile != string.Empty)
                 {
                     //Delete file in the actual src                        
-                    String strPath = Convert.ToString(Server.MapPath("Uploads")) + "\\" + System.IO.Path.GetFileName(fup_BulkImport.FileName.Substring(fup_BulkImport.FileName.LastIndexOf("\\") + 1));
-                    System.IO.File.Delete(strPath);
+                    System.IO.File.Delete(strSavedFile);
                 }
             }
             catch (Exception)
