@@ -499,21 +499,27 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (serviceUrl.Contains("=" + messageKey))
             {
-                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + SMSTemplate);
+                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + Uri.EscapeDataString(SMSTemplate));
             }
 
             HttpWebRequest createRequest = (HttpWebRequest)WebRequest.Create(serviceUrl.ToString());
             createRequest.Method = "GET";
             // Get the response.
             HttpWebResponse thePage = (HttpWebResponse)createRequest.GetResponse();
-            StreamReader readPage = new StreamReader(thePage.GetResponseStream());
-            string resultMessage = readPage.ReadToEnd();
+            try
+            {
+                StreamReader readPage = new StreamReader(thePage.GetResponseStream());
+                string resultMessage = readPage.ReadToEnd();
 
-            string status = thePage.StatusDescription;
-            readPage.Close();
-            readPage.Dispose();
-            // Release resources of response object.
-            thePage.Close();
+                string status = thePage.StatusDescription;
+                readPage.Close();
+                readPage.Dispose();
+            }
+            finally
+            {
+                // Release resources of response object.
+                thePage.Close();
+            }
             createRequest = null;
             thePage = null;
             objsms.InsertLogDetails(TemplateName, ReceiversID, employeeID, true, SMSTemplate, "Fine");
@@ -797,21 +803,27 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (serviceUrl.Contains("=" + messageKey))
             {
-                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + SMSTemplate);
+                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + Uri.EscapeDataString(SMSTemplate));
             }
 
             HttpWebRequest createRequest = (HttpWebRequest)WebRequest.Create(serviceUrl.ToString());
             createRequest.Method = "GET";
             // Get the response.
             HttpWebResponse thePage = (HttpWebResponse)createRequest.GetResponse();
-            StreamReader readPage = new StreamReader(thePage.GetResponseStream());
-            string resultMessage = readPage.ReadToEnd();
+            try
+            {
+                StreamReader readPage = new StreamReader(thePage.GetResponseStream());
+                string resultMessage = readPage.ReadToEnd();
 
-            string status = thePage.StatusDescription;
-            readPage.Close();
-            readPage.Dispose();
-            // Release resources of response object.
-            thePage.Close();
+                string status = thePage.StatusDescription;
+                readPage.Close();
+                readPage.Dispose();
+            }
+            finally
+            {
+                // Release resources of response object.
+                thePage.Close();
+            }
             createRequest = null;
             thePage = null;
             objsms.InsertLogDetails(TemplateName, ReceiversID, employeeID, true, SMSTemplate, "Fine");
@@ -1165,21 +1177,27 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (serviceUrl.Contains("=" + messageKey))
             {
-                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + SMSTemplate);
+                serviceUrl = serviceUrl.Replace("=" + messageKey, "=" + Uri.EscapeDataString(SMSTemplate));
             }
 
             HttpWebRequest createRequest = (HttpWebRequest)WebRequest.Create(serviceUrl.ToString());
             createRequest.Method = "GET";
             // Get the response.
             HttpWebResponse thePage = (HttpWebResponse)createRequest.GetResponse();
-            StreamReader readPage = new StreamReader(thePage.GetResponseStream());
-            string resultMessage = readPage.ReadToEnd();
+            try
+            {
+                StreamReader readPage = new StreamReader(thePage.GetResponseStream());
+                string resultMessage = readPage.ReadToEnd();
 
-            string status = thePage.StatusDescription;
-            readPage.Close();
-            readPage.Dispose();
-            // Release resources of response object.
-            thePage.Close();
+                string status = thePage.StatusDescription;
+                readPage.Close();
+                readPage.Dispose();
+            }
+            finally
+            {
+                // Release resources of response object.
+                thePage.Close();
+            }
             createRequest = null;
             thePage = null;
             objsms.InsertLogDetails(TemplateName, ReceiversID, employeeID, true, SMSTemplate, "Fine");
