@@ -776,7 +776,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
             rptDoc.Database.Tables["dt_Header"].SetDataSource((System.Data.DataTable)dtHdr);
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
         }
         #endregion
@@ -796,7 +795,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
             rptDoc.Database.Tables["Table"].SetDataSource((System.Data.DataTable)dtSource);
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
         }
 
@@ -819,7 +817,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
             }
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
 
         }
@@ -837,7 +834,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
 
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
 
         }
@@ -855,7 +851,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
 
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
 
         }
@@ -873,7 +868,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
 
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
 
         }
@@ -911,7 +905,6 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
 
             rptViewer.ReportSource = rptDoc;
             rptViewer.DataBind();
-            rptDoc.Clone();
             return;
 
 
@@ -983,6 +976,5 @@ public partial class Reports_ReportViewer : System.Web.UI.Page, System.Web.Sessi
 
         rptViewer.ReportSource = rptDoc;
         rptViewer.DataBind();
-        rptDoc.Clone();
     }
 }
