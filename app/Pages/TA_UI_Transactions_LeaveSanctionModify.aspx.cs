@@ -74,7 +74,6 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
         if (IsPostBack == false)
         {
             LeaveApplication_Id = Convert.ToInt32(Request.QueryString["LeaveApplication_Id"]);
-            Status = Request.QueryString["Status"];
             if (Status != "Approved" && Status != "Rejected")
             {
                 ds_RecordsCountLeaveReportingTo = objLeaveApplicationEventData.GetRecordsCountLeaveReportingTo(Convert.ToInt32(Session["EmpAutoId"]));
@@ -189,7 +188,6 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
         if (strLangCulture == "Resources.Resource_AR")
         {
             str = str + "<ul class='sidebar-menu' id='MainMenu' runat='server'>";
-            str = str + "<ul class='treeview-menu'>";
             if (Convert.ToInt16(Session["userGroup_Id"]) != 0)
             {
                 dsLv1 = objCls.getUserMenu(0, Convert.ToInt16(Session["userGroup_Id"]), strDemo);
@@ -244,7 +242,6 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                     i = i + 1;
                 }
             }
-            str = str + "</ul>";
             str = str + "</ul>";
         }
         else
