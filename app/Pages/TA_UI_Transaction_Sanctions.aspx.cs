@@ -365,7 +365,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                     {
                         objMailMsg.To.Add(new MailAddress(EmployeeEamilId));
                     }
-                    if (strEmailIdReportingTo != string.Empty)
+                    if (!string.IsNullOrEmpty(strEmailIdReportingTo))
                     {
                         objMailMsg.CC.Add(new MailAddress(strEmailIdReportingTo));
                     }
@@ -622,7 +622,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             }
             if (Status == "Forwarded")
             {
-                if (strEmailIdSanctionAuthority != string.Empty)
+                if (!string.IsNullOrEmpty(strEmailIdSanctionAuthority))
                 {
                     objMailMsg.To.Add(new MailAddress(strEmailIdSanctionAuthority));
                 }

@@ -1096,7 +1096,7 @@ public partial class Transactions_TA_UI_Transactions_LeaveSanctionModify : Base.
                                 {
                                     msg.To.Add(new MailAddress(EmployeeEamilId));
                                 }
-                                if (strEmailIdReportingTo != string.Empty)
+                                if (!string.IsNullOrEmpty(strEmailIdReportingTo))
                                 {
                                     msg.CC.Add(new MailAddress(strEmailIdReportingTo));
                                 }
