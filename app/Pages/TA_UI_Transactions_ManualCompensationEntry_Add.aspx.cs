@@ -65,8 +65,6 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry_Add
         }
         catch (Exception)
         {
-            e.IsValid = false;
-            return;
         }
 
         if (Convert.ToString(Session["UserGroupName"]) == "SuperAdmin" || Convert.ToString(Session["HasSpecialRights"]) =="True")
