@@ -62,7 +62,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         if (Session["Session_ActiveLanguage"] == null)
         {
             String strRedirectPageScript = "<script language=\"javascript\">";
-            strRedirectPageScript = strRedirectPageScript + "window.top.location.href = window.top.location.href + '?fl=1&sid=" + Session.SessionID + "';";
+            strRedirectPageScript = strRedirectPageScript + "window.top.location.href = window.top.location.href + '?fl=1';";
             strRedirectPageScript += "parent.$('#myModal').modal('hide');";
             strRedirectPageScript += "</script>";
             Response.Write(strRedirectPageScript);
@@ -643,7 +643,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         UpdatedEmployeeOTStatus("Approved");
         string strScript1 = "<script language=\"javascript\">";
         strScript1 = strScript1 + "alert('" + rm.GetString("Alert_SavedSuccessfully", ci) + "');";
-        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1&sid=" + Session.SessionID + "';";
+        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1';";
         strScript1 += "parent.$('#myModal').modal('hide');";
         strScript1 += "</script>";
         Page.RegisterStartupScript("alert", strScript1);
@@ -680,7 +680,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         UpdatedEmployeeOTStatus("Pending");
         string strScript1 = "<script language=\"javascript\">";
         strScript1 = strScript1 + "alert('" + rm.GetString("Alert_SavedSuccessfully", ci) + "');";
-        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1&sid=" + Session.SessionID + "';";
+        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1';";
         strScript1 += "parent.$('#myModal').modal('hide');";
         strScript1 += "</script>";
         Page.RegisterStartupScript("alert", strScript1);
@@ -733,7 +733,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         UpdatedEmployeeOTStatus("Forwarded");
         string strScript1 = "<script language=\"javascript\">";
         strScript1 = strScript1 + "alert('" + rm.GetString("Alert_SavedSuccessfully", ci) + "');";
-        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1&sid=" + Session.SessionID + "';";
+        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1';";
         strScript1 += "parent.$('#myModal').modal('hide');";
         strScript1 += "</script>";
         Page.RegisterStartupScript("alert", strScript1);
@@ -781,7 +781,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         UpdatedEmployeeOTStatus("Rejected");
         string strScript1 = "<script language=\"javascript\">";
         strScript1 = strScript1 + "alert('" + rm.GetString("Alert_SavedSuccessfully", ci) + "');";
-        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1&sid=" + Session.SessionID + "';";
+        strScript1 = strScript1 + "window.top.location.href = window.top.location.href + '?fl=1';";
         strScript1 += "parent.$('#myModal').modal('hide');";
         strScript1 += "</script>";
         Page.RegisterStartupScript("alert", strScript1);
