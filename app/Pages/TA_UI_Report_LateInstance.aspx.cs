@@ -422,7 +422,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
         }
         catch (Exception ex)
         {
-            throw ex;
+            e.IsValid = false;
         }
     }
     /// <summary>
@@ -453,7 +453,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
         }
         catch (Exception ex)
         {
-            throw ex;
+            e.IsValid = false;
         }
 
     }
@@ -487,7 +487,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
         }
         catch (Exception ex)
         {
-            throw ex;
+            e.IsValid = false;
         }
     }
     /// <summary>
