@@ -1031,7 +1031,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         strsplistOTHrs = UpdatedHoursOT.Split(':');
         if (strsplistOTHrs.Length == 2)
         {
-            if (strsplistOTHrs[0].Length == 2 && strsplistOTHrs[0].All(char.IsDigit))
+            if (strsplistOTHrs[0].Length == 2 && strsplistOTHrs[0].All(c => c >= '0' && c <= '9'))
             {
                 intUpOTHrs = (Convert.ToInt32(strsplistOTHrs[0]) * 60);
             }
@@ -1044,7 +1044,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
                 ((TextBox)grv_EmployeeOTSanction.Rows[e.RowIndex].FindControl("txtHoursOT")).Focus();
                 return;
             }
-            if (strsplistOTHrs[1].Length == 2 && strsplistOTHrs[1].All(char.IsDigit))
+            if (strsplistOTHrs[1].Length == 2 && strsplistOTHrs[1].All(c => c >= '0' && c <= '9'))
             {
                 intUpOTHrs += (Convert.ToInt32(strsplistOTHrs[1]));
             }
@@ -1079,7 +1079,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         strsplitWOFOTHrs = UpdatedWeeklyoffOT.Split(':');
         if (strsplitWOFOTHrs.Length == 2)
         {
-            if (strsplitWOFOTHrs[0].Length == 2 && strsplitWOFOTHrs[0].All(char.IsDigit))
+            if (strsplitWOFOTHrs[0].Length == 2 && strsplitWOFOTHrs[0].All(c => c >= '0' && c <= '9'))
             {
                 intUpWOFOTHrs = (Convert.ToInt32(strsplitWOFOTHrs[0]) * 60);
             }
@@ -1094,7 +1094,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
                 return;
             }
 
-            if (strsplitWOFOTHrs[1].Length == 2 && strsplitWOFOTHrs[1].All(char.IsDigit))
+            if (strsplitWOFOTHrs[1].Length == 2 && strsplitWOFOTHrs[1].All(c => c >= '0' && c <= '9'))
             {
                 intUpWOFOTHrs += (Convert.ToInt32(strsplitWOFOTHrs[1]));
             }
@@ -1130,7 +1130,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
         if (strsplitHDOTFrs.Length == 2)
         {
 
-            if (strsplitHDOTFrs[0].Length == 2 && strsplitHDOTFrs[0].All(char.IsDigit))
+            if (strsplitHDOTFrs[0].Length == 2 && strsplitHDOTFrs[0].All(c => c >= '0' && c <= '9'))
             {
                 intUpHDOTFrs = (Convert.ToInt32(strsplitHDOTFrs[0]) * 60);
             }
@@ -1145,7 +1145,7 @@ public partial class Transactions_PopUp_EmployeeOTSanction : BasePage
                 return;
             }
 
-            if (strsplitHDOTFrs[1].Length == 2 && strsplitHDOTFrs[1].All(char.IsDigit))
+            if (strsplitHDOTFrs[1].Length == 2 && strsplitHDOTFrs[1].All(c => c >= '0' && c <= '9'))
             {
                 intUpHDOTFrs += (Convert.ToInt32(strsplitHDOTFrs[1]));
             }
