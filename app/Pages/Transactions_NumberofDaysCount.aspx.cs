@@ -755,6 +755,8 @@ public partial class Transactions_NumberofDaysCount : Base.BasePage
             {
                 foreach (DataRow dr in dt_WeeklyOff.Rows)
                 {
+                    WeekOff = 0;
+                    DayId = 0;
                     if (dr["Addl_WeekOff_Day"] != DBNull.Value && dr["Addl_WeekOff_Day"].ToString() != string.Empty)
                     {
                         DayId = GetWeekDay(dr["Addl_WeekOff_Day"].ToString());
