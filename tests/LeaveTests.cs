@@ -47,9 +47,11 @@ namespace Tests
 
             public decimal Availed() { return (decimal)Web.Sql("select availed from ta_tbl_leavebalance where employee_id = @p0 and leavetype_id = @p1", Id, LeaveType); }
 
-            // Posts the application as the page's script leaves it: employee, leave type, days counted and the remaining days in the hidden fields.
+            // Posts the application as the page's script leaves it: the leave types listed for the dates, then employee, leave type,
+            // days counted and the remaining days in the hidden fields.
             public string Apply(Web web, string from, string to, string sessionFrom, string sessionTo, string days, string remaining, bool borrow = false)
             {
+                web.Get("Transactions/AjaxLeaveOptions.aspx?leaveSource=Leave&EmpId=" + Id + "&LeaveFromDate=" + from + "&LeaveToDate=" + to + "&ApplicationYearsetting=1");
                 web.Get(Add);
                 var fields = new Dictionary<string, string> {
                     { "hdnEmployeeId", Id.ToString() }, { "ddl_Type", "Leave" }, { "hdnTxtLeaveTypeId", LeaveType.ToString() }, { "txtFromDate", from }, { "txtToDate", to },
@@ -122,10 +124,11 @@ namespace Tests
             var employee = new Employee();
             var web = LoggedIn();
             Assert.Contains("Leave Application Saved", employee.Apply(web, "23/12/2026", "23/12/2026", "First half", "First half", "0.5", "5"));
-            Assert.Contains("Number of days should be less than remaining leave", employee.Apply(web, "28/12/2026", "29/12/2026", "First half", "Second half", "2", "1.5"));
             Assert.Contains("Maximum days exceeded", employee.Apply(web, "28/12/2026", "31/12/2026", "First half", "Second half", "4", "4.5"));
             Assert.Contains("Already Applied", employee.Apply(web, "22/12/2026", "23/12/2026", "First half", "Second half", "2", "4.5"));
             Assert.Contains("Leave Application Saved", employee.Apply(web, "23/12/2026", "23/12/2026", "Second half", "Second half", "0.5", "4.5"));
+            Web.Sql("update ta_tbl_leavebalance set quota = 2.5 where employee_id = @p0", employee.Id);
+            Assert.Contains("Number of days should be less than remaining leave", employee.Apply(web, "28/12/2026", "29/12/2026", "First half", "Second half", "2", "1.5"));
             Assert.Equal(1.0m, employee.Availed());
         }
 

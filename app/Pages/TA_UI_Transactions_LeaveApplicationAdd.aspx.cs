@@ -327,7 +327,9 @@ public partial class Transactions_TA_UI_Transactions_LeaveApplicationAdd : Base.
 
             if (ddl_Type.SelectedValue != "Comp Off" && ddl_Type.SelectedValue != "ESI")
             {
-                dblNoOfDaysTaken = double.Parse(Convert.ToString(hdnleaveRemaining.Value));
+                DataTable dtRemaining = chkBorrowLeave.Checked ? objLeaveApplicationEventData.GetRemainingNumberOfBorrowLeaves(Convert.ToInt32(hdnEmployeeId.Value), Convert.ToInt32(hdnTxtLeaveTypeId.Value)).Tables[0] : ((DataSet)Session["sessionLeaveTypes"]).Tables[0];
+                DataRow[] drRemaining = dtRemaining.Select("LeaveType_Id = " + Convert.ToInt32(hdnTxtLeaveTypeId.Value));
+                dblNoOfDaysTaken = drRemaining.Length == 0 ? 0 : Convert.ToDouble(drRemaining[0][chkBorrowLeave.Checked ? "RemainingNoOfBorrowLeaves" : "RemainingNoOfLeaves"]);
 
                 if ((dblNoOfDaysTaken - double.Parse(hdnNumberofDaysApplied.Value)) < 0)
                 {
