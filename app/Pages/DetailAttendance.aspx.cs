@@ -467,7 +467,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
         }
         catch (Exception ex)
         {
-            Response.Write(ex);
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
 
@@ -897,7 +897,7 @@ public partial class Reports_TA_UI_Report_DetailAttendance : Base.BasePage
         }
         catch (Exception ex)
         {
-            Response.Write(ex);
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
 }

@@ -92,7 +92,7 @@ public partial class Masters_TA_UI_Master_LevelChildAdd : Base.BasePage
         }
         catch (Exception ex)
         {
-            Response.Write(ex);
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
 

@@ -522,7 +522,7 @@ public partial class Reports_TA_UI_Report_EmployeeInOut : Base.BasePage
         }
         catch (Exception ex)
         {
-            Response.Write(ex);
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
     protected void btnSave_Click(object sender, EventArgs e)

@@ -693,7 +693,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
         catch (Exception ex)
         {
             ok = false;
-            Response.Write(ex.ToString());
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
         finally
         {
@@ -1257,7 +1257,7 @@ public partial class Reports_TA_UI_Report_LateInstance : Base.BasePage
         }
         catch (Exception ex)
         {
-            Response.Write(ex);
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
     }
     #endregion

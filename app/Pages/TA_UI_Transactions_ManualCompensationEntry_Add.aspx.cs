@@ -108,7 +108,7 @@ public partial class Transactions_TA_UI_Transactions_ManualCompensationEntry_Add
         }
         catch (Exception ex)
         {
-            Response.Write(ex.ToString());
+            System.Diagnostics.Trace.TraceError(ex.ToString());
         }
 
         if (Convert.ToString(Session["UserGroupName"]) == "SuperAdmin" || Convert.ToString(Session["HasSpecialRights"]) == "True")
