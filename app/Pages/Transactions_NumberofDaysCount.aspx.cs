@@ -161,7 +161,7 @@ public partial class Transactions_NumberofDaysCount : Base.BasePage
             DataSet ds = new DataSet();
             if (LeaveTypeId != "Others" && LeaveTypeId != "")
             {
-                if ((gstrleavetypename != "ESI") || (gstrleavetypename != "Comp Off") || (gstrleavetypename != "Restricted Holiday"))
+                if ((gstrleavetypename != "ESI") && (gstrleavetypename != "Comp Off") && (gstrleavetypename != "Restricted Holiday"))
                 {
                     if (gstrleavetypename != "Restricted Holiday")
                     {
