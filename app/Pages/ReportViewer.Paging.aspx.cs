@@ -338,7 +338,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
     protected void rptViewer_Navigate(object source, NavigateEventArgs e)
     {
     }
-    protected void Page_UnLoad(Object sender, EventArgs e)
+    protected void Page_Unload(Object sender, EventArgs e)
     {
         if (rptDoc != null)
         {

@@ -232,6 +232,7 @@ public partial class Reports_ReportViewer : System.Web.UI.Page
         rptViewer.Height = 440;
         rptViewer.Width = 840;
         rptViewer.ReportSource = report;
+        this.Unload += delegate { report.Close(); report.Dispose(); };
 
     }
 
