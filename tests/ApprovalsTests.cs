@@ -85,13 +85,19 @@ namespace Tests
         {
             var team = new Team();
             int leave = team.Leave("Pending");
+            // A second applicant of the same reporting-to person, without a sanction authority, forwarded in the same batch.
+            object other = Web.Sql("insert into ta_tbl_employee (employee_code_id, password, employee_firstname, levelid, usergroup_id, reporting_to) " +
+                "select @p0, 'pw', 'Eve', levelid, usergroup_id, reporting_to from ta_tbl_employee where employee_id = @p1 returning employee_id", team.Code + "e", team.Employee);
+            int otherLeave = (int)Web.Sql("insert into ta_tbl_leaveapplication (employee_id, type, leavetype_id, leave_fromdate, leave_todate, numberofdays, reason, status, yearsettings_id) " +
+                "select @p0, type, leavetype_id, leave_fromdate, leave_todate, numberofdays, reason, status, yearsettings_id from ta_tbl_leaveapplication where leaveapplication_id = @p1 returning leaveapplication_id", other, leave);
             var rt = team.Login(team.Rt);
             Assert.Contains("gdLeaveSanctionViewBulk$Select\" value=\"" + leave + "\"", team.View(rt, "rbLeaveApplication", "Pending"));
-            Assert.Contains("Leave Sanction Application Saved", team.Approve(rt, "btnSaveLeaveSanction", leave));
+            Assert.Contains("Leave Sanction Application Saved", team.Approve(rt, "btnSaveLeaveSanction", leave, otherLeave));
             Assert.Equal("Forwarded", team.Status(leave));
+            Assert.Equal("Forwarded", team.Status(otherLeave));
             Assert.Equal(0m, team.Availed());
             string log = StandInLog();
-            Assert.Contains("RCPT TO:<" + team.Sa + "@example.com>", log);
+            Assert.Single(Regex.Matches(log, "RCPT TO:<" + team.Sa + "@example.com>"));
             Assert.Contains("to=" + team.SaMobile + "&text=Dear Sara, the Leave application of Emma (" + team.Code + ")", log);
 
             var sa = team.Login(team.Sa);

@@ -683,6 +683,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                 }
             }
 
+            string strStatusKey = Status;
             if (Status == "Approved")
                 Status = rm.GetString("Sanction_Approved", ci);
             else if (Status == "Forwarded")
@@ -715,9 +716,9 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
             objMailMsg.Body = objMailMsg.Body.Replace("<<lblRemarks>>", rm.GetString("PermissionSanction_Remarks", ci));
             objMailMsg.Body = objMailMsg.Body.Replace("<<Remarks>>", "Ok");
 
-            if (Status == "Forwarded" || Status == "Pending")
+            if (strStatusKey == "Forwarded" || strStatusKey == "Pending")
             {
-                objMailMsg.Body = objMailMsg.Body.Replace("<<LinkData>>", Convert.ToString(Session["HostServerURL"]) + "?Permission_Id=" + Convert.ToString(Permission_Id) + "&LevelId=" + Session["LevelId"] + "&Status=" + Status + "&ApprovalType=Permission");
+                objMailMsg.Body = objMailMsg.Body.Replace("<<LinkData>>", Convert.ToString(Session["HostServerURL"]) + "?Permission_Id=" + Convert.ToString(Permission_Id) + "&LevelId=" + Session["LevelId"] + "&Status=" + strStatusKey + "&ApprovalType=Permission");
             }
             else
             {
@@ -1883,11 +1884,13 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                     }
                     objLeaveApplicationEventData.UpdateProcessedDataFlag(Employee_Id, Leave_FromDate, Leave_ToDate, 0);
 
+                    strEmailIdSanctionAuthority = string.Empty;
                     ds_EmailIdOfSanctionAuthority = objPermissionEventData.SelectMailIdOfSanctionAuthority(Employee_Id);
                     if (ds_EmailIdOfSanctionAuthority.Tables[0].Rows.Count > 0 && ds_EmailIdOfSanctionAuthority.Tables[0].Rows[0]["EmailId"] != DBNull.Value && Convert.ToString(ds_EmailIdOfSanctionAuthority.Tables[0].Rows[0]["EmailId"]) != string.Empty)
                     {
                         strEmailIdSanctionAuthority = Convert.ToString(ds_EmailIdOfSanctionAuthority.Tables[0].Rows[0]["EmailId"]);
                     }
+                    strEmailIdReportingTo = string.Empty;
                     dsEmailIdOfReportingTo = objPermissionEventData.SelectMailIdOfReportingTo(Employee_Id);
                     if (dsEmailIdOfReportingTo.Tables[0].Rows.Count > 0 && dsEmailIdOfReportingTo.Tables[0].Rows[0]["EmailId"] != DBNull.Value && Convert.ToString(dsEmailIdOfReportingTo.Tables[0].Rows[0]["EmailId"]) != string.Empty)
                     {
@@ -2190,6 +2193,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
                         cls_Common ObjcommonClass = new cls_Common();
                         string lblPermissionDate_db = ObjcommonClass.DateConvertion(gstrDateFormat, lblPermissionDate);
                         objLeaveApplicationEventData.UpdateProcessedDataFlag(Employee_Id, lblPermissionDate_db, lblPermissionDate_db, 0);
+                        strEmailIdSanctionAuthority = string.Empty;
                         ds_EmailIdOfSanctionAuthority = objPermissionEventData.SelectMailIdOfSanctionAuthority(Employee_Id);
                         if (ds_EmailIdOfSanctionAuthority.Tables[0].Rows.Count > 0 && ds_EmailIdOfSanctionAuthority.Tables[0].Rows[0]["EmailId"] != DBNull.Value && (ds_EmailIdOfSanctionAuthority.Tables[0].Rows[0]["EmailId"].ToString() != ""))
                         {
