@@ -54,6 +54,14 @@ namespace Tests
                     Employee, LeaveType, Day(3), Day(4), status, borrow);
             }
 
+            // A second applicant, Eve, of the same reporting-to person (and sanction authority), without a mail id.
+            public object Other(bool sanctionAuthority)
+            {
+                return Web.Sql("insert into ta_tbl_employee (employee_code_id, password, employee_firstname, levelid, usergroup_id, reporting_to, leave_sanc_authority) " +
+                    "select @p0, 'pw', 'Eve', levelid, usergroup_id, reporting_to, case when @p2 then leave_sanc_authority end from ta_tbl_employee where employee_id = @p1 returning employee_id",
+                    Code + "e", Employee, sanctionAuthority);
+            }
+
             public object Availed() { return Web.Sql("select availed from ta_tbl_leavebalance where employee_id = @p0 and leavetype_id = @p1", Employee, LeaveType); }
 
             public string Status(int leave) { return (string)Web.Sql("select status from ta_tbl_leaveapplication where leaveapplication_id = @p0", leave); }
@@ -85,9 +93,8 @@ namespace Tests
         {
             var team = new Team();
             int leave = team.Leave("Pending");
-            // A second applicant of the same reporting-to person, without a sanction authority, forwarded in the same batch.
-            object other = Web.Sql("insert into ta_tbl_employee (employee_code_id, password, employee_firstname, levelid, usergroup_id, reporting_to) " +
-                "select @p0, 'pw', 'Eve', levelid, usergroup_id, reporting_to from ta_tbl_employee where employee_id = @p1 returning employee_id", team.Code + "e", team.Employee);
+            // A second applicant without a sanction authority, forwarded in the same batch.
+            object other = team.Other(false);
             int otherLeave = (int)Web.Sql("insert into ta_tbl_leaveapplication (employee_id, type, leavetype_id, leave_fromdate, leave_todate, numberofdays, reason, status, yearsettings_id) " +
                 "select @p0, type, leavetype_id, leave_fromdate, leave_todate, numberofdays, reason, status, yearsettings_id from ta_tbl_leaveapplication where leaveapplication_id = @p1 returning leaveapplication_id", other, leave);
             var rt = team.Login(team.Rt);
@@ -118,9 +125,12 @@ namespace Tests
                 "values (@p0, @p1::date, @p1::date + time '09:00', @p1::date + time '10:30', 'bank') returning permission_id", team.Employee, Day(2));
             int onDuty = (int)Web.Sql("insert into ta_tbl_onduty (employee_id, onduty_fromdate, onduty_fromtime, onduty_todate, onduty_totime, onduty_reason) " +
                 "values (@p0, @p1::date, '09:00', @p1::date, '17:00', 'client visit') returning onduty_id", team.Employee, Day(2));
+            int otherPermission = (int)Web.Sql("insert into ta_tbl_permission (employee_id, permission_date, permission_fromtime, permission_totime, permission_reason) " +
+                "select @p0, permission_date, permission_fromtime, permission_totime, permission_reason from ta_tbl_permission where permission_id = @p1 returning permission_id", team.Other(true), permission);
             var sa = team.Login(team.Sa);
             Assert.Contains("&nbsp;09:00 am To 10:30 am", team.View(sa, "rbPermission", "Pending"));
-            Assert.Contains("Permission Sanction saved successfully", team.Approve(sa, "btnSavePermission", permission));
+            Assert.Contains("Permission Sanction saved successfully", team.Approve(sa, "btnSavePermission", permission, otherPermission));
+            Assert.Single(Regex.Matches(StandInLog(), "RCPT TO:<" + team.Code + "@example.com>"));
             Assert.Contains("client visit", team.View(sa, "rbOnduty", "Pending"));
             Assert.Contains("On Duty Sanction saved successfully", team.Approve(sa, "btnSaveOnduty", onDuty));
             Assert.Equal("Approved", Web.Sql("select permission_status from ta_tbl_permission where permission_id = @p0", permission));

@@ -2111,6 +2111,7 @@ public partial class Transactions_TA_UI_Transaction_Sanctions : Base.BasePage
 
                 if (dtSanctionView.Rows.Count > 0)
                 {
+                    EmployeeEamilId = string.Empty;
                     if (dtSanctionView.Rows[0]["EmailId"] != DBNull.Value)
                     {
                         EmployeeEamilId = dtSanctionView.Rows[0]["EmailId"].ToString();

@@ -1,6 +1,6 @@
 // Client script of the leave pages: the message tables the pages register, the leave policy form's helpers, and the
 // leave application form's calls to NumberofDaysCount, AjaxLeaveOptions, AjaxRemainingNoOfBorrowLeaves and the
-// employee search, which fill the hidden fields the server reads.
+// employee search, which fill the hidden fields the page posts.
 var leaveMsg = { max: '', common: [], ajax: [], dates: [], emp: [], selectEmp: '' };
 
 function MaxLengthh(message) { leaveMsg.max = message; }
